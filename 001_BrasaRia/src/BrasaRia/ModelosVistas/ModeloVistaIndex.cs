@@ -1,0 +1,216 @@
+using System;
+using System.Windows.Input;
+using Rg.Plugins.Popup.Services;
+using BrasaRia.Metodos;
+using BrasaRia.Servicios;
+using BrasaRia.Servicios.Interfaces;
+using BrasaRia.Servicios.ServicioEnvioCorreos;
+using BrasaRia.Vistas;
+using Xamarin.Forms;
+using System.Linq;
+using System.Collections.Generic;
+using Plugin.DeviceInfo;
+
+namespace BrasaRia.ModelosVistas
+{
+    /// <summary>
+    /// View model for the index screen. It shares the link loading and once-per-session version
+    /// check with the home screen.
+    /// </summary>
+    public class ModeloVistaIndex : NotifyPropertyChanged
+    {
+
+        #region Atributos
+
+        private LinksHomeIndex _ListaLinks;
+        private LinksHomeIndex _linksHomeIndex;
+        private LinksHomeIndex _TextoJustificado;
+
+        /// <summary>
+        /// Device id, read once per instance and sent to the version check.
+        /// </summary>
+        private readonly string serial = CrossDeviceInfo.Current.Id;
+
+        /// <summary>
+        /// Assigned only when the version check runs. ValidarVersion is called only in that same
+        /// branch, so its catch never sees this null.
+        /// </summary>
+        private readonly IProcesando procesando;
+
+        #endregion
+
+        #region Propiedades
+
+        public LinksHomeIndex ListaLinks
+        {
+            get { return _ListaLinks; }
+            set
+            {
+                _ListaLinks = value;
+                OnPropertyChanged("ListaLinks");
+            }
+        }
+
+        public LinksHomeIndex linksHomeIndex
+        {
+            get { return _linksHomeIndex; }
+            set
+            {
+                _linksHomeIndex = value;
+                OnPropertyChanged("linksHomeIndex");
+            }
+        }
+
+        public LinksHomeIndex TextoJustificado
+        {
+            get { return _TextoJustificado; }
+            set
+            {
+                _TextoJustificado = value;
+                OnPropertyChanged("TextoJustificado");
+            }
+        }
+
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// ObtenerListLinks runs synchronously, so construction blocks until both service calls
+        /// return. Whichever of this screen or Home is built first runs the check.
+        /// </summary>
+        public ModeloVistaIndex()
+        {
+            ObtenerListLinks();
+
+            if (ModeloVistaPrincipal.instancia.MostrarVersion == true)
+            {
+                procesando = DependencyService.Get<IProcesando>();
+                ValidarVersion();
+                // This is cleared when ValidarVersion reaches its first await, not when it
+                // finishes. A failed check is not retried in the session.
+                ModeloVistaPrincipal.instancia.MostrarVersion = false;
+            }
+        }
+
+        #endregion
+
+        #region Command
+
+        public ICommand CommandBtnInicio
+        {
+            // A new Command is built on every get.
+            get { return new Command(BtnInicio); }
+        }
+
+        #endregion
+
+        #region Metodos
+
+        private async void BtnInicio()
+        {
+            await App.navegador.PushAsync(new Inicio());
+            // Runs only after the push completes, so the page is on the stack before
+            // instancia.Inicio is replaced.
+            ModeloVistaPrincipal.instancia.Inicio = new ModeloVistaInicio();
+        }
+        #endregion
+
+        #region Command
+
+        public ICommand CommandAbrirPaginaWeb
+        {
+            get { return new Command<string>(ModeloVistaPrincipal.instancia.AbrirPaginaWeb); }
+        }
+
+        public ICommand CommandAbrirMarcacion
+        {
+            get { return new Command<string>(ModeloVistaPrincipal.instancia.AbrirMarcacion); }
+        }
+
+       #endregion
+
+        #region Metodos
+
+        private void ObtenerListLinks()
+        {
+            try
+            {
+                // .Result blocks the calling thread. A service fault arrives as an
+                // AggregateException, whose message the catch shows.
+                List<Generales32> respuestaListaLinks = ModeloVistaPrincipal._servicioWCF.ListaTiposEstados(244).Result.ListaTiposEstados;
+                List<Generales32> respuestaListaLinks2 = ModeloVistaPrincipal._servicioWCF.ListaTiposEstados(245).Result.ListaTiposEstados;
+
+                // If either list is empty, both properties stay null.
+                if (respuestaListaLinks.Count != 0 && respuestaListaLinks2.Count != 0)
+                {
+                    // List 245 feeds linksHomeIndex and list 244 feeds ListaLinks. Ids 1 to 6 must
+                    // all exist, or .Nombre on a null match throws into the error alert.
+                    LinksHomeIndex posicion1 = new LinksHomeIndex
+                    {
+                        Sunemedic = respuestaListaLinks2.FirstOrDefault(e => e.Id == 1).Nombre,
+                        MiSunemedic = respuestaListaLinks2.FirstOrDefault(e => e.Id == 2).Nombre,
+                        MiSunemedicRegistro = respuestaListaLinks2.FirstOrDefault(e => e.Id == 3).Nombre,
+                        Outlet = respuestaListaLinks2.FirstOrDefault(e => e.Id == 4).Nombre,
+                        Convenios_Ofershop = respuestaListaLinks2.FirstOrDefault(e => e.Id == 5).Nombre,
+                        InverPaz = respuestaListaLinks2.FirstOrDefault(e => e.Id == 6).Nombre
+
+                    };
+
+                    // This is set before posicion2 is built. A missing id in list 244 leaves this
+                    // set and ListaLinks null.
+                    linksHomeIndex = posicion1;
+
+                    LinksHomeIndex posicion2 = new LinksHomeIndex
+                    {
+                        Sunemedic = respuestaListaLinks.FirstOrDefault(e => e.Id == 1).Nombre,
+                        MiSunemedic = respuestaListaLinks.FirstOrDefault(e => e.Id == 2).Nombre,
+                        MiSunemedicRegistro = respuestaListaLinks.FirstOrDefault(e => e.Id == 3).Nombre,
+                        Outlet = respuestaListaLinks.FirstOrDefault(e => e.Id == 4).Nombre,
+                        Convenios_Ofershop = respuestaListaLinks.FirstOrDefault(e => e.Id == 5).Nombre,
+                        InverPaz = respuestaListaLinks.FirstOrDefault(e => e.Id == 6).Nombre
+
+                    };
+
+                    ListaLinks = posicion2;
+                }
+            }
+            catch (Exception ex)
+            {
+                ServicioAlertas.alerta("Error", ex.Message, "Aceptar", () => { });
+            }
+        }
+
+        private async void ValidarVersion()
+        {
+            try
+            {
+                // Only an explicit false shows the update alert.
+                if (await ModeloVistaPrincipal._servicioWCF.Apps_Versiones_Validar(1, serial, 19) == false)
+                {
+                    switch (Device.RuntimePlatform)
+                    {
+                        case Device.iOS:
+                            ServicioAlertas.alerta("¡Alerta!", "Su App no está actualizada, por favor diríjase " + "a la App Store" + " y descargue la última versión...", "Aceptar", () => { });
+                            break;
+                        case Device.Android:
+                            ServicioAlertas.alerta("¡Alerta!", "Su App no está actualizada, por favor diríjase " + "Google Play Store" + " y descargue la última versión...", "Aceptar", () => { });
+                            break;
+                        default:
+                            ServicioAlertas.alerta("¡Alerta!", "Su App no está actualizada, por favor diríjase " + "a la tienda de aplicaciones" + " y descargue la última versión...", "Aceptar", () => { });
+                            break;
+                    }
+
+                }
+            }
+            catch (Exception ex)
+            {
+                // procesando is closed before the error alert is shown.
+                await procesando.Cerrar();
+                ServicioAlertas.alerta("Error", ex.Message, "Aceptar", () => { });
+            }
+        }
+
+#endregion
+    }
+}

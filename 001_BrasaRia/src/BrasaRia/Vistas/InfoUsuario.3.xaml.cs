@@ -1,0 +1,59 @@
+using BrasaRia.Comparison;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using BrasaRia.PopUp_s;
+using BrasaRia.Device;
+using Rg.Plugins.Popup.Extensions;
+using BrasaRia.Constructores;
+using Rg.Plugins.Popup.Events;
+
+namespace BrasaRia.Vistas
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class InfoUsuario : ContentPage
+    {
+        public InfoUsuario()
+        {
+            InitializeComponent();
+
+            // A third of the display width, e.g. 1080 gives 360.
+            double deviceMaxWidth = AppInfo.CurrentDisplayInfo.Width / 3;
+            tamañoX.WidthRequest = deviceMaxWidth;
+            SecurityData securityData = new SecurityData();
+            Methods methods = new Methods(securityData._int_intentosFallidos, securityData._str_fechaDesbloqueo);
+            // Title comes from the XAML, so the page view can only be recorded after
+            // InitializeComponent.
+            methods.AddCountImg(this.Title);
+
+            StartOnInfoUsuario();
+        }
+
+        /// <summary>
+        /// These are static Popup events, so they fire for every popup in the app. "mas.png" shows
+        /// only while a popup is being pushed; the other three events restore "point.png".
+        /// </summary>
+        public void StartOnInfoUsuario()
+        {
+            Rg.Plugins.Popup.Popup.OnPopupNavigating += (sender, args) =>
+            {
+                IconMenu.IconImageSource = ImageSource.FromFile("mas.png");
+            };
+
+            Rg.Plugins.Popup.Popup.OnPopupDisappearingFinished += (sender, args) =>
+            {
+                IconMenu.IconImageSource = ImageSource.FromFile("point.png");
+            };
+
+            Rg.Plugins.Popup.Popup.OnPopupDisappearingStarted += (sender, args) =>
+            {
+                IconMenu.IconImageSource = ImageSource.FromFile("point.png");
+            };
+
+            Rg.Plugins.Popup.Popup.OnPopupNavigated += (sender, args) =>
+            {
+                IconMenu.IconImageSource = ImageSource.FromFile("point.png");
+            };
+        }
+    }
+}
