@@ -1,3 +1,4 @@
+namespace ServicioWebBravibexGeneral {
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
 
     /// <summary>
@@ -507,4 +508,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     public void ObtenerSorteoSemestreAsync() {
         this.ObtenerSorteoSemestreAsync(null);
     }
+}
 }

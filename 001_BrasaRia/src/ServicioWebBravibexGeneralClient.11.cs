@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.Net.Security;
 using System.ServiceModel;
 using Entidades;
+namespace ServicioWebBravibexGeneral {
 
 public partial class ServicioWebBravibexGeneralClient : ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral
 {
@@ -715,4 +716,5 @@ public partial class ServicioWebBravibexGeneralClient : ClientBase<IServicioWebB
             return ((Ofdb_CuentaTipoDTO[])(base.EndInvoke("Ofdb_Usuario_DefinirTipo", _args, result)));
         }
     }
+}
 }

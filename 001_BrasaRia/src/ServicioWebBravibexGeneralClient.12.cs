@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using Entidades;
+namespace ServicioWebBravibexGeneral {
 
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral
 {
@@ -792,4 +793,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
             return _result;
         }
     }
+}
 }

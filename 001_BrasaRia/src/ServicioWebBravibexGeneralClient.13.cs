@@ -1,8 +1,7 @@
 using System;
+namespace ServicioWebBravibexGeneral {
 
 
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
     
     private partial class ServicioWebBravibexGeneralClientChannel : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.ChannelBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
@@ -659,4 +658,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
             return _result;
         }
     }
+}
 }

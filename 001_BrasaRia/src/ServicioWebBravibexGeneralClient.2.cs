@@ -1,3 +1,4 @@
+namespace ServicioWebBravibexGeneral {
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral
 {
     /// <summary>
@@ -541,4 +542,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         base.InvokeAsync(this.onBeginCartera_Activaciones_ValidarGestionesDelegate, new object[] {
                     usuario}, this.onEndCartera_Activaciones_ValidarGestionesDelegate, this.onCartera_Activaciones_ValidarGestionesCompletedDelegate, userState);
     }
+}
 }

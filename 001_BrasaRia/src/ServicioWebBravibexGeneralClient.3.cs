@@ -1,3 +1,4 @@
+namespace ServicioWebBravibexGeneral {
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
     
     /// <summary>
@@ -526,4 +527,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
             this.Cartera_Alistamiento_ModificarReciboCompleted(this, new Cartera_Alistamiento_ModificarReciboCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
+}
 }

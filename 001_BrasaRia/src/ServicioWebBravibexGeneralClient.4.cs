@@ -1,3 +1,4 @@
+namespace ServicioWebBravibexGeneral {
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
     /// <summary>
     /// Each call reuses the three cached delegates. They are created on the first call only, while
@@ -463,4 +464,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         this.Cartera_Periodo_Usuario_GestionLlamadasAsync(Usuario, FechaNumerica, Todas, Pagina, null);
     }
     #endregion
+}
 }

@@ -1,3 +1,4 @@
+namespace ServicioWebBravibexGeneral {
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
     
     /// <summary>
@@ -499,4 +500,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         return new object[] {
                 retVal};
     }
+}
 }

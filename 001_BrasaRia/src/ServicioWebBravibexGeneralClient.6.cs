@@ -1,3 +1,4 @@
+namespace ServicioWebBravibexGeneral {
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
     
     /// <summary>
@@ -438,4 +439,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     public void CarteraSeguimientoCartera_UsuarioObtenerSedesAsync(long usuario, long cuenta) {
         this.CarteraSeguimientoCartera_UsuarioObtenerSedesAsync(usuario, cuenta, null);
     }
+}
 }

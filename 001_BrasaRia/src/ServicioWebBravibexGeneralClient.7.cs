@@ -1,5 +1,4 @@
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace ServicioWebBravibexGeneral {
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
     
     public void Cuenta_DigitacionPago_OtroSi_Activacion_WebAsync(long Talonario_Id, long Recibo, long Cuenta, long Valor, long OtroSi, System.DateTime Posfechado, long Usuario, object userState) {
@@ -378,4 +377,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         return new object[] {
                 retVal};
     }
+}
 }

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.ServiceModel;
 using System.Threading;
 using Entidades;
+namespace ServicioWebBravibexGeneral {
 
 public partial class ServicioWebBravibexGeneralClient : ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
 
@@ -461,4 +462,5 @@ public partial class ServicioWebBravibexGeneralClient : ClientBase<IServicioWebB
         string serial = (string)inValues[1];
         return ((IServicioWebBravibexGeneral)this).BeginFuneraria_App_Login(usuario, serial, callback, asyncState);
     }
+}
 }

@@ -1,3 +1,4 @@
+namespace ServicioWebBravibexGeneral {
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
     
     /// <summary>
@@ -476,4 +477,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     public void Afiliados_ObtenerUsoALBEVELCuentaAsync(long Cuenta) {
         this.Afiliados_ObtenerUsoALBEVELCuentaAsync(Cuenta, null);
     }
+}
 }

@@ -1,3 +1,4 @@
+namespace ServicioWebBravibexGeneral {
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
     
     /// <summary>
@@ -500,4 +501,5 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     public event System.EventHandler<AdministrativoServicioFolioHomenajeIngresarCompletedEventArgs> AdministrativoServicioFolioHomenajeIngresarCompleted;
 
     public event System.EventHandler<AdministrativoSFHomenajeServicioDatosConsultarCompletedEventArgs> AdministrativoSFHomenajeServicioDatosConsultarCompleted;
+}
 }

@@ -1,4 +1,4 @@
-namespace BTNBravibex {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     

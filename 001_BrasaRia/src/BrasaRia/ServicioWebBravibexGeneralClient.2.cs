@@ -1,4 +1,4 @@
-namespace BrasaRia {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     

@@ -1,15 +1,15 @@
-namespace BrasaRia {
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>, BrasaRia.IServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         /// <summary>
         /// userState is handed back in the completed event's UserState. Pass a distinct value per
         /// call to match results when several calls are in flight.
         /// </summary>
         public void Ofdb_AsignacionALBEVEL_ObtenerPrincipalesGuiasAsync(long Usuario, object userState) {
             if ((this.onBeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuiasDelegate == null)) {
-                this.onBeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuiasDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias);
+                this.onBeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuiasDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias);
             }
             if ((this.onEndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuiasDelegate == null)) {
-                this.onEndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuiasDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias);
+                this.onEndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuiasDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias);
             }
             if ((this.onOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuiasCompletedDelegate == null)) {
                 this.onOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuiasCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuiasCompleted);
@@ -26,7 +26,7 @@ namespace BrasaRia {
         /// casting this to the interface.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias(int Principal, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias(int Principal, int Pagina, System.AsyncCallback callback, object asyncState) {
             // Channel is the proxy ClientBase creates for the contract. callback and asyncState
             // pass through unchanged, so the matching End call receives the IAsyncResult produced
             // here.
@@ -34,7 +34,7 @@ namespace BrasaRia {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] BrasaRia.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias(System.IAsyncResult result) {
+        Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias(result);
         }
 
@@ -47,14 +47,14 @@ namespace BrasaRia {
             int Pagina = ((int)(inValues[1]));
             // The cast is required because the Begin method is an explicit interface
             // implementation and cannot be called through this directly.
-            return ((BrasaRia.IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias(Principal, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias(Principal, Pagina, callback, asyncState);
         }
 
         private object[] OnEndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias(System.IAsyncResult result) {
             // The End call throws if the service call faulted. ClientBase catches that exception
             // and reports it through the Error property of the completed event instead of letting
             // it escape.
-            Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias(result);
+            Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] retVal = ((IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias(result);
             // The returned array becomes e.Results for the completed event, and the service result
             // is its only element, at index 0. Adding elements here shifts nothing for existing
             // readers of index 0.
@@ -69,7 +69,7 @@ namespace BrasaRia {
                 // state is the InvokeAsyncCompletedEventArgs that ClientBase builds after the End
                 // delegate ran. A failed or cancelled call reaches this point with Error or
                 // Cancelled set, so handlers must check them before reading the result.
-                System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasCompleted(this, new Ofdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -87,10 +87,10 @@ namespace BrasaRia {
             // this client instance. Each field is bound to this one operation's Begin, End and
             // Completed handler, so they must not be shared across operations.
             if ((this.onBeginOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasDelegate == null)) {
-                this.onBeginOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias);
+                this.onBeginOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias);
             }
             if ((this.onEndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasDelegate == null)) {
-                this.onEndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias);
+                this.onEndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuias);
             }
             if ((this.onOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasCompletedDelegate == null)) {
                 this.onOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_AsignacionALBEVEL_ObtenerCuentasAsignacionGuiasCompleted);
@@ -104,12 +104,12 @@ namespace BrasaRia {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(long Usuario, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(long Usuario, int Pagina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(Usuario, Pagina, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] BrasaRia.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(System.IAsyncResult result) {
+        Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(result);
         }
 
@@ -119,11 +119,11 @@ namespace BrasaRia {
             // though the value fits.
             long Usuario = ((long)(inValues[0]));
             int Pagina = ((int)(inValues[1]));
-            return ((BrasaRia.IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(Usuario, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(Usuario, Pagina, callback, asyncState);
         }
 
         private object[] OnEndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(System.IAsyncResult result) {
-            Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(result);
+            Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] retVal = ((IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete(result);
             return new object[] {
                     retVal};
         }
@@ -131,7 +131,7 @@ namespace BrasaRia {
         private void OnOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteCompleted(object state) {
             // With no subscriber the outcome, including any error, is discarded.
             if ((this.Ofdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteCompleted(this, new Ofdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -147,10 +147,10 @@ namespace BrasaRia {
         public void Ofdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteAsync(long Usuario, int Pagina, object userState) {
             // Delegates are created once per client instance and reused on later calls.
             if ((this.onBeginOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteDelegate == null)) {
-                this.onBeginOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete);
+                this.onBeginOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete);
             }
             if ((this.onEndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteDelegate == null)) {
-                this.onEndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete);
+                this.onEndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaquete);
             }
             if ((this.onOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteCompletedDelegate == null)) {
                 this.onOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_AsignacionALBEVEL_ObtenerCuentasParaPaqueteCompleted);
@@ -163,12 +163,12 @@ namespace BrasaRia {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(long Usuario, long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(long Usuario, long Cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(Usuario, Cuenta, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(result);
         }
 
@@ -178,11 +178,11 @@ namespace BrasaRia {
             // simply be sent as the user.
             long Usuario = ((long)(inValues[0]));
             long Cuenta = ((long)(inValues[1]));
-            return ((BrasaRia.IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(Usuario, Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(Usuario, Cuenta, callback, asyncState);
         }
 
         private object[] OnEndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta(result);
             return new object[] {
                     retVal};
         }
@@ -190,7 +190,7 @@ namespace BrasaRia {
         private void OnOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaCompleted(object state) {
             // With no subscriber the outcome, including any error, is discarded.
             if ((this.Ofdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaCompleted(this, new Ofdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -206,10 +206,10 @@ namespace BrasaRia {
         public void Ofdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaAsync(long Usuario, long Cuenta, object userState) {
             // Delegates are created once per client instance and reused on later calls.
             if ((this.onBeginOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaDelegate == null)) {
-                this.onBeginOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta);
+                this.onBeginOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta);
             }
             if ((this.onEndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaDelegate == null)) {
-                this.onEndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta);
+                this.onEndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuenta);
             }
             if ((this.onOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaCompletedDelegate == null)) {
                 this.onOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_AsignacionALBEVEL_ObtenerTCOxUsuarioCuentaCompleted);
@@ -222,12 +222,12 @@ namespace BrasaRia {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(result);
         }
 
@@ -236,11 +236,11 @@ namespace BrasaRia {
         /// null for it.
         /// </summary>
         private System.IAsyncResult OnBeginOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((BrasaRia.IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(callback, asyncState);
         }
 
         private object[] OnEndOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener(result);
             return new object[] {
                     retVal};
         }
@@ -248,7 +248,7 @@ namespace BrasaRia {
         private void OnOfdb_AsignacionALBEVEL_Guias_Manuales_ObtenerCompleted(object state) {
             // With no subscriber the outcome, including any error, is discarded.
             if ((this.Ofdb_AsignacionALBEVEL_Guias_Manuales_ObtenerCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_Guias_Manuales_ObtenerCompleted(this, new Ofdb_AsignacionALBEVEL_Guias_Manuales_ObtenerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -264,10 +264,10 @@ namespace BrasaRia {
         public void Ofdb_AsignacionALBEVEL_Guias_Manuales_ObtenerAsync(object userState) {
             // Delegates are created once per client instance and reused on later calls.
             if ((this.onBeginOfdb_AsignacionALBEVEL_Guias_Manuales_ObtenerDelegate == null)) {
-                this.onBeginOfdb_AsignacionALBEVEL_Guias_Manuales_ObtenerDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener);
+                this.onBeginOfdb_AsignacionALBEVEL_Guias_Manuales_ObtenerDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener);
             }
             if ((this.onEndOfdb_AsignacionALBEVEL_Guias_Manuales_ObtenerDelegate == null)) {
-                this.onEndOfdb_AsignacionALBEVEL_Guias_Manuales_ObtenerDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener);
+                this.onEndOfdb_AsignacionALBEVEL_Guias_Manuales_ObtenerDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_Guias_Manuales_Obtener);
             }
             if ((this.onOfdb_AsignacionALBEVEL_Guias_Manuales_ObtenerCompletedDelegate == null)) {
                 this.onOfdb_AsignacionALBEVEL_Guias_Manuales_ObtenerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_AsignacionALBEVEL_Guias_Manuales_ObtenerCompleted);
@@ -278,21 +278,21 @@ namespace BrasaRia {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Empresas_Envio(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Empresas_Envio(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_Empresas_Envio(callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BrasaRia.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Empresas_Envio(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Empresas_Envio(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_Empresas_Envio(result);
         }
 
         private System.IAsyncResult OnBeginOfdb_AsignacionALBEVEL_Empresas_Envio(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((BrasaRia.IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_Empresas_Envio(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_Empresas_Envio(callback, asyncState);
         }
 
         private object[] OnEndOfdb_AsignacionALBEVEL_Empresas_Envio(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_Empresas_Envio(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_Empresas_Envio(result);
             return new object[] {
                     retVal};
         }
@@ -300,7 +300,7 @@ namespace BrasaRia {
         private void OnOfdb_AsignacionALBEVEL_Empresas_EnvioCompleted(object state) {
             // With no subscriber the outcome, including any error, is discarded.
             if ((this.Ofdb_AsignacionALBEVEL_Empresas_EnvioCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_Empresas_EnvioCompleted(this, new Ofdb_AsignacionALBEVEL_Empresas_EnvioCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -316,10 +316,10 @@ namespace BrasaRia {
         public void Ofdb_AsignacionALBEVEL_Empresas_EnvioAsync(object userState) {
             // Delegates are created once per client instance and reused on later calls.
             if ((this.onBeginOfdb_AsignacionALBEVEL_Empresas_EnvioDelegate == null)) {
-                this.onBeginOfdb_AsignacionALBEVEL_Empresas_EnvioDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_Empresas_Envio);
+                this.onBeginOfdb_AsignacionALBEVEL_Empresas_EnvioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_Empresas_Envio);
             }
             if ((this.onEndOfdb_AsignacionALBEVEL_Empresas_EnvioDelegate == null)) {
-                this.onEndOfdb_AsignacionALBEVEL_Empresas_EnvioDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_Empresas_Envio);
+                this.onEndOfdb_AsignacionALBEVEL_Empresas_EnvioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_Empresas_Envio);
             }
             if ((this.onOfdb_AsignacionALBEVEL_Empresas_EnvioCompletedDelegate == null)) {
                 this.onOfdb_AsignacionALBEVEL_Empresas_EnvioCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_AsignacionALBEVEL_Empresas_EnvioCompleted);
@@ -330,12 +330,12 @@ namespace BrasaRia {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(Usuario, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BrasaRia.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(result);
         }
 
@@ -343,11 +343,11 @@ namespace BrasaRia {
             // Index 0 must hold a boxed long, matching the single-element array built in
             // Ofdb_AsignacionALBEVEL_Principales_Resumen_GuiaAsync.
             long Usuario = ((long)(inValues[0]));
-            return ((BrasaRia.IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(Usuario, callback, asyncState);
         }
 
         private object[] OnEndOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_Principales_Resumen_Guia(result);
             return new object[] {
                     retVal};
         }
@@ -355,7 +355,7 @@ namespace BrasaRia {
         private void OnOfdb_AsignacionALBEVEL_Principales_Resumen_GuiaCompleted(object state) {
             // With no subscriber the outcome, including any error, is discarded.
             if ((this.Ofdb_AsignacionALBEVEL_Principales_Resumen_GuiaCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_Principales_Resumen_GuiaCompleted(this, new Ofdb_AsignacionALBEVEL_Principales_Resumen_GuiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -371,10 +371,10 @@ namespace BrasaRia {
         public void Ofdb_AsignacionALBEVEL_Principales_Resumen_GuiaAsync(long Usuario, object userState) {
             // Delegates are created once per client instance and reused on later calls.
             if ((this.onBeginOfdb_AsignacionALBEVEL_Principales_Resumen_GuiaDelegate == null)) {
-                this.onBeginOfdb_AsignacionALBEVEL_Principales_Resumen_GuiaDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_Principales_Resumen_Guia);
+                this.onBeginOfdb_AsignacionALBEVEL_Principales_Resumen_GuiaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_AsignacionALBEVEL_Principales_Resumen_Guia);
             }
             if ((this.onEndOfdb_AsignacionALBEVEL_Principales_Resumen_GuiaDelegate == null)) {
-                this.onEndOfdb_AsignacionALBEVEL_Principales_Resumen_GuiaDelegate = new System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_Principales_Resumen_Guia);
+                this.onEndOfdb_AsignacionALBEVEL_Principales_Resumen_GuiaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_AsignacionALBEVEL_Principales_Resumen_Guia);
             }
             if ((this.onOfdb_AsignacionALBEVEL_Principales_Resumen_GuiaCompletedDelegate == null)) {
                 this.onOfdb_AsignacionALBEVEL_Principales_Resumen_GuiaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_AsignacionALBEVEL_Principales_Resumen_GuiaCompleted);
@@ -386,12 +386,12 @@ namespace BrasaRia {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(Usuario, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(result);
         }
 
@@ -399,11 +399,11 @@ namespace BrasaRia {
             // Index 0 must hold a boxed long; the Async overload for this operation builds that
             // single-element array.
             long Usuario = ((long)(inValues[0]));
-            return ((BrasaRia.IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)this).BeginOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(Usuario, callback, asyncState);
         }
 
         private object[] OnEndOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)this).EndOfdb_AsignacionALBEVEL_Guias_Resumen_Diario(result);
             return new object[] {
                     retVal};
         }
@@ -411,7 +411,7 @@ namespace BrasaRia {
         private void OnOfdb_AsignacionALBEVEL_Guias_Resumen_DiarioCompleted(object state) {
             // With no subscriber the outcome, including any error, is discarded.
             if ((this.Ofdb_AsignacionALBEVEL_Guias_Resumen_DiarioCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_Guias_Resumen_DiarioCompleted(this, new Ofdb_AsignacionALBEVEL_Guias_Resumen_DiarioCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

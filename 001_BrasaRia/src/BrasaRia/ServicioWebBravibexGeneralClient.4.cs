@@ -1,7 +1,7 @@
-namespace BrasaRia {
+namespace ServicioWebBravibexGeneral {
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.IServicioWebBravibexGeneral>, BrasaRia.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         /// <summary>
         /// Each of the three delegates is created on the first call and cached in a field. Later
         /// calls, including concurrent ones, reuse the same instances and only InvokeAsync state
@@ -27,7 +27,7 @@ namespace BrasaRia {
         /// does. It forwards directly to the channel created by ClientBase.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginWebEvalCampania_UsuariosConsultar(int principal, int tipoCampania, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebEvalCampania_UsuariosConsultar(int principal, int tipoCampania, int Pagina, System.AsyncCallback callback, object asyncState) {
             // The channel is created from the endpoint configuration on first use. Calling this
             // after the client has been closed or aborted fails.
             return base.Channel.BeginWebEvalCampania_UsuariosConsultar(principal, tipoCampania, Pagina, callback, asyncState);
@@ -38,7 +38,7 @@ namespace BrasaRia {
         /// It blocks until the reply arrives if called too early.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.WebEvaluacionCampaniaUsuariosDTO[] BrasaRia.IServicioWebBravibexGeneral.EndWebEvalCampania_UsuariosConsultar(System.IAsyncResult result) {
+        Entidades.WebEvaluacionCampaniaUsuariosDTO[] IServicioWebBravibexGeneral.EndWebEvalCampania_UsuariosConsultar(System.IAsyncResult result) {
             return base.Channel.EndWebEvalCampania_UsuariosConsultar(result);
         }
         
@@ -50,7 +50,7 @@ namespace BrasaRia {
             int principal = ((int)(inValues[0]));
             int tipoCampania = ((int)(inValues[1]));
             int Pagina = ((int)(inValues[2]));
-            return ((BrasaRia.IServicioWebBravibexGeneral)(this)).BeginWebEvalCampania_UsuariosConsultar(principal, tipoCampania, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebEvalCampania_UsuariosConsultar(principal, tipoCampania, Pagina, callback, asyncState);
         }
         
         /// <summary>
@@ -59,7 +59,7 @@ namespace BrasaRia {
         /// thrown to the caller of the Async method.
         /// </summary>
         private object[] OnEndWebEvalCampania_UsuariosConsultar(System.IAsyncResult result) {
-            Entidades.WebEvaluacionCampaniaUsuariosDTO[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)(this)).EndWebEvalCampania_UsuariosConsultar(result);
+            Entidades.WebEvaluacionCampaniaUsuariosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebEvalCampania_UsuariosConsultar(result);
             // The single return value is wrapped in a one-element array, because
             // EndOperationDelegate must return object[]. The event args receive this array as
             // Results.
@@ -112,12 +112,12 @@ namespace BrasaRia {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginWebEvalCampania_EstadoCuentasConsultar(Entidades.WebCampaniaDTO oWebCampaniaDTO, long usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebEvalCampania_EstadoCuentasConsultar(Entidades.WebCampaniaDTO oWebCampaniaDTO, long usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebEvalCampania_EstadoCuentasConsultar(oWebCampaniaDTO, usuario, callback, asyncState);
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.WebCampaniaDTO[] BrasaRia.IServicioWebBravibexGeneral.EndWebEvalCampania_EstadoCuentasConsultar(System.IAsyncResult result) {
+        Entidades.WebCampaniaDTO[] IServicioWebBravibexGeneral.EndWebEvalCampania_EstadoCuentasConsultar(System.IAsyncResult result) {
             return base.Channel.EndWebEvalCampania_EstadoCuentasConsultar(result);
         }
         
@@ -126,11 +126,11 @@ namespace BrasaRia {
             // boxed long, because unboxing an int here would throw.
             Entidades.WebCampaniaDTO oWebCampaniaDTO = ((Entidades.WebCampaniaDTO)(inValues[0]));
             long usuario = ((long)(inValues[1]));
-            return ((BrasaRia.IServicioWebBravibexGeneral)(this)).BeginWebEvalCampania_EstadoCuentasConsultar(oWebCampaniaDTO, usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebEvalCampania_EstadoCuentasConsultar(oWebCampaniaDTO, usuario, callback, asyncState);
         }
         
         private object[] OnEndWebEvalCampania_EstadoCuentasConsultar(System.IAsyncResult result) {
-            Entidades.WebCampaniaDTO[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)(this)).EndWebEvalCampania_EstadoCuentasConsultar(result);
+            Entidades.WebCampaniaDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebEvalCampania_EstadoCuentasConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -174,12 +174,12 @@ namespace BrasaRia {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginFuneraria_Servicios_ConsultarXCuenta(long cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_Servicios_ConsultarXCuenta(long cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_Servicios_ConsultarXCuenta(cuenta, callback, asyncState);
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.AdministrativoServiciosFunerariosUsuarioDTO[] BrasaRia.IServicioWebBravibexGeneral.EndFuneraria_Servicios_ConsultarXCuenta(System.IAsyncResult result) {
+        Entidades.AdministrativoServiciosFunerariosUsuarioDTO[] IServicioWebBravibexGeneral.EndFuneraria_Servicios_ConsultarXCuenta(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Servicios_ConsultarXCuenta(result);
         }
         
@@ -189,11 +189,11 @@ namespace BrasaRia {
         /// </summary>
         private System.IAsyncResult OnBeginFuneraria_Servicios_ConsultarXCuenta(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long cuenta = ((long)(inValues[0]));
-            return ((BrasaRia.IServicioWebBravibexGeneral)(this)).BeginFuneraria_Servicios_ConsultarXCuenta(cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_Servicios_ConsultarXCuenta(cuenta, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_Servicios_ConsultarXCuenta(System.IAsyncResult result) {
-            Entidades.AdministrativoServiciosFunerariosUsuarioDTO[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicios_ConsultarXCuenta(result);
+            Entidades.AdministrativoServiciosFunerariosUsuarioDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicios_ConsultarXCuenta(result);
             return new object[] {
                     retVal};
         }
@@ -235,12 +235,12 @@ namespace BrasaRia {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginCaja_Usuarios_PorReportar(long Usuario, int Tipo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCaja_Usuarios_PorReportar(long Usuario, int Tipo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCaja_Usuarios_PorReportar(Usuario, Tipo, callback, asyncState);
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.CajaUsuariosPorReportarDTO[] BrasaRia.IServicioWebBravibexGeneral.EndCaja_Usuarios_PorReportar(System.IAsyncResult result) {
+        Entidades.CajaUsuariosPorReportarDTO[] IServicioWebBravibexGeneral.EndCaja_Usuarios_PorReportar(System.IAsyncResult result) {
             return base.Channel.EndCaja_Usuarios_PorReportar(result);
         }
         
@@ -252,11 +252,11 @@ namespace BrasaRia {
         private System.IAsyncResult OnBeginCaja_Usuarios_PorReportar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Usuario = ((long)(inValues[0]));
             int Tipo = ((int)(inValues[1]));
-            return ((BrasaRia.IServicioWebBravibexGeneral)(this)).BeginCaja_Usuarios_PorReportar(Usuario, Tipo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCaja_Usuarios_PorReportar(Usuario, Tipo, callback, asyncState);
         }
         
         private object[] OnEndCaja_Usuarios_PorReportar(System.IAsyncResult result) {
-            Entidades.CajaUsuariosPorReportarDTO[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)(this)).EndCaja_Usuarios_PorReportar(result);
+            Entidades.CajaUsuariosPorReportarDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCaja_Usuarios_PorReportar(result);
             return new object[] {
                     retVal};
         }
@@ -297,12 +297,12 @@ namespace BrasaRia {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginCaja_Usuarios_PorReportar_Usuario_Detalle(int Tipo, long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCaja_Usuarios_PorReportar_Usuario_Detalle(int Tipo, long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCaja_Usuarios_PorReportar_Usuario_Detalle(Tipo, Usuario, callback, asyncState);
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.CajaUsuariosPorReportarUsuarioDetalleDTO[] BrasaRia.IServicioWebBravibexGeneral.EndCaja_Usuarios_PorReportar_Usuario_Detalle(System.IAsyncResult result) {
+        Entidades.CajaUsuariosPorReportarUsuarioDetalleDTO[] IServicioWebBravibexGeneral.EndCaja_Usuarios_PorReportar_Usuario_Detalle(System.IAsyncResult result) {
             return base.Channel.EndCaja_Usuarios_PorReportar_Usuario_Detalle(result);
         }
         
@@ -314,11 +314,11 @@ namespace BrasaRia {
         private System.IAsyncResult OnBeginCaja_Usuarios_PorReportar_Usuario_Detalle(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int Tipo = ((int)(inValues[0]));
             long Usuario = ((long)(inValues[1]));
-            return ((BrasaRia.IServicioWebBravibexGeneral)(this)).BeginCaja_Usuarios_PorReportar_Usuario_Detalle(Tipo, Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCaja_Usuarios_PorReportar_Usuario_Detalle(Tipo, Usuario, callback, asyncState);
         }
         
         private object[] OnEndCaja_Usuarios_PorReportar_Usuario_Detalle(System.IAsyncResult result) {
-            Entidades.CajaUsuariosPorReportarUsuarioDetalleDTO[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)(this)).EndCaja_Usuarios_PorReportar_Usuario_Detalle(result);
+            Entidades.CajaUsuariosPorReportarUsuarioDetalleDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCaja_Usuarios_PorReportar_Usuario_Detalle(result);
             return new object[] {
                     retVal};
         }
@@ -361,12 +361,12 @@ namespace BrasaRia {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginRecusrsosHumanos_Personal_Agregar(long UsuarioRegistra, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int DigitoVericacion, int Genero, System.DateTime Cumpleaños, int Persona_TipoDocumento, long Persona_Documento, int Empresa_Labora, int Empresa_Oficina, int Empresa_Dependencia, string Empresa_Cargo, int TipoContrato, System.DateTime FechaIngreso, System.DateTime FechaRetiro, int Fondo_Cesantias, int EPS, int Salario_Base, int Salario_Flexible, int Salario_Extra, int Salario_Extra2, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginRecusrsosHumanos_Personal_Agregar(long UsuarioRegistra, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int DigitoVericacion, int Genero, System.DateTime Cumpleaños, int Persona_TipoDocumento, long Persona_Documento, int Empresa_Labora, int Empresa_Oficina, int Empresa_Dependencia, string Empresa_Cargo, int TipoContrato, System.DateTime FechaIngreso, System.DateTime FechaRetiro, int Fondo_Cesantias, int EPS, int Salario_Base, int Salario_Flexible, int Salario_Extra, int Salario_Extra2, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginRecusrsosHumanos_Personal_Agregar(UsuarioRegistra, Nombre1, Nombre2, Apellido1, Apellido2, DigitoVericacion, Genero, Cumpleaños, Persona_TipoDocumento, Persona_Documento, Empresa_Labora, Empresa_Oficina, Empresa_Dependencia, Empresa_Cargo, TipoContrato, FechaIngreso, FechaRetiro, Fondo_Cesantias, EPS, Salario_Base, Salario_Flexible, Salario_Extra, Salario_Extra2, callback, asyncState);
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool BrasaRia.IServicioWebBravibexGeneral.EndRecusrsosHumanos_Personal_Agregar(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndRecusrsosHumanos_Personal_Agregar(System.IAsyncResult result) {
             return base.Channel.EndRecusrsosHumanos_Personal_Agregar(result);
         }
         
@@ -403,7 +403,7 @@ namespace BrasaRia {
             int Salario_Flexible = ((int)(inValues[20]));
             int Salario_Extra = ((int)(inValues[21]));
             int Salario_Extra2 = ((int)(inValues[22]));
-            return ((BrasaRia.IServicioWebBravibexGeneral)(this)).BeginRecusrsosHumanos_Personal_Agregar(UsuarioRegistra, Nombre1, Nombre2, Apellido1, Apellido2, DigitoVericacion, Genero, Cumpleaños, Persona_TipoDocumento, Persona_Documento, Empresa_Labora, Empresa_Oficina, Empresa_Dependencia, Empresa_Cargo, TipoContrato, FechaIngreso, FechaRetiro, Fondo_Cesantias, EPS, Salario_Base, Salario_Flexible, Salario_Extra, Salario_Extra2, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginRecusrsosHumanos_Personal_Agregar(UsuarioRegistra, Nombre1, Nombre2, Apellido1, Apellido2, DigitoVericacion, Genero, Cumpleaños, Persona_TipoDocumento, Persona_Documento, Empresa_Labora, Empresa_Oficina, Empresa_Dependencia, Empresa_Cargo, TipoContrato, FechaIngreso, FechaRetiro, Fondo_Cesantias, EPS, Salario_Base, Salario_Flexible, Salario_Extra, Salario_Extra2, callback, asyncState);
         }
         
         /// <summary>
@@ -411,7 +411,7 @@ namespace BrasaRia {
         /// service is a normal completion, not an Error.
         /// </summary>
         private object[] OnEndRecusrsosHumanos_Personal_Agregar(System.IAsyncResult result) {
-            bool retVal = ((BrasaRia.IServicioWebBravibexGeneral)(this)).EndRecusrsosHumanos_Personal_Agregar(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndRecusrsosHumanos_Personal_Agregar(result);
             return new object[] {
                     retVal};
         }
@@ -479,12 +479,12 @@ namespace BrasaRia {
         /// Begin/End pattern.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.IServicioWebBravibexGeneral.BeginRecusrsosHumanos_Empresas_Obtener(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginRecusrsosHumanos_Empresas_Obtener(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginRecusrsosHumanos_Empresas_Obtener(callback, asyncState);
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.IServicioWebBravibexGeneral.EndRecusrsosHumanos_Empresas_Obtener(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndRecusrsosHumanos_Empresas_Obtener(System.IAsyncResult result) {
             return base.Channel.EndRecusrsosHumanos_Empresas_Obtener(result);
         }
         
@@ -492,14 +492,14 @@ namespace BrasaRia {
         /// This operation has no parameters, so inValues is not read.
         /// </summary>
         private System.IAsyncResult OnBeginRecusrsosHumanos_Empresas_Obtener(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((BrasaRia.IServicioWebBravibexGeneral)(this)).BeginRecusrsosHumanos_Empresas_Obtener(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginRecusrsosHumanos_Empresas_Obtener(callback, asyncState);
         }
         
         /// <summary>
         /// The returned Generales64 array goes into the one-element Results array.
         /// </summary>
         private object[] OnEndRecusrsosHumanos_Empresas_Obtener(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.IServicioWebBravibexGeneral)(this)).EndRecusrsosHumanos_Empresas_Obtener(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndRecusrsosHumanos_Empresas_Obtener(result);
             return new object[] {
                     retVal};
         }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BrasaRia {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     

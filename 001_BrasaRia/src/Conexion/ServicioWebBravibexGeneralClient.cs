@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Conexion {
+namespace ServicioWebBravibexGeneral {
     
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         public void ObtenerSorteoSemestreAsync(object userState) {

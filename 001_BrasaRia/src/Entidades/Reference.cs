@@ -1,3 +1,4 @@
+namespace ServicioWebBravibexGeneral {
 public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
     
     private partial class ServicioWebBravibexGeneralClientChannel : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.ChannelBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
@@ -187,6 +188,7 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
             return ((Entidades.RecuperarTelefonosDigitacionDTO)(base.EndInvoke("RecuperarTelefonosDigitacion", _args, result)));
         }
     }
+}
 }
 
 namespace Entidades {

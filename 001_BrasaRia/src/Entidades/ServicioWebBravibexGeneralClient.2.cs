@@ -3,7 +3,7 @@ using System.ServiceModel;
 using System.ComponentModel;
 using Entidades;
 
-namespace Entidades
+namespace ServicioWebBravibexGeneral
 {
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral
     {

@@ -1,4 +1,5 @@
-namespace Entidades {
+namespace ServicioWebBravibexGeneral {
+    using Entidades;
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         // MARK: - Ofdb_AsignacionALBEVEL_Guias_Resumen_Diario

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace FenroNix
+namespace ServicioWebBravibexGeneral
 {
     using System;
     
@@ -36,14 +36,14 @@ namespace FenroNix
         /// be called through the interface.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix.IServicioWebBravibexGeneral.BeginDifusores_GestionAfiliado_Cuenta_Observaciones(long cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginDifusores_GestionAfiliado_Cuenta_Observaciones(long cuenta, System.AsyncCallback callback, object asyncState) {
             // Channel is the proxy that ClientBase creates for this client. The call goes straight
             // to it, with no check on cuenta, so zero or negative values are sent as given.
             return base.Channel.BeginDifusores_GestionAfiliado_Cuenta_Observaciones(cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.CallCenterSeguimientoEnviosWebDTO[] FenroNix.IServicioWebBravibexGeneral.EndDifusores_GestionAfiliado_Cuenta_Observaciones(System.IAsyncResult result) {
+        Entidades.CallCenterSeguimientoEnviosWebDTO[] IServicioWebBravibexGeneral.EndDifusores_GestionAfiliado_Cuenta_Observaciones(System.IAsyncResult result) {
             // result must be the IAsyncResult returned by the matching Begin call on this channel.
             // The End call blocks until the reply arrives if it has not yet completed.
             return base.Channel.EndDifusores_GestionAfiliado_Cuenta_Observaciones(result);
@@ -56,13 +56,13 @@ namespace FenroNix
             long cuenta = ((long)(inValues[0]));
             // The Begin/End pair is implemented explicitly, so it can only be reached through the
             // interface type. That is why this refers to itself by the interface.
-            return ((FenroNix.IServicioWebBravibexGeneral)(this)).BeginDifusores_GestionAfiliado_Cuenta_Observaciones(cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginDifusores_GestionAfiliado_Cuenta_Observaciones(cuenta, callback, asyncState);
         }
         
         private object[] OnEndDifusores_GestionAfiliado_Cuenta_Observaciones(System.IAsyncResult result) {
             // The End call may throw, for example on a fault or a timeout. InvokeAsync catches
             // that and reports it as Error, so no value is wrapped in that case.
-            Entidades.CallCenterSeguimientoEnviosWebDTO[] retVal = ((FenroNix.IServicioWebBravibexGeneral)(this)).EndDifusores_GestionAfiliado_Cuenta_Observaciones(result);
+            Entidades.CallCenterSeguimientoEnviosWebDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndDifusores_GestionAfiliado_Cuenta_Observaciones(result);
             // Results is a one-element array with the service's return value at index 0. A null or
             // empty array from the service is passed through as that element without a check.
             return new object[] {
@@ -112,12 +112,12 @@ namespace FenroNix
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix.IServicioWebBravibexGeneral.BeginWebAfiliados_ObtenerCorreosXCedula(long documento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliados_ObtenerCorreosXCedula(long documento, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebAfiliados_ObtenerCorreosXCedula(documento, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ContenedorRecuperarContraseñaXCorreo FenroNix.IServicioWebBravibexGeneral.EndWebAfiliados_ObtenerCorreosXCedula(System.IAsyncResult result) {
+        Entidades.ContenedorRecuperarContraseñaXCorreo IServicioWebBravibexGeneral.EndWebAfiliados_ObtenerCorreosXCedula(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliados_ObtenerCorreosXCedula(result);
         }
         
@@ -127,13 +127,13 @@ namespace FenroNix
         /// </summary>
         private System.IAsyncResult OnBeginWebAfiliados_ObtenerCorreosXCedula(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long documento = ((long)(inValues[0]));
-            return ((FenroNix.IServicioWebBravibexGeneral)(this)).BeginWebAfiliados_ObtenerCorreosXCedula(documento, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliados_ObtenerCorreosXCedula(documento, callback, asyncState);
         }
         
         private object[] OnEndWebAfiliados_ObtenerCorreosXCedula(System.IAsyncResult result) {
             // The return value is a single container object, not an array. Index 0 holds it, or
             // null if the service sent none.
-            Entidades.ContenedorRecuperarContraseñaXCorreo retVal = ((FenroNix.IServicioWebBravibexGeneral)(this)).EndWebAfiliados_ObtenerCorreosXCedula(result);
+            Entidades.ContenedorRecuperarContraseñaXCorreo retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliados_ObtenerCorreosXCedula(result);
             return new object[] {
                     retVal};
         }
@@ -176,25 +176,25 @@ namespace FenroNix
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix.IServicioWebBravibexGeneral.BeginCuenta_DocumentosDigitalizadosConsultar(long cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCuenta_DocumentosDigitalizadosConsultar(long cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCuenta_DocumentosDigitalizadosConsultar(cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.DocumentosDigitalizadosDTO[] FenroNix.IServicioWebBravibexGeneral.EndCuenta_DocumentosDigitalizadosConsultar(System.IAsyncResult result) {
+        Entidades.DocumentosDigitalizadosDTO[] IServicioWebBravibexGeneral.EndCuenta_DocumentosDigitalizadosConsultar(System.IAsyncResult result) {
             return base.Channel.EndCuenta_DocumentosDigitalizadosConsultar(result);
         }
         
         private System.IAsyncResult OnBeginCuenta_DocumentosDigitalizadosConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // cuenta must arrive as a boxed long at index 0.
             long cuenta = ((long)(inValues[0]));
-            return ((FenroNix.IServicioWebBravibexGeneral)(this)).BeginCuenta_DocumentosDigitalizadosConsultar(cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCuenta_DocumentosDigitalizadosConsultar(cuenta, callback, asyncState);
         }
         
         private object[] OnEndCuenta_DocumentosDigitalizadosConsultar(System.IAsyncResult result) {
             // The service may return an empty array when there are no documents. That array is
             // passed on unchanged.
-            Entidades.DocumentosDigitalizadosDTO[] retVal = ((FenroNix.IServicioWebBravibexGeneral)(this)).EndCuenta_DocumentosDigitalizadosConsultar(result);
+            Entidades.DocumentosDigitalizadosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCuenta_DocumentosDigitalizadosConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -230,12 +230,12 @@ namespace FenroNix
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix.IServicioWebBravibexGeneral.BeginTarjeta_Zona_Informacion(long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginTarjeta_Zona_Informacion(long Cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTarjeta_Zona_Informacion(Cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.GeneralesString[] FenroNix.IServicioWebBravibexGeneral.EndTarjeta_Zona_Informacion(System.IAsyncResult result) {
+        Entidades.GeneralesString[] IServicioWebBravibexGeneral.EndTarjeta_Zona_Informacion(System.IAsyncResult result) {
             return base.Channel.EndTarjeta_Zona_Informacion(result);
         }
         
@@ -243,13 +243,13 @@ namespace FenroNix
             // Here the parameter is named Cuenta, with a capital letter. Only its position and
             // type matter when unpacking.
             long Cuenta = ((long)(inValues[0]));
-            return ((FenroNix.IServicioWebBravibexGeneral)(this)).BeginTarjeta_Zona_Informacion(Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginTarjeta_Zona_Informacion(Cuenta, callback, asyncState);
         }
         
         private object[] OnEndTarjeta_Zona_Informacion(System.IAsyncResult result) {
             // The array from the service is wrapped whole at index 0, and its elements are not
             // inspected.
-            Entidades.GeneralesString[] retVal = ((FenroNix.IServicioWebBravibexGeneral)(this)).EndTarjeta_Zona_Informacion(result);
+            Entidades.GeneralesString[] retVal = ((IServicioWebBravibexGeneral)(this)).EndTarjeta_Zona_Informacion(result);
             return new object[] {
                     retVal};
         }
@@ -284,12 +284,12 @@ namespace FenroNix
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix.IServicioWebBravibexGeneral.BeginUsuario_ValidarTipoAcceso(long Usuario, int TipoAcceso, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginUsuario_ValidarTipoAcceso(long Usuario, int TipoAcceso, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUsuario_ValidarTipoAcceso(Usuario, TipoAcceso, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool FenroNix.IServicioWebBravibexGeneral.EndUsuario_ValidarTipoAcceso(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndUsuario_ValidarTipoAcceso(System.IAsyncResult result) {
             return base.Channel.EndUsuario_ValidarTipoAcceso(result);
         }
         
@@ -299,13 +299,13 @@ namespace FenroNix
             // InvalidCastException.
             long Usuario = ((long)(inValues[0]));
             int TipoAcceso = ((int)(inValues[1]));
-            return ((FenroNix.IServicioWebBravibexGeneral)(this)).BeginUsuario_ValidarTipoAcceso(Usuario, TipoAcceso, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginUsuario_ValidarTipoAcceso(Usuario, TipoAcceso, callback, asyncState);
         }
         
         private object[] OnEndUsuario_ValidarTipoAcceso(System.IAsyncResult result) {
             // The bool is boxed into the array, so the completed arguments get it back as an
             // object at index 0.
-            bool retVal = ((FenroNix.IServicioWebBravibexGeneral)(this)).EndUsuario_ValidarTipoAcceso(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndUsuario_ValidarTipoAcceso(result);
             return new object[] {
                     retVal};
         }
@@ -343,24 +343,24 @@ namespace FenroNix
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix.IServicioWebBravibexGeneral.BeginUsuario_ValidarAcuerdoVigente(long cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginUsuario_ValidarAcuerdoVigente(long cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUsuario_ValidarAcuerdoVigente(cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool FenroNix.IServicioWebBravibexGeneral.EndUsuario_ValidarAcuerdoVigente(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndUsuario_ValidarAcuerdoVigente(System.IAsyncResult result) {
             return base.Channel.EndUsuario_ValidarAcuerdoVigente(result);
         }
         
         private System.IAsyncResult OnBeginUsuario_ValidarAcuerdoVigente(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // cuenta is the only input, read from index 0.
             long cuenta = ((long)(inValues[0]));
-            return ((FenroNix.IServicioWebBravibexGeneral)(this)).BeginUsuario_ValidarAcuerdoVigente(cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginUsuario_ValidarAcuerdoVigente(cuenta, callback, asyncState);
         }
         
         private object[] OnEndUsuario_ValidarAcuerdoVigente(System.IAsyncResult result) {
             // The bool answer is boxed at index 0 of Results.
-            bool retVal = ((FenroNix.IServicioWebBravibexGeneral)(this)).EndUsuario_ValidarAcuerdoVigente(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndUsuario_ValidarAcuerdoVigente(result);
             return new object[] {
                     retVal};
         }
@@ -399,12 +399,12 @@ namespace FenroNix
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix.IServicioWebBravibexGeneral.BeginUsuario_ValidarAcuerdoVigenteUsuario(long cuenta, long usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginUsuario_ValidarAcuerdoVigenteUsuario(long cuenta, long usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUsuario_ValidarAcuerdoVigenteUsuario(cuenta, usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool FenroNix.IServicioWebBravibexGeneral.EndUsuario_ValidarAcuerdoVigenteUsuario(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndUsuario_ValidarAcuerdoVigenteUsuario(System.IAsyncResult result) {
             return base.Channel.EndUsuario_ValidarAcuerdoVigenteUsuario(result);
         }
         
@@ -414,11 +414,11 @@ namespace FenroNix
             // usuario, or the service gets the pair reversed.
             long cuenta = ((long)(inValues[0]));
             long usuario = ((long)(inValues[1]));
-            return ((FenroNix.IServicioWebBravibexGeneral)(this)).BeginUsuario_ValidarAcuerdoVigenteUsuario(cuenta, usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginUsuario_ValidarAcuerdoVigenteUsuario(cuenta, usuario, callback, asyncState);
         }
         
         private object[] OnEndUsuario_ValidarAcuerdoVigenteUsuario(System.IAsyncResult result) {
-            bool retVal = ((FenroNix.IServicioWebBravibexGeneral)(this)).EndUsuario_ValidarAcuerdoVigenteUsuario(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndUsuario_ValidarAcuerdoVigenteUsuario(result);
             return new object[] {
                     retVal};
         }
@@ -456,12 +456,12 @@ namespace FenroNix
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix.IServicioWebBravibexGeneral.BeginUsuario_ValidarAdministrador(string principal, long usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginUsuario_ValidarAdministrador(string principal, long usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUsuario_ValidarAdministrador(principal, usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool FenroNix.IServicioWebBravibexGeneral.EndUsuario_ValidarAdministrador(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndUsuario_ValidarAdministrador(System.IAsyncResult result) {
             return base.Channel.EndUsuario_ValidarAdministrador(result);
         }
         
@@ -470,11 +470,11 @@ namespace FenroNix
             // it reaches the channel unchanged.
             string principal = ((string)(inValues[0]));
             long usuario = ((long)(inValues[1]));
-            return ((FenroNix.IServicioWebBravibexGeneral)(this)).BeginUsuario_ValidarAdministrador(principal, usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginUsuario_ValidarAdministrador(principal, usuario, callback, asyncState);
         }
         
         private object[] OnEndUsuario_ValidarAdministrador(System.IAsyncResult result) {
-            bool retVal = ((FenroNix.IServicioWebBravibexGeneral)(this)).EndUsuario_ValidarAdministrador(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndUsuario_ValidarAdministrador(result);
             return new object[] {
                     retVal};
         }

@@ -1,6 +1,4 @@
-namespace Proxy {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace ServicioWebBravibexGeneral {
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         private void OnWEBCallCenter_ObtenerParticipantesVentasGestionadasCompleted(object state) {

@@ -1,4 +1,4 @@
-namespace SapSilltServiceReference {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     

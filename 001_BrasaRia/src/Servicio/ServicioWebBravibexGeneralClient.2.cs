@@ -1,10 +1,10 @@
-namespace Servicio {
+namespace ServicioWebBravibexGeneral {
     using System;
     using System.ServiceModel;
 
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<Servicio.IServicioWebBravibexGeneral>, Servicio.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
-        private partial class ServicioWebBravibexGeneralClientChannel : ChannelBase<Servicio.IServicioWebBravibexGeneral>, Servicio.IServicioWebBravibexGeneral {
+        private partial class ServicioWebBravibexGeneralClientChannel : ChannelBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
             
             /// <summary>
             /// Every Begin/End pair in this nested channel follows the same pattern. Begin boxes

@@ -1,11 +1,9 @@
-namespace ServicioBravibex
+namespace ServicioWebBravibexGeneral
 {
     using System;
     using System.ServiceModel;
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral
     {
         public void Funeraria_EmpresasFunerarias_SucursalesAsync(object userState)

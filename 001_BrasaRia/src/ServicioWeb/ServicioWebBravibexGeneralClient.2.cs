@@ -1,21 +1,21 @@
-namespace ServicioWeb {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>, ServicioWeb.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         /// <summary>
         /// Hidden from IntelliSense; callers are meant to use the Async method and Completed event
         /// below, not this Begin/End pair.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginBravibexApp_TelefonosCorreosDireccionesAfiliados(long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginBravibexApp_TelefonosCorreosDireccionesAfiliados(long Cuenta, System.AsyncCallback callback, object asyncState) {
             // Forwards to the channel. Every Begin must be matched by one End with the same
             // IAsyncResult, or the call's result and errors are never collected.
             return base.Channel.BeginBravibexApp_TelefonosCorreosDireccionesAfiliados(Cuenta, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ContenedorDatosTelDirCorreoDTO ServicioWeb.IServicioWebBravibexGeneral.EndBravibexApp_TelefonosCorreosDireccionesAfiliados(System.IAsyncResult result) {
+        Entidades.ContenedorDatosTelDirCorreoDTO IServicioWebBravibexGeneral.EndBravibexApp_TelefonosCorreosDireccionesAfiliados(System.IAsyncResult result) {
             // End returns the reply or throws what the call failed with. Through InvokeAsync that
             // exception is caught and becomes e.Error.
             return base.Channel.EndBravibexApp_TelefonosCorreosDireccionesAfiliados(result);
@@ -28,11 +28,11 @@ namespace ServicioWeb {
             long Cuenta = ((long)(inValues[0]));
             // Begin and End are explicit interface implementations, so they can only be reached
             // through the interface; hence the cast of this.
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginBravibexApp_TelefonosCorreosDireccionesAfiliados(Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginBravibexApp_TelefonosCorreosDireccionesAfiliados(Cuenta, callback, asyncState);
         }
         
         private object[] OnEndBravibexApp_TelefonosCorreosDireccionesAfiliados(System.IAsyncResult result) {
-            Entidades.ContenedorDatosTelDirCorreoDTO retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndBravibexApp_TelefonosCorreosDireccionesAfiliados(result);
+            Entidades.ContenedorDatosTelDirCorreoDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndBravibexApp_TelefonosCorreosDireccionesAfiliados(result);
             // The single return value goes at position 0 of a one-element array. That array is
             // what reaches e.Results in the Completed handler.
             return new object[] {
@@ -45,7 +45,7 @@ namespace ServicioWeb {
             if ((this.BravibexApp_TelefonosCorreosDireccionesAfiliadosCompleted != null)) {
                 // state is always the InvokeAsyncCompletedEventArgs that ClientBase built for this
                 // call, so this cast holds for every completion routed here.
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 // Handlers should check e.Error and e.Cancelled before using the result. When the
                 // call failed there is no usable value in e.Results.
                 this.BravibexApp_TelefonosCorreosDireccionesAfiliadosCompleted(this, new BravibexApp_TelefonosCorreosDireccionesAfiliadosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -68,10 +68,10 @@ namespace ServicioWeb {
             // The three delegates are created on first use and kept in fields. Later calls reuse
             // them instead of allocating new ones each time.
             if ((this.onBeginBravibexApp_TelefonosCorreosDireccionesAfiliadosDelegate == null)) {
-                this.onBeginBravibexApp_TelefonosCorreosDireccionesAfiliadosDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginBravibexApp_TelefonosCorreosDireccionesAfiliados);
+                this.onBeginBravibexApp_TelefonosCorreosDireccionesAfiliadosDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginBravibexApp_TelefonosCorreosDireccionesAfiliados);
             }
             if ((this.onEndBravibexApp_TelefonosCorreosDireccionesAfiliadosDelegate == null)) {
-                this.onEndBravibexApp_TelefonosCorreosDireccionesAfiliadosDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndBravibexApp_TelefonosCorreosDireccionesAfiliados);
+                this.onEndBravibexApp_TelefonosCorreosDireccionesAfiliadosDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndBravibexApp_TelefonosCorreosDireccionesAfiliados);
             }
             if ((this.onBravibexApp_TelefonosCorreosDireccionesAfiliadosCompletedDelegate == null)) {
                 this.onBravibexApp_TelefonosCorreosDireccionesAfiliadosCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnBravibexApp_TelefonosCorreosDireccionesAfiliadosCompleted);
@@ -85,31 +85,31 @@ namespace ServicioWeb {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginBravibexApp_BuscarNombreFotoPerfil(long IdDocumento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginBravibexApp_BuscarNombreFotoPerfil(long IdDocumento, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginBravibexApp_BuscarNombreFotoPerfil(IdDocumento, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.DatosFotoPerfilDTO[] ServicioWeb.IServicioWebBravibexGeneral.EndBravibexApp_BuscarNombreFotoPerfil(System.IAsyncResult result) {
+        Entidades.DatosFotoPerfilDTO[] IServicioWebBravibexGeneral.EndBravibexApp_BuscarNombreFotoPerfil(System.IAsyncResult result) {
             return base.Channel.EndBravibexApp_BuscarNombreFotoPerfil(result);
         }
         
         private System.IAsyncResult OnBeginBravibexApp_BuscarNombreFotoPerfil(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long IdDocumento = ((long)(inValues[0]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginBravibexApp_BuscarNombreFotoPerfil(IdDocumento, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginBravibexApp_BuscarNombreFotoPerfil(IdDocumento, callback, asyncState);
         }
         
         private object[] OnEndBravibexApp_BuscarNombreFotoPerfil(System.IAsyncResult result) {
             // The reply is an array and may be empty or null depending on what the service
             // returns. Consumers should handle both before indexing.
-            Entidades.DatosFotoPerfilDTO[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndBravibexApp_BuscarNombreFotoPerfil(result);
+            Entidades.DatosFotoPerfilDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndBravibexApp_BuscarNombreFotoPerfil(result);
             return new object[] {
                     retVal};
         }
         
         private void OnBravibexApp_BuscarNombreFotoPerfilCompleted(object state) {
             if ((this.BravibexApp_BuscarNombreFotoPerfilCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.BravibexApp_BuscarNombreFotoPerfilCompleted(this, new BravibexApp_BuscarNombreFotoPerfilCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -120,10 +120,10 @@ namespace ServicioWeb {
         
         public void BravibexApp_BuscarNombreFotoPerfilAsync(long IdDocumento, object userState) {
             if ((this.onBeginBravibexApp_BuscarNombreFotoPerfilDelegate == null)) {
-                this.onBeginBravibexApp_BuscarNombreFotoPerfilDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginBravibexApp_BuscarNombreFotoPerfil);
+                this.onBeginBravibexApp_BuscarNombreFotoPerfilDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginBravibexApp_BuscarNombreFotoPerfil);
             }
             if ((this.onEndBravibexApp_BuscarNombreFotoPerfilDelegate == null)) {
-                this.onEndBravibexApp_BuscarNombreFotoPerfilDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndBravibexApp_BuscarNombreFotoPerfil);
+                this.onEndBravibexApp_BuscarNombreFotoPerfilDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndBravibexApp_BuscarNombreFotoPerfil);
             }
             if ((this.onBravibexApp_BuscarNombreFotoPerfilCompletedDelegate == null)) {
                 this.onBravibexApp_BuscarNombreFotoPerfilCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnBravibexApp_BuscarNombreFotoPerfilCompleted);
@@ -135,29 +135,29 @@ namespace ServicioWeb {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginBravibexApp_ConsultarBonoMillonario(long IdDocumento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginBravibexApp_ConsultarBonoMillonario(long IdDocumento, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginBravibexApp_ConsultarBonoMillonario(IdDocumento, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.DatosBonoMillonarioDTO[] ServicioWeb.IServicioWebBravibexGeneral.EndBravibexApp_ConsultarBonoMillonario(System.IAsyncResult result) {
+        Entidades.DatosBonoMillonarioDTO[] IServicioWebBravibexGeneral.EndBravibexApp_ConsultarBonoMillonario(System.IAsyncResult result) {
             return base.Channel.EndBravibexApp_ConsultarBonoMillonario(result);
         }
         
         private System.IAsyncResult OnBeginBravibexApp_ConsultarBonoMillonario(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long IdDocumento = ((long)(inValues[0]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginBravibexApp_ConsultarBonoMillonario(IdDocumento, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginBravibexApp_ConsultarBonoMillonario(IdDocumento, callback, asyncState);
         }
         
         private object[] OnEndBravibexApp_ConsultarBonoMillonario(System.IAsyncResult result) {
-            Entidades.DatosBonoMillonarioDTO[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndBravibexApp_ConsultarBonoMillonario(result);
+            Entidades.DatosBonoMillonarioDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndBravibexApp_ConsultarBonoMillonario(result);
             return new object[] {
                     retVal};
         }
         
         private void OnBravibexApp_ConsultarBonoMillonarioCompleted(object state) {
             if ((this.BravibexApp_ConsultarBonoMillonarioCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.BravibexApp_ConsultarBonoMillonarioCompleted(this, new BravibexApp_ConsultarBonoMillonarioCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -168,10 +168,10 @@ namespace ServicioWeb {
         
         public void BravibexApp_ConsultarBonoMillonarioAsync(long IdDocumento, object userState) {
             if ((this.onBeginBravibexApp_ConsultarBonoMillonarioDelegate == null)) {
-                this.onBeginBravibexApp_ConsultarBonoMillonarioDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginBravibexApp_ConsultarBonoMillonario);
+                this.onBeginBravibexApp_ConsultarBonoMillonarioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginBravibexApp_ConsultarBonoMillonario);
             }
             if ((this.onEndBravibexApp_ConsultarBonoMillonarioDelegate == null)) {
-                this.onEndBravibexApp_ConsultarBonoMillonarioDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndBravibexApp_ConsultarBonoMillonario);
+                this.onEndBravibexApp_ConsultarBonoMillonarioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndBravibexApp_ConsultarBonoMillonario);
             }
             if ((this.onBravibexApp_ConsultarBonoMillonarioCompletedDelegate == null)) {
                 this.onBravibexApp_ConsultarBonoMillonarioCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnBravibexApp_ConsultarBonoMillonarioCompleted);
@@ -183,12 +183,12 @@ namespace ServicioWeb {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginBravibex_SorteoAfiliado(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginBravibex_SorteoAfiliado(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginBravibex_SorteoAfiliado(callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.DatosSorteoAfiliadoDTO[] ServicioWeb.IServicioWebBravibexGeneral.EndBravibex_SorteoAfiliado(System.IAsyncResult result) {
+        Entidades.DatosSorteoAfiliadoDTO[] IServicioWebBravibexGeneral.EndBravibex_SorteoAfiliado(System.IAsyncResult result) {
             return base.Channel.EndBravibex_SorteoAfiliado(result);
         }
         
@@ -196,18 +196,18 @@ namespace ServicioWeb {
         /// inValues is null here (see Bravibex_SorteoAfiliadoAsync) and must not be indexed.
         /// </summary>
         private System.IAsyncResult OnBeginBravibex_SorteoAfiliado(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginBravibex_SorteoAfiliado(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginBravibex_SorteoAfiliado(callback, asyncState);
         }
         
         private object[] OnEndBravibex_SorteoAfiliado(System.IAsyncResult result) {
-            Entidades.DatosSorteoAfiliadoDTO[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndBravibex_SorteoAfiliado(result);
+            Entidades.DatosSorteoAfiliadoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndBravibex_SorteoAfiliado(result);
             return new object[] {
                     retVal};
         }
         
         private void OnBravibex_SorteoAfiliadoCompleted(object state) {
             if ((this.Bravibex_SorteoAfiliadoCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Bravibex_SorteoAfiliadoCompleted(this, new Bravibex_SorteoAfiliadoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -218,10 +218,10 @@ namespace ServicioWeb {
         
         public void Bravibex_SorteoAfiliadoAsync(object userState) {
             if ((this.onBeginBravibex_SorteoAfiliadoDelegate == null)) {
-                this.onBeginBravibex_SorteoAfiliadoDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginBravibex_SorteoAfiliado);
+                this.onBeginBravibex_SorteoAfiliadoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginBravibex_SorteoAfiliado);
             }
             if ((this.onEndBravibex_SorteoAfiliadoDelegate == null)) {
-                this.onEndBravibex_SorteoAfiliadoDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndBravibex_SorteoAfiliado);
+                this.onEndBravibex_SorteoAfiliadoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndBravibex_SorteoAfiliado);
             }
             if ((this.onBravibex_SorteoAfiliadoCompletedDelegate == null)) {
                 this.onBravibex_SorteoAfiliadoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnBravibex_SorteoAfiliadoCompleted);
@@ -232,28 +232,28 @@ namespace ServicioWeb {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginEstados_TipoEstado_Consultar(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginEstados_TipoEstado_Consultar(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginEstados_TipoEstado_Consultar(callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] ServicioWeb.IServicioWebBravibexGeneral.EndEstados_TipoEstado_Consultar(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndEstados_TipoEstado_Consultar(System.IAsyncResult result) {
             return base.Channel.EndEstados_TipoEstado_Consultar(result);
         }
         
         private System.IAsyncResult OnBeginEstados_TipoEstado_Consultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginEstados_TipoEstado_Consultar(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginEstados_TipoEstado_Consultar(callback, asyncState);
         }
         
         private object[] OnEndEstados_TipoEstado_Consultar(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndEstados_TipoEstado_Consultar(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndEstados_TipoEstado_Consultar(result);
             return new object[] {
                     retVal};
         }
         
         private void OnEstados_TipoEstado_ConsultarCompleted(object state) {
             if ((this.Estados_TipoEstado_ConsultarCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Estados_TipoEstado_ConsultarCompleted(this, new Estados_TipoEstado_ConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -264,10 +264,10 @@ namespace ServicioWeb {
         
         public void Estados_TipoEstado_ConsultarAsync(object userState) {
             if ((this.onBeginEstados_TipoEstado_ConsultarDelegate == null)) {
-                this.onBeginEstados_TipoEstado_ConsultarDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginEstados_TipoEstado_Consultar);
+                this.onBeginEstados_TipoEstado_ConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginEstados_TipoEstado_Consultar);
             }
             if ((this.onEndEstados_TipoEstado_ConsultarDelegate == null)) {
-                this.onEndEstados_TipoEstado_ConsultarDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndEstados_TipoEstado_Consultar);
+                this.onEndEstados_TipoEstado_ConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndEstados_TipoEstado_Consultar);
             }
             if ((this.onEstados_TipoEstado_ConsultarCompletedDelegate == null)) {
                 this.onEstados_TipoEstado_ConsultarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnEstados_TipoEstado_ConsultarCompleted);
@@ -278,12 +278,12 @@ namespace ServicioWeb {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginInverCarterApp_Login(long Documento, string Pass, string Pass_Encryptado, string Serial, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginInverCarterApp_Login(long Documento, string Pass, string Pass_Encryptado, string Serial, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginInverCarterApp_Login(Documento, Pass, Pass_Encryptado, Serial, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int ServicioWeb.IServicioWebBravibexGeneral.EndInverCarterApp_Login(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndInverCarterApp_Login(System.IAsyncResult result) {
             return base.Channel.EndInverCarterApp_Login(result);
         }
         
@@ -297,20 +297,20 @@ namespace ServicioWeb {
             string Pass = ((string)(inValues[1]));
             string Pass_Encryptado = ((string)(inValues[2]));
             string Serial = ((string)(inValues[3]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginInverCarterApp_Login(Documento, Pass, Pass_Encryptado, Serial, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginInverCarterApp_Login(Documento, Pass, Pass_Encryptado, Serial, callback, asyncState);
         }
         
         private object[] OnEndInverCarterApp_Login(System.IAsyncResult result) {
             // The int reply is boxed into the result array. Only the shown code's type is known
             // here; what its values mean is decided by the service.
-            int retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndInverCarterApp_Login(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndInverCarterApp_Login(result);
             return new object[] {
                     retVal};
         }
         
         private void OnInverCarterApp_LoginCompleted(object state) {
             if ((this.InverCarterApp_LoginCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.InverCarterApp_LoginCompleted(this, new InverCarterApp_LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -329,10 +329,10 @@ namespace ServicioWeb {
         /// </summary>
         public void InverCarterApp_LoginAsync(long Documento, string Pass, string Pass_Encryptado, string Serial, object userState) {
             if ((this.onBeginInverCarterApp_LoginDelegate == null)) {
-                this.onBeginInverCarterApp_LoginDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginInverCarterApp_Login);
+                this.onBeginInverCarterApp_LoginDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginInverCarterApp_Login);
             }
             if ((this.onEndInverCarterApp_LoginDelegate == null)) {
-                this.onEndInverCarterApp_LoginDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndInverCarterApp_Login);
+                this.onEndInverCarterApp_LoginDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndInverCarterApp_Login);
             }
             if ((this.onInverCarterApp_LoginCompletedDelegate == null)) {
                 this.onInverCarterApp_LoginCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnInverCarterApp_LoginCompleted);
@@ -349,31 +349,31 @@ namespace ServicioWeb {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginInverCarterApp_ConsultarAfilCedula(long Documento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginInverCarterApp_ConsultarAfilCedula(long Documento, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginInverCarterApp_ConsultarAfilCedula(Documento, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ICADatosAfilDTO[] ServicioWeb.IServicioWebBravibexGeneral.EndInverCarterApp_ConsultarAfilCedula(System.IAsyncResult result) {
+        Entidades.ICADatosAfilDTO[] IServicioWebBravibexGeneral.EndInverCarterApp_ConsultarAfilCedula(System.IAsyncResult result) {
             return base.Channel.EndInverCarterApp_ConsultarAfilCedula(result);
         }
         
         private System.IAsyncResult OnBeginInverCarterApp_ConsultarAfilCedula(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Documento = ((long)(inValues[0]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginInverCarterApp_ConsultarAfilCedula(Documento, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginInverCarterApp_ConsultarAfilCedula(Documento, callback, asyncState);
         }
         
         private object[] OnEndInverCarterApp_ConsultarAfilCedula(System.IAsyncResult result) {
             // Same DTO array type as the account and card lookups, so one handler shape can
             // process all three searches.
-            Entidades.ICADatosAfilDTO[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndInverCarterApp_ConsultarAfilCedula(result);
+            Entidades.ICADatosAfilDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndInverCarterApp_ConsultarAfilCedula(result);
             return new object[] {
                     retVal};
         }
         
         private void OnInverCarterApp_ConsultarAfilCedulaCompleted(object state) {
             if ((this.InverCarterApp_ConsultarAfilCedulaCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.InverCarterApp_ConsultarAfilCedulaCompleted(this, new InverCarterApp_ConsultarAfilCedulaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -384,10 +384,10 @@ namespace ServicioWeb {
         
         public void InverCarterApp_ConsultarAfilCedulaAsync(long Documento, object userState) {
             if ((this.onBeginInverCarterApp_ConsultarAfilCedulaDelegate == null)) {
-                this.onBeginInverCarterApp_ConsultarAfilCedulaDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginInverCarterApp_ConsultarAfilCedula);
+                this.onBeginInverCarterApp_ConsultarAfilCedulaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginInverCarterApp_ConsultarAfilCedula);
             }
             if ((this.onEndInverCarterApp_ConsultarAfilCedulaDelegate == null)) {
-                this.onEndInverCarterApp_ConsultarAfilCedulaDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndInverCarterApp_ConsultarAfilCedula);
+                this.onEndInverCarterApp_ConsultarAfilCedulaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndInverCarterApp_ConsultarAfilCedula);
             }
             if ((this.onInverCarterApp_ConsultarAfilCedulaCompletedDelegate == null)) {
                 this.onInverCarterApp_ConsultarAfilCedulaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnInverCarterApp_ConsultarAfilCedulaCompleted);
@@ -399,29 +399,29 @@ namespace ServicioWeb {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginInverCarterApp_ConsultarAfilCuenta(long CuentaNacional, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginInverCarterApp_ConsultarAfilCuenta(long CuentaNacional, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginInverCarterApp_ConsultarAfilCuenta(CuentaNacional, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ICADatosAfilDTO[] ServicioWeb.IServicioWebBravibexGeneral.EndInverCarterApp_ConsultarAfilCuenta(System.IAsyncResult result) {
+        Entidades.ICADatosAfilDTO[] IServicioWebBravibexGeneral.EndInverCarterApp_ConsultarAfilCuenta(System.IAsyncResult result) {
             return base.Channel.EndInverCarterApp_ConsultarAfilCuenta(result);
         }
         
         private System.IAsyncResult OnBeginInverCarterApp_ConsultarAfilCuenta(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long CuentaNacional = ((long)(inValues[0]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginInverCarterApp_ConsultarAfilCuenta(CuentaNacional, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginInverCarterApp_ConsultarAfilCuenta(CuentaNacional, callback, asyncState);
         }
         
         private object[] OnEndInverCarterApp_ConsultarAfilCuenta(System.IAsyncResult result) {
-            Entidades.ICADatosAfilDTO[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndInverCarterApp_ConsultarAfilCuenta(result);
+            Entidades.ICADatosAfilDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndInverCarterApp_ConsultarAfilCuenta(result);
             return new object[] {
                     retVal};
         }
         
         private void OnInverCarterApp_ConsultarAfilCuentaCompleted(object state) {
             if ((this.InverCarterApp_ConsultarAfilCuentaCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.InverCarterApp_ConsultarAfilCuentaCompleted(this, new InverCarterApp_ConsultarAfilCuentaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -432,10 +432,10 @@ namespace ServicioWeb {
         
         public void InverCarterApp_ConsultarAfilCuentaAsync(long CuentaNacional, object userState) {
             if ((this.onBeginInverCarterApp_ConsultarAfilCuentaDelegate == null)) {
-                this.onBeginInverCarterApp_ConsultarAfilCuentaDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginInverCarterApp_ConsultarAfilCuenta);
+                this.onBeginInverCarterApp_ConsultarAfilCuentaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginInverCarterApp_ConsultarAfilCuenta);
             }
             if ((this.onEndInverCarterApp_ConsultarAfilCuentaDelegate == null)) {
-                this.onEndInverCarterApp_ConsultarAfilCuentaDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndInverCarterApp_ConsultarAfilCuenta);
+                this.onEndInverCarterApp_ConsultarAfilCuentaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndInverCarterApp_ConsultarAfilCuenta);
             }
             if ((this.onInverCarterApp_ConsultarAfilCuentaCompletedDelegate == null)) {
                 this.onInverCarterApp_ConsultarAfilCuentaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnInverCarterApp_ConsultarAfilCuentaCompleted);
@@ -447,12 +447,12 @@ namespace ServicioWeb {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginInverCarterApp_ConsultarAfilTarjeta(string Tarjeta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginInverCarterApp_ConsultarAfilTarjeta(string Tarjeta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginInverCarterApp_ConsultarAfilTarjeta(Tarjeta, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ICADatosAfilDTO[] ServicioWeb.IServicioWebBravibexGeneral.EndInverCarterApp_ConsultarAfilTarjeta(System.IAsyncResult result) {
+        Entidades.ICADatosAfilDTO[] IServicioWebBravibexGeneral.EndInverCarterApp_ConsultarAfilTarjeta(System.IAsyncResult result) {
             return base.Channel.EndInverCarterApp_ConsultarAfilTarjeta(result);
         }
         
@@ -462,11 +462,11 @@ namespace ServicioWeb {
         /// </summary>
         private System.IAsyncResult OnBeginInverCarterApp_ConsultarAfilTarjeta(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string Tarjeta = ((string)(inValues[0]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginInverCarterApp_ConsultarAfilTarjeta(Tarjeta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginInverCarterApp_ConsultarAfilTarjeta(Tarjeta, callback, asyncState);
         }
         
         private object[] OnEndInverCarterApp_ConsultarAfilTarjeta(System.IAsyncResult result) {
-            Entidades.ICADatosAfilDTO[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndInverCarterApp_ConsultarAfilTarjeta(result);
+            Entidades.ICADatosAfilDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndInverCarterApp_ConsultarAfilTarjeta(result);
             return new object[] {
                     retVal};
         }

@@ -1,18 +1,16 @@
-namespace ServicioWeb {
+namespace ServicioWebBravibexGeneral {
     using System;
     
 
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>, ServicioWeb.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         public void Afiliados_ObtenerUsoALBEVELCuentaAsync(long Cuenta, object userState) {
             if ((this.onBeginAfiliados_ObtenerUsoALBEVELCuentaDelegate == null)) {
-                this.onBeginAfiliados_ObtenerUsoALBEVELCuentaDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAfiliados_ObtenerUsoALBEVELCuenta);
+                this.onBeginAfiliados_ObtenerUsoALBEVELCuentaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAfiliados_ObtenerUsoALBEVELCuenta);
             }
             if ((this.onEndAfiliados_ObtenerUsoALBEVELCuentaDelegate == null)) {
-                this.onEndAfiliados_ObtenerUsoALBEVELCuentaDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAfiliados_ObtenerUsoALBEVELCuenta);
+                this.onEndAfiliados_ObtenerUsoALBEVELCuentaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAfiliados_ObtenerUsoALBEVELCuenta);
             }
             if ((this.onAfiliados_ObtenerUsoALBEVELCuentaCompletedDelegate == null)) {
                 this.onAfiliados_ObtenerUsoALBEVELCuentaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAfiliados_ObtenerUsoALBEVELCuentaCompleted);
@@ -22,29 +20,29 @@ namespace ServicioWeb {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginAfiliados_CuentaInformacionGeneral(long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAfiliados_CuentaInformacionGeneral(long Cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAfiliados_CuentaInformacionGeneral(Cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.InformacionGeneral[] ServicioWeb.IServicioWebBravibexGeneral.EndAfiliados_CuentaInformacionGeneral(System.IAsyncResult result) {
+        Entidades.InformacionGeneral[] IServicioWebBravibexGeneral.EndAfiliados_CuentaInformacionGeneral(System.IAsyncResult result) {
             return base.Channel.EndAfiliados_CuentaInformacionGeneral(result);
         }
         
         private System.IAsyncResult OnBeginAfiliados_CuentaInformacionGeneral(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Cuenta = ((long)(inValues[0]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginAfiliados_CuentaInformacionGeneral(Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAfiliados_CuentaInformacionGeneral(Cuenta, callback, asyncState);
         }
         
         private object[] OnEndAfiliados_CuentaInformacionGeneral(System.IAsyncResult result) {
-            Entidades.InformacionGeneral[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndAfiliados_CuentaInformacionGeneral(result);
+            Entidades.InformacionGeneral[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAfiliados_CuentaInformacionGeneral(result);
             return new object[] {
                     retVal};
         }
         
         private void OnAfiliados_CuentaInformacionGeneralCompleted(object state) {
             if ((this.Afiliados_CuentaInformacionGeneralCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Afiliados_CuentaInformacionGeneralCompleted(this, new Afiliados_CuentaInformacionGeneralCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -55,10 +53,10 @@ namespace ServicioWeb {
         
         public void Afiliados_CuentaInformacionGeneralAsync(long Cuenta, object userState) {
             if ((this.onBeginAfiliados_CuentaInformacionGeneralDelegate == null)) {
-                this.onBeginAfiliados_CuentaInformacionGeneralDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAfiliados_CuentaInformacionGeneral);
+                this.onBeginAfiliados_CuentaInformacionGeneralDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAfiliados_CuentaInformacionGeneral);
             }
             if ((this.onEndAfiliados_CuentaInformacionGeneralDelegate == null)) {
-                this.onEndAfiliados_CuentaInformacionGeneralDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAfiliados_CuentaInformacionGeneral);
+                this.onEndAfiliados_CuentaInformacionGeneralDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAfiliados_CuentaInformacionGeneral);
             }
             if ((this.onAfiliados_CuentaInformacionGeneralCompletedDelegate == null)) {
                 this.onAfiliados_CuentaInformacionGeneralCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAfiliados_CuentaInformacionGeneralCompleted);
@@ -68,12 +66,12 @@ namespace ServicioWeb {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginWebAfiliacion_InicarCotizacion_Retorna_Lista(long Digitacion_Usuario, int Persona_TipoDoc, long Afil_Id, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, int AsesorCod, long Telefono, int Dpto_Id, int Ciudad_Id, bool Web, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliacion_InicarCotizacion_Retorna_Lista(long Digitacion_Usuario, int Persona_TipoDoc, long Afil_Id, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, int AsesorCod, long Telefono, int Dpto_Id, int Ciudad_Id, bool Web, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebAfiliacion_InicarCotizacion_Retorna_Lista(Digitacion_Usuario, Persona_TipoDoc, Afil_Id, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto_Id, Ciudad_Id, Web, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.IniciarCotizacionDTO[] ServicioWeb.IServicioWebBravibexGeneral.EndWebAfiliacion_InicarCotizacion_Retorna_Lista(System.IAsyncResult result) {
+        Entidades.IniciarCotizacionDTO[] IServicioWebBravibexGeneral.EndWebAfiliacion_InicarCotizacion_Retorna_Lista(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliacion_InicarCotizacion_Retorna_Lista(result);
         }
         
@@ -92,18 +90,18 @@ namespace ServicioWeb {
             int Dpto_Id = ((int)(inValues[11]));
             int Ciudad_Id = ((int)(inValues[12]));
             bool Web = ((bool)(inValues[13]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginWebAfiliacion_InicarCotizacion_Retorna_Lista(Digitacion_Usuario, Persona_TipoDoc, Afil_Id, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto_Id, Ciudad_Id, Web, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliacion_InicarCotizacion_Retorna_Lista(Digitacion_Usuario, Persona_TipoDoc, Afil_Id, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto_Id, Ciudad_Id, Web, callback, asyncState);
         }
         
         private object[] OnEndWebAfiliacion_InicarCotizacion_Retorna_Lista(System.IAsyncResult result) {
-            Entidades.IniciarCotizacionDTO[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndWebAfiliacion_InicarCotizacion_Retorna_Lista(result);
+            Entidades.IniciarCotizacionDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliacion_InicarCotizacion_Retorna_Lista(result);
             return new object[] {
                     retVal};
         }
         
         private void OnWebAfiliacion_InicarCotizacion_Retorna_ListaCompleted(object state) {
             if ((this.WebAfiliacion_InicarCotizacion_Retorna_ListaCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebAfiliacion_InicarCotizacion_Retorna_ListaCompleted(this, new WebAfiliacion_InicarCotizacion_Retorna_ListaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -114,10 +112,10 @@ namespace ServicioWeb {
         
         public void WebAfiliacion_InicarCotizacion_Retorna_ListaAsync(long Digitacion_Usuario, int Persona_TipoDoc, long Afil_Id, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, int AsesorCod, long Telefono, int Dpto_Id, int Ciudad_Id, bool Web, object userState) {
             if ((this.onBeginWebAfiliacion_InicarCotizacion_Retorna_ListaDelegate == null)) {
-                this.onBeginWebAfiliacion_InicarCotizacion_Retorna_ListaDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebAfiliacion_InicarCotizacion_Retorna_Lista);
+                this.onBeginWebAfiliacion_InicarCotizacion_Retorna_ListaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebAfiliacion_InicarCotizacion_Retorna_Lista);
             }
             if ((this.onEndWebAfiliacion_InicarCotizacion_Retorna_ListaDelegate == null)) {
-                this.onEndWebAfiliacion_InicarCotizacion_Retorna_ListaDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebAfiliacion_InicarCotizacion_Retorna_Lista);
+                this.onEndWebAfiliacion_InicarCotizacion_Retorna_ListaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebAfiliacion_InicarCotizacion_Retorna_Lista);
             }
             if ((this.onWebAfiliacion_InicarCotizacion_Retorna_ListaCompletedDelegate == null)) {
                 this.onWebAfiliacion_InicarCotizacion_Retorna_ListaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebAfiliacion_InicarCotizacion_Retorna_ListaCompleted);
@@ -140,12 +138,12 @@ namespace ServicioWeb {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(long Digitacion_Usuario, int Persona_TipoDoc, long Afil_Id, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, int AsesorCod, long Telefono, int Dpto_Id, int Ciudad_Id, bool Web, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(long Digitacion_Usuario, int Persona_TipoDoc, long Afil_Id, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, int AsesorCod, long Telefono, int Dpto_Id, int Ciudad_Id, bool Web, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(Digitacion_Usuario, Persona_TipoDoc, Afil_Id, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto_Id, Ciudad_Id, Web, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.IniciarCotizacionDTO[] ServicioWeb.IServicioWebBravibexGeneral.EndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(System.IAsyncResult result) {
+        Entidades.IniciarCotizacionDTO[] IServicioWebBravibexGeneral.EndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(result);
         }
         
@@ -164,18 +162,18 @@ namespace ServicioWeb {
             int Dpto_Id = ((int)(inValues[11]));
             int Ciudad_Id = ((int)(inValues[12]));
             bool Web = ((bool)(inValues[13]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(Digitacion_Usuario, Persona_TipoDoc, Afil_Id, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto_Id, Ciudad_Id, Web, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(Digitacion_Usuario, Persona_TipoDoc, Afil_Id, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto_Id, Ciudad_Id, Web, callback, asyncState);
         }
         
         private object[] OnEndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(System.IAsyncResult result) {
-            Entidades.IniciarCotizacionDTO[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(result);
+            Entidades.IniciarCotizacionDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista(result);
             return new object[] {
                     retVal};
         }
         
         private void OnWebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaCompleted(object state) {
             if ((this.WebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaCompleted(this, new WebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -186,10 +184,10 @@ namespace ServicioWeb {
         
         public void WebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaAsync(long Digitacion_Usuario, int Persona_TipoDoc, long Afil_Id, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, int AsesorCod, long Telefono, int Dpto_Id, int Ciudad_Id, bool Web, object userState) {
             if ((this.onBeginWebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaDelegate == null)) {
-                this.onBeginWebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista);
+                this.onBeginWebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista);
             }
             if ((this.onEndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaDelegate == null)) {
-                this.onEndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista);
+                this.onEndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebAfiliacion_InicarCotizacion_En_Linea_Retorna_Lista);
             }
             if ((this.onWebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaCompletedDelegate == null)) {
                 this.onWebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebAfiliacion_InicarCotizacion_En_Linea_Retorna_ListaCompleted);
@@ -212,30 +210,30 @@ namespace ServicioWeb {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginWebAfiliacionProceso_ObtenerAfiliacionGestion(int TipoGestion, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliacionProceso_ObtenerAfiliacionGestion(int TipoGestion, int Pagina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebAfiliacionProceso_ObtenerAfiliacionGestion(TipoGestion, Pagina, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.AfiliacionProcesoGestionDTO[] ServicioWeb.IServicioWebBravibexGeneral.EndWebAfiliacionProceso_ObtenerAfiliacionGestion(System.IAsyncResult result) {
+        Entidades.AfiliacionProcesoGestionDTO[] IServicioWebBravibexGeneral.EndWebAfiliacionProceso_ObtenerAfiliacionGestion(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliacionProceso_ObtenerAfiliacionGestion(result);
         }
         
         private System.IAsyncResult OnBeginWebAfiliacionProceso_ObtenerAfiliacionGestion(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int TipoGestion = ((int)(inValues[0]));
             int Pagina = ((int)(inValues[1]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginWebAfiliacionProceso_ObtenerAfiliacionGestion(TipoGestion, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliacionProceso_ObtenerAfiliacionGestion(TipoGestion, Pagina, callback, asyncState);
         }
         
         private object[] OnEndWebAfiliacionProceso_ObtenerAfiliacionGestion(System.IAsyncResult result) {
-            Entidades.AfiliacionProcesoGestionDTO[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndWebAfiliacionProceso_ObtenerAfiliacionGestion(result);
+            Entidades.AfiliacionProcesoGestionDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliacionProceso_ObtenerAfiliacionGestion(result);
             return new object[] {
                     retVal};
         }
         
         private void OnWebAfiliacionProceso_ObtenerAfiliacionGestionCompleted(object state) {
             if ((this.WebAfiliacionProceso_ObtenerAfiliacionGestionCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebAfiliacionProceso_ObtenerAfiliacionGestionCompleted(this, new WebAfiliacionProceso_ObtenerAfiliacionGestionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -246,10 +244,10 @@ namespace ServicioWeb {
         
         public void WebAfiliacionProceso_ObtenerAfiliacionGestionAsync(int TipoGestion, int Pagina, object userState) {
             if ((this.onBeginWebAfiliacionProceso_ObtenerAfiliacionGestionDelegate == null)) {
-                this.onBeginWebAfiliacionProceso_ObtenerAfiliacionGestionDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebAfiliacionProceso_ObtenerAfiliacionGestion);
+                this.onBeginWebAfiliacionProceso_ObtenerAfiliacionGestionDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebAfiliacionProceso_ObtenerAfiliacionGestion);
             }
             if ((this.onEndWebAfiliacionProceso_ObtenerAfiliacionGestionDelegate == null)) {
-                this.onEndWebAfiliacionProceso_ObtenerAfiliacionGestionDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebAfiliacionProceso_ObtenerAfiliacionGestion);
+                this.onEndWebAfiliacionProceso_ObtenerAfiliacionGestionDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebAfiliacionProceso_ObtenerAfiliacionGestion);
             }
             if ((this.onWebAfiliacionProceso_ObtenerAfiliacionGestionCompletedDelegate == null)) {
                 this.onWebAfiliacionProceso_ObtenerAfiliacionGestionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebAfiliacionProceso_ObtenerAfiliacionGestionCompleted);
@@ -260,28 +258,28 @@ namespace ServicioWeb {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginWebAfiliacionProceso_ObtenerGestiones(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliacionProceso_ObtenerGestiones(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebAfiliacionProceso_ObtenerGestiones(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] ServicioWeb.IServicioWebBravibexGeneral.EndWebAfiliacionProceso_ObtenerGestiones(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndWebAfiliacionProceso_ObtenerGestiones(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliacionProceso_ObtenerGestiones(result);
         }
         
         private System.IAsyncResult OnBeginWebAfiliacionProceso_ObtenerGestiones(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginWebAfiliacionProceso_ObtenerGestiones(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliacionProceso_ObtenerGestiones(callback, asyncState);
         }
         
         private object[] OnEndWebAfiliacionProceso_ObtenerGestiones(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndWebAfiliacionProceso_ObtenerGestiones(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliacionProceso_ObtenerGestiones(result);
             return new object[] {
                     retVal};
         }
         
         private void OnWebAfiliacionProceso_ObtenerGestionesCompleted(object state) {
             if ((this.WebAfiliacionProceso_ObtenerGestionesCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebAfiliacionProceso_ObtenerGestionesCompleted(this, new WebAfiliacionProceso_ObtenerGestionesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -292,10 +290,10 @@ namespace ServicioWeb {
         
         public void WebAfiliacionProceso_ObtenerGestionesAsync(object userState) {
             if ((this.onBeginWebAfiliacionProceso_ObtenerGestionesDelegate == null)) {
-                this.onBeginWebAfiliacionProceso_ObtenerGestionesDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebAfiliacionProceso_ObtenerGestiones);
+                this.onBeginWebAfiliacionProceso_ObtenerGestionesDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebAfiliacionProceso_ObtenerGestiones);
             }
             if ((this.onEndWebAfiliacionProceso_ObtenerGestionesDelegate == null)) {
-                this.onEndWebAfiliacionProceso_ObtenerGestionesDelegate = new System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebAfiliacionProceso_ObtenerGestiones);
+                this.onEndWebAfiliacionProceso_ObtenerGestionesDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebAfiliacionProceso_ObtenerGestiones);
             }
             if ((this.onWebAfiliacionProceso_ObtenerGestionesCompletedDelegate == null)) {
                 this.onWebAfiliacionProceso_ObtenerGestionesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebAfiliacionProceso_ObtenerGestionesCompleted);
@@ -304,12 +302,12 @@ namespace ServicioWeb {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServicioWeb.IServicioWebBravibexGeneral.BeginWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(long Digitacion_Usuario, int Persona_TipoDoc, long Afil_Id, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, int AsesorCod, long Telefono, int Dpto_Id, int Ciudad_Id, int Localidad_Id, int Barrio_Id, string Direccion, string Correo, string ObserbacionDir, bool Web, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(long Digitacion_Usuario, int Persona_TipoDoc, long Afil_Id, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, int AsesorCod, long Telefono, int Dpto_Id, int Ciudad_Id, int Localidad_Id, int Barrio_Id, string Direccion, string Correo, string ObserbacionDir, bool Web, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(Digitacion_Usuario, Persona_TipoDoc, Afil_Id, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto_Id, Ciudad_Id, Localidad_Id, Barrio_Id, Direccion, Correo, ObserbacionDir, Web, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.IniciarCotizacionDTO[] ServicioWeb.IServicioWebBravibexGeneral.EndWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(System.IAsyncResult result) {
+        Entidades.IniciarCotizacionDTO[] IServicioWebBravibexGeneral.EndWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(result);
         }
 
@@ -333,18 +331,18 @@ namespace ServicioWeb {
             string Correo = ((string)(inValues[16]));
             string ObserbacionDir = ((string)(inValues[17]));
             bool Web = ((bool)(inValues[18]));
-            return ((ServicioWeb.IServicioWebBravibexGeneral)(this)).BeginWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(Digitacion_Usuario, Persona_TipoDoc, Afil_Id, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto_Id, Ciudad_Id, Localidad_Id, Barrio_Id, Direccion, Correo, ObserbacionDir, Web, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(Digitacion_Usuario, Persona_TipoDoc, Afil_Id, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto_Id, Ciudad_Id, Localidad_Id, Barrio_Id, Direccion, Correo, ObserbacionDir, Web, callback, asyncState);
         }
 
         private object[] OnEndWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(System.IAsyncResult result) {
-            Entidades.IniciarCotizacionDTO[] retVal = ((ServicioWeb.IServicioWebBravibexGeneral)(this)).EndWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(result);
+            Entidades.IniciarCotizacionDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_Lista(result);
             return new object[] {
                     retVal};
         }
 
         private void OnWebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_ListaCompleted(object state) {
             if ((this.WebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_ListaCompleted != null)) {
-                System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServicioWeb.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_ListaCompleted(this, new WebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_ListaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

@@ -1,4 +1,4 @@
-namespace ServicioWeb
+namespace ServicioWebBravibexGeneral
 {
     using System.ServiceModel.Description;
     

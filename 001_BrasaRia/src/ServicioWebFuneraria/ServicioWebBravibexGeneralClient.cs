@@ -1,10 +1,8 @@
-namespace ServicioWebFuneraria {
+namespace ServicioWebBravibexGeneral {
     using Entidades;
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         private object[] OnEndFuneraria_App_Login(System.IAsyncResult result) {
             Entidades.AppLogin[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_App_Login(result);

@@ -1,4 +1,4 @@
-namespace ServicioWebGeneral {
+namespace ServicioWebBravibexGeneral {
     
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         private void OnWebdb_Sorteo_ValidarAfiliadoCompleted(object state) {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Servicio_Bravibex {
+namespace ServicioWebBravibexGeneral {
     
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         

@@ -1,10 +1,8 @@
-namespace Servicio_REST_BravibexApp {
+namespace ServicioWebBravibexGeneral {
     using System.Diagnostics;
     using System.ServiceModel;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
 
         private System.IAsyncResult OnBeginCreditos_RetirarInmueble(object[] inValues, System.AsyncCallback callback, object asyncState) {

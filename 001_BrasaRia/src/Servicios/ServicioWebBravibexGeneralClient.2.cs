@@ -1,14 +1,12 @@
-namespace Servicios {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>, Servicios.IServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         public void Ofdb_DigitacionPresencial_Retirar_CorreosAsync(long Identificador, object userState) {
             if ((this.onBeginOfdb_DigitacionPresencial_Retirar_CorreosDelegate == null)) {
-                this.onBeginOfdb_DigitacionPresencial_Retirar_CorreosDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_Retirar_Correos);
+                this.onBeginOfdb_DigitacionPresencial_Retirar_CorreosDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_Retirar_Correos);
             }
             if ((this.onEndOfdb_DigitacionPresencial_Retirar_CorreosDelegate == null)) {
-                this.onEndOfdb_DigitacionPresencial_Retirar_CorreosDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_Retirar_Correos);
+                this.onEndOfdb_DigitacionPresencial_Retirar_CorreosDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_Retirar_Correos);
             }
             if ((this.onOfdb_DigitacionPresencial_Retirar_CorreosCompletedDelegate == null)) {
                 this.onOfdb_DigitacionPresencial_Retirar_CorreosCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_DigitacionPresencial_Retirar_CorreosCompleted);
@@ -18,29 +16,29 @@ namespace Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Servicios.IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_Retirar_ALBEVEL(long Identificador, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_Retirar_ALBEVEL(long Identificador, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_DigitacionPresencial_Retirar_ALBEVEL(Identificador, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int Servicios.IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_Retirar_ALBEVEL(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_Retirar_ALBEVEL(System.IAsyncResult result) {
             return base.Channel.EndOfdb_DigitacionPresencial_Retirar_ALBEVEL(result);
         }
         
         private System.IAsyncResult OnBeginOfdb_DigitacionPresencial_Retirar_ALBEVEL(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Identificador = ((long)(inValues[0]));
-            return ((Servicios.IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_Retirar_ALBEVEL(Identificador, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_Retirar_ALBEVEL(Identificador, callback, asyncState);
         }
         
         private object[] OnEndOfdb_DigitacionPresencial_Retirar_ALBEVEL(System.IAsyncResult result) {
-            int retVal = ((Servicios.IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_Retirar_ALBEVEL(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_Retirar_ALBEVEL(result);
             return new object[] {
                     retVal};
         }
         
         private void OnOfdb_DigitacionPresencial_Retirar_ALBEVELCompleted(object state) {
             if ((this.Ofdb_DigitacionPresencial_Retirar_ALBEVELCompleted != null)) {
-                System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPresencial_Retirar_ALBEVELCompleted(this, new Ofdb_DigitacionPresencial_Retirar_ALBEVELCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -51,10 +49,10 @@ namespace Servicios {
         
         public void Ofdb_DigitacionPresencial_Retirar_ALBEVELAsync(long Identificador, object userState) {
             if ((this.onBeginOfdb_DigitacionPresencial_Retirar_ALBEVELDelegate == null)) {
-                this.onBeginOfdb_DigitacionPresencial_Retirar_ALBEVELDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_Retirar_ALBEVEL);
+                this.onBeginOfdb_DigitacionPresencial_Retirar_ALBEVELDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_Retirar_ALBEVEL);
             }
             if ((this.onEndOfdb_DigitacionPresencial_Retirar_ALBEVELDelegate == null)) {
-                this.onEndOfdb_DigitacionPresencial_Retirar_ALBEVELDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_Retirar_ALBEVEL);
+                this.onEndOfdb_DigitacionPresencial_Retirar_ALBEVELDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_Retirar_ALBEVEL);
             }
             if ((this.onOfdb_DigitacionPresencial_Retirar_ALBEVELCompletedDelegate == null)) {
                 this.onOfdb_DigitacionPresencial_Retirar_ALBEVELCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_DigitacionPresencial_Retirar_ALBEVELCompleted);
@@ -64,12 +62,12 @@ namespace Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Servicios.IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_Insertar_ALBEVEL(long Digitacion_Id, long Papeleria_Id, long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_Insertar_ALBEVEL(long Digitacion_Id, long Papeleria_Id, long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_DigitacionPresencial_Insertar_ALBEVEL(Digitacion_Id, Papeleria_Id, Usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int Servicios.IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_Insertar_ALBEVEL(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_Insertar_ALBEVEL(System.IAsyncResult result) {
             return base.Channel.EndOfdb_DigitacionPresencial_Insertar_ALBEVEL(result);
         }
         
@@ -77,18 +75,18 @@ namespace Servicios {
             long Digitacion_Id = ((long)(inValues[0]));
             long Papeleria_Id = ((long)(inValues[1]));
             long Usuario = ((long)(inValues[2]));
-            return ((Servicios.IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_Insertar_ALBEVEL(Digitacion_Id, Papeleria_Id, Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_Insertar_ALBEVEL(Digitacion_Id, Papeleria_Id, Usuario, callback, asyncState);
         }
         
         private object[] OnEndOfdb_DigitacionPresencial_Insertar_ALBEVEL(System.IAsyncResult result) {
-            int retVal = ((Servicios.IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_Insertar_ALBEVEL(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_Insertar_ALBEVEL(result);
             return new object[] {
                     retVal};
         }
         
         private void OnOfdb_DigitacionPresencial_Insertar_ALBEVELCompleted(object state) {
             if ((this.Ofdb_DigitacionPresencial_Insertar_ALBEVELCompleted != null)) {
-                System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPresencial_Insertar_ALBEVELCompleted(this, new Ofdb_DigitacionPresencial_Insertar_ALBEVELCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -99,10 +97,10 @@ namespace Servicios {
         
         public void Ofdb_DigitacionPresencial_Insertar_ALBEVELAsync(long Digitacion_Id, long Papeleria_Id, long Usuario, object userState) {
             if ((this.onBeginOfdb_DigitacionPresencial_Insertar_ALBEVELDelegate == null)) {
-                this.onBeginOfdb_DigitacionPresencial_Insertar_ALBEVELDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_Insertar_ALBEVEL);
+                this.onBeginOfdb_DigitacionPresencial_Insertar_ALBEVELDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_Insertar_ALBEVEL);
             }
             if ((this.onEndOfdb_DigitacionPresencial_Insertar_ALBEVELDelegate == null)) {
-                this.onEndOfdb_DigitacionPresencial_Insertar_ALBEVELDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_Insertar_ALBEVEL);
+                this.onEndOfdb_DigitacionPresencial_Insertar_ALBEVELDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_Insertar_ALBEVEL);
             }
             if ((this.onOfdb_DigitacionPresencial_Insertar_ALBEVELCompletedDelegate == null)) {
                 this.onOfdb_DigitacionPresencial_Insertar_ALBEVELCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_DigitacionPresencial_Insertar_ALBEVELCompleted);
@@ -114,12 +112,12 @@ namespace Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Servicios.IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_Insertar_Beneficiario(long Digitacion_Id, string Nomre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int Benef_Id, int Parent_id, int Bono, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_Insertar_Beneficiario(long Digitacion_Id, string Nomre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int Benef_Id, int Parent_id, int Bono, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_DigitacionPresencial_Insertar_Beneficiario(Digitacion_Id, Nomre1, Nombre2, Apellido1, Apellido2, Edad, Benef_Id, Parent_id, Bono, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int Servicios.IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_Insertar_Beneficiario(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_Insertar_Beneficiario(System.IAsyncResult result) {
             return base.Channel.EndOfdb_DigitacionPresencial_Insertar_Beneficiario(result);
         }
         
@@ -133,18 +131,18 @@ namespace Servicios {
             int Benef_Id = ((int)(inValues[6]));
             int Parent_id = ((int)(inValues[7]));
             int Bono = ((int)(inValues[8]));
-            return ((Servicios.IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_Insertar_Beneficiario(Digitacion_Id, Nomre1, Nombre2, Apellido1, Apellido2, Edad, Benef_Id, Parent_id, Bono, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_Insertar_Beneficiario(Digitacion_Id, Nomre1, Nombre2, Apellido1, Apellido2, Edad, Benef_Id, Parent_id, Bono, callback, asyncState);
         }
         
         private object[] OnEndOfdb_DigitacionPresencial_Insertar_Beneficiario(System.IAsyncResult result) {
-            int retVal = ((Servicios.IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_Insertar_Beneficiario(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_Insertar_Beneficiario(result);
             return new object[] {
                     retVal};
         }
         
         private void OnOfdb_DigitacionPresencial_Insertar_BeneficiarioCompleted(object state) {
             if ((this.Ofdb_DigitacionPresencial_Insertar_BeneficiarioCompleted != null)) {
-                System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPresencial_Insertar_BeneficiarioCompleted(this, new Ofdb_DigitacionPresencial_Insertar_BeneficiarioCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -155,10 +153,10 @@ namespace Servicios {
         
         public void Ofdb_DigitacionPresencial_Insertar_BeneficiarioAsync(long Digitacion_Id, string Nomre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int Benef_Id, int Parent_id, int Bono, object userState) {
             if ((this.onBeginOfdb_DigitacionPresencial_Insertar_BeneficiarioDelegate == null)) {
-                this.onBeginOfdb_DigitacionPresencial_Insertar_BeneficiarioDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_Insertar_Beneficiario);
+                this.onBeginOfdb_DigitacionPresencial_Insertar_BeneficiarioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_Insertar_Beneficiario);
             }
             if ((this.onEndOfdb_DigitacionPresencial_Insertar_BeneficiarioDelegate == null)) {
-                this.onEndOfdb_DigitacionPresencial_Insertar_BeneficiarioDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_Insertar_Beneficiario);
+                this.onEndOfdb_DigitacionPresencial_Insertar_BeneficiarioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_Insertar_Beneficiario);
             }
             if ((this.onOfdb_DigitacionPresencial_Insertar_BeneficiarioCompletedDelegate == null)) {
                 this.onOfdb_DigitacionPresencial_Insertar_BeneficiarioCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_DigitacionPresencial_Insertar_BeneficiarioCompleted);
@@ -176,12 +174,12 @@ namespace Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Servicios.IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_Guardar(long Usuario, long Digitacion_Id, int ValorPrimerAporte, int ValorAfiliacion, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_Guardar(long Usuario, long Digitacion_Id, int ValorPrimerAporte, int ValorAfiliacion, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_DigitacionPresencial_Guardar(Usuario, Digitacion_Id, ValorPrimerAporte, ValorAfiliacion, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        long Servicios.IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_Guardar(System.IAsyncResult result) {
+        long IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_Guardar(System.IAsyncResult result) {
             return base.Channel.EndOfdb_DigitacionPresencial_Guardar(result);
         }
         
@@ -190,18 +188,18 @@ namespace Servicios {
             long Digitacion_Id = ((long)(inValues[1]));
             int ValorPrimerAporte = ((int)(inValues[2]));
             int ValorAfiliacion = ((int)(inValues[3]));
-            return ((Servicios.IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_Guardar(Usuario, Digitacion_Id, ValorPrimerAporte, ValorAfiliacion, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_Guardar(Usuario, Digitacion_Id, ValorPrimerAporte, ValorAfiliacion, callback, asyncState);
         }
         
         private object[] OnEndOfdb_DigitacionPresencial_Guardar(System.IAsyncResult result) {
-            long retVal = ((Servicios.IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_Guardar(result);
+            long retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_Guardar(result);
             return new object[] {
                     retVal};
         }
         
         private void OnOfdb_DigitacionPresencial_GuardarCompleted(object state) {
             if ((this.Ofdb_DigitacionPresencial_GuardarCompleted != null)) {
-                System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPresencial_GuardarCompleted(this, new Ofdb_DigitacionPresencial_GuardarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -212,10 +210,10 @@ namespace Servicios {
         
         public void Ofdb_DigitacionPresencial_GuardarAsync(long Usuario, long Digitacion_Id, int ValorPrimerAporte, int ValorAfiliacion, object userState) {
             if ((this.onBeginOfdb_DigitacionPresencial_GuardarDelegate == null)) {
-                this.onBeginOfdb_DigitacionPresencial_GuardarDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_Guardar);
+                this.onBeginOfdb_DigitacionPresencial_GuardarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_Guardar);
             }
             if ((this.onEndOfdb_DigitacionPresencial_GuardarDelegate == null)) {
-                this.onEndOfdb_DigitacionPresencial_GuardarDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_Guardar);
+                this.onEndOfdb_DigitacionPresencial_GuardarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_Guardar);
             }
             if ((this.onOfdb_DigitacionPresencial_GuardarCompletedDelegate == null)) {
                 this.onOfdb_DigitacionPresencial_GuardarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_DigitacionPresencial_GuardarCompleted);
@@ -228,29 +226,29 @@ namespace Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Servicios.IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(long Asesor_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(long Asesor_Id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(Asesor_Id, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] Servicios.IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(System.IAsyncResult result) {
             return base.Channel.EndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(result);
         }
         
         private System.IAsyncResult OnBeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Asesor_Id = ((long)(inValues[0]));
-            return ((Servicios.IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(Asesor_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(Asesor_Id, callback, asyncState);
         }
         
         private object[] OnEndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((Servicios.IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor(result);
             return new object[] {
                     retVal};
         }
         
         private void OnOfdb_DigitacionPresencial_ObtenerTiposContratosAsesorCompleted(object state) {
             if ((this.Ofdb_DigitacionPresencial_ObtenerTiposContratosAsesorCompleted != null)) {
-                System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPresencial_ObtenerTiposContratosAsesorCompleted(this, new Ofdb_DigitacionPresencial_ObtenerTiposContratosAsesorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -261,10 +259,10 @@ namespace Servicios {
         
         public void Ofdb_DigitacionPresencial_ObtenerTiposContratosAsesorAsync(long Asesor_Id, object userState) {
             if ((this.onBeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesorDelegate == null)) {
-                this.onBeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesorDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor);
+                this.onBeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesorDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor);
             }
             if ((this.onEndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesorDelegate == null)) {
-                this.onEndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesorDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor);
+                this.onEndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesorDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_ObtenerTiposContratosAsesor);
             }
             if ((this.onOfdb_DigitacionPresencial_ObtenerTiposContratosAsesorCompletedDelegate == null)) {
                 this.onOfdb_DigitacionPresencial_ObtenerTiposContratosAsesorCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_DigitacionPresencial_ObtenerTiposContratosAsesorCompleted);
@@ -274,30 +272,30 @@ namespace Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Servicios.IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(long Asesor_Id, int Papeleria_Tipo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(long Asesor_Id, int Papeleria_Tipo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(Asesor_Id, Papeleria_Tipo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] Servicios.IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(System.IAsyncResult result) {
             return base.Channel.EndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(result);
         }
         
         private System.IAsyncResult OnBeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Asesor_Id = ((long)(inValues[0]));
             int Papeleria_Tipo = ((int)(inValues[1]));
-            return ((Servicios.IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(Asesor_Id, Papeleria_Tipo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(Asesor_Id, Papeleria_Tipo, callback, asyncState);
         }
         
         private object[] OnEndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((Servicios.IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor(result);
             return new object[] {
                     retVal};
         }
         
         private void OnOfdb_DigitacionPresencial_ObtenerPapeleriaAsesorCompleted(object state) {
             if ((this.Ofdb_DigitacionPresencial_ObtenerPapeleriaAsesorCompleted != null)) {
-                System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPresencial_ObtenerPapeleriaAsesorCompleted(this, new Ofdb_DigitacionPresencial_ObtenerPapeleriaAsesorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -308,10 +306,10 @@ namespace Servicios {
         
         public void Ofdb_DigitacionPresencial_ObtenerPapeleriaAsesorAsync(long Asesor_Id, int Papeleria_Tipo, object userState) {
             if ((this.onBeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesorDelegate == null)) {
-                this.onBeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesorDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor);
+                this.onBeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesorDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor);
             }
             if ((this.onEndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesorDelegate == null)) {
-                this.onEndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesorDelegate = new System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor);
+                this.onEndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesorDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_DigitacionPresencial_ObtenerPapeleriaAsesor);
             }
             if ((this.onOfdb_DigitacionPresencial_ObtenerPapeleriaAsesorCompletedDelegate == null)) {
                 this.onOfdb_DigitacionPresencial_ObtenerPapeleriaAsesorCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_DigitacionPresencial_ObtenerPapeleriaAsesorCompleted);
@@ -322,29 +320,29 @@ namespace Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Servicios.IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_ObtenerParentescos(int Tipo_Contrato, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_DigitacionPresencial_ObtenerParentescos(int Tipo_Contrato, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_DigitacionPresencial_ObtenerParentescos(Tipo_Contrato, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] Servicios.IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_ObtenerParentescos(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndOfdb_DigitacionPresencial_ObtenerParentescos(System.IAsyncResult result) {
             return base.Channel.EndOfdb_DigitacionPresencial_ObtenerParentescos(result);
         }
         
         private System.IAsyncResult OnBeginOfdb_DigitacionPresencial_ObtenerParentescos(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int Tipo_Contrato = ((int)(inValues[0]));
-            return ((Servicios.IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_ObtenerParentescos(Tipo_Contrato, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_DigitacionPresencial_ObtenerParentescos(Tipo_Contrato, callback, asyncState);
         }
         
         private object[] OnEndOfdb_DigitacionPresencial_ObtenerParentescos(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((Servicios.IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_ObtenerParentescos(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_DigitacionPresencial_ObtenerParentescos(result);
             return new object[] {
                     retVal};
         }
         
         private void OnOfdb_DigitacionPresencial_ObtenerParentescosCompleted(object state) {
             if ((this.Ofdb_DigitacionPresencial_ObtenerParentescosCompleted != null)) {
-                System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Servicios.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPresencial_ObtenerParentescosCompleted(this, new Ofdb_DigitacionPresencial_ObtenerParentescosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

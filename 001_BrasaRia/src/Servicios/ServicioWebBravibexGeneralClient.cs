@@ -1,4 +1,4 @@
-namespace Servicios {
+namespace ServicioWebBravibexGeneral {
     using System.ServiceModel;
     using System.CodeDom.Compiler;
     using Entidades;

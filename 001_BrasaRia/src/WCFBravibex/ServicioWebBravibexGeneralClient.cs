@@ -1,10 +1,10 @@
-namespace WCFBravibex {
+namespace ServicioWebBravibexGeneral {
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.ServiceModel;
 
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>, WCFBravibex.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         public void WebAfiliacion_PlanVitalicio_InicarCotizacion_En_Linea_Retorna_ListaAsync(long Digitacion_Usuario, int Persona_TipoDoc, long Afil_Id, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, int AsesorCod, long Telefono, int Dpto_Id, int Ciudad_Id, int Localidad_Id, int Barrio_Id, string Direccion, string Correo, string ObserbacionDir, bool Web, object userState) {
             // The three delegates are created once per client instance and reused by every later
             // call of this operation. Two threads racing here may each create one. Either result
@@ -48,14 +48,14 @@ namespace WCFBravibex {
         /// use the Async methods and Completed events.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBravibex.IServicioWebBravibexGeneral.BeginAfiliacionWeb_ValoresPlanVitalicio(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAfiliacionWeb_ValoresPlanVitalicio(System.AsyncCallback callback, object asyncState) {
             // base.Channel creates the channel from the client's endpoint on first access. Every
             // Begin and End in this class goes through that same channel.
             return base.Channel.BeginAfiliacionWeb_ValoresPlanVitalicio(callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ValoresPlanVitalicioDTO[] WCFBravibex.IServicioWebBravibexGeneral.EndAfiliacionWeb_ValoresPlanVitalicio(System.IAsyncResult result) {
+        Entidades.ValoresPlanVitalicioDTO[] IServicioWebBravibexGeneral.EndAfiliacionWeb_ValoresPlanVitalicio(System.IAsyncResult result) {
             // This must receive the IAsyncResult returned by the matching Begin call. A result
             // from another operation or another client is not a valid argument.
             return base.Channel.EndAfiliacionWeb_ValoresPlanVitalicio(result);
@@ -82,7 +82,7 @@ namespace WCFBravibex {
                 // The state is the completion record that InvokeAsync builds. Results is the array
                 // returned by the end step, and Error holds any exception thrown while ending the
                 // call. When Error is set, Results carries no return value.
-                System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.AfiliacionWeb_ValoresPlanVitalicioCompleted(this, new AfiliacionWeb_ValoresPlanVitalicioCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -115,12 +115,12 @@ namespace WCFBravibex {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBravibex.IServicioWebBravibexGeneral.BeginListaTiposEstados(int tipoEstado, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginListaTiposEstados(int tipoEstado, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginListaTiposEstados(tipoEstado, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ContenedorGenerales WCFBravibex.IServicioWebBravibexGeneral.EndListaTiposEstados(System.IAsyncResult result) {
+        Entidades.ContenedorGenerales IServicioWebBravibexGeneral.EndListaTiposEstados(System.IAsyncResult result) {
             return base.Channel.EndListaTiposEstados(result);
         }
 
@@ -141,7 +141,7 @@ namespace WCFBravibex {
 
         private void OnListaTiposEstadosCompleted(object state) {
             if ((this.ListaTiposEstadosCompleted != null)) {
-                System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.ListaTiposEstadosCompleted(this, new ListaTiposEstadosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -169,7 +169,7 @@ namespace WCFBravibex {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBravibex.IServicioWebBravibexGeneral.BeginPersonaDatosPersonalesIngresar(short tipoCedula, long cedulaPersona, string primerNombrePersona, string segundoNombrePersona, string primerApellidoPersona, string segundoApellidoPersona, string razonSocial, long usuarioDigitador, short numeroDV, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginPersonaDatosPersonalesIngresar(short tipoCedula, long cedulaPersona, string primerNombrePersona, string segundoNombrePersona, string primerApellidoPersona, string segundoApellidoPersona, string razonSocial, long usuarioDigitador, short numeroDV, System.AsyncCallback callback, object asyncState) {
             // The nine arguments go to the channel in the contract's declared order, which differs
             // from nothing above. Keep it identical to the unpacking in
             // OnBeginPersonaDatosPersonalesIngresar.
@@ -177,7 +177,7 @@ namespace WCFBravibex {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int WCFBravibex.IServicioWebBravibexGeneral.EndPersonaDatosPersonalesIngresar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndPersonaDatosPersonalesIngresar(System.IAsyncResult result) {
             return base.Channel.EndPersonaDatosPersonalesIngresar(result);
         }
 
@@ -206,7 +206,7 @@ namespace WCFBravibex {
 
         private void OnPersonaDatosPersonalesIngresarCompleted(object state) {
             if ((this.PersonaDatosPersonalesIngresarCompleted != null)) {
-                System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.PersonaDatosPersonalesIngresarCompleted(this, new PersonaDatosPersonalesIngresarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -246,12 +246,12 @@ namespace WCFBravibex {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBravibex.IServicioWebBravibexGeneral.BeginDatosPersonalesPersonaConsultar(long cedula, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginDatosPersonalesPersonaConsultar(long cedula, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDatosPersonalesPersonaConsultar(cedula, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.PersonaDTO WCFBravibex.IServicioWebBravibexGeneral.EndDatosPersonalesPersonaConsultar(System.IAsyncResult result) {
+        Entidades.PersonaDTO IServicioWebBravibexGeneral.EndDatosPersonalesPersonaConsultar(System.IAsyncResult result) {
             return base.Channel.EndDatosPersonalesPersonaConsultar(result);
         }
 
@@ -271,7 +271,7 @@ namespace WCFBravibex {
 
         private void OnDatosPersonalesPersonaConsultarCompleted(object state) {
             if ((this.DatosPersonalesPersonaConsultarCompleted != null)) {
-                System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.DatosPersonalesPersonaConsultarCompleted(this, new DatosPersonalesPersonaConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -299,12 +299,12 @@ namespace WCFBravibex {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBravibex.IServicioWebBravibexGeneral.BeginWebUsuario_IngresoWeb(string eMail, string Pass, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebUsuario_IngresoWeb(string eMail, string Pass, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebUsuario_IngresoWeb(eMail, Pass, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ContenedorLogin WCFBravibex.IServicioWebBravibexGeneral.EndWebUsuario_IngresoWeb(System.IAsyncResult result) {
+        Entidades.ContenedorLogin IServicioWebBravibexGeneral.EndWebUsuario_IngresoWeb(System.IAsyncResult result) {
             return base.Channel.EndWebUsuario_IngresoWeb(result);
         }
 
@@ -325,7 +325,7 @@ namespace WCFBravibex {
 
         private void OnWebUsuario_IngresoWebCompleted(object state) {
             if ((this.WebUsuario_IngresoWebCompleted != null)) {
-                System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebUsuario_IngresoWebCompleted(this, new WebUsuario_IngresoWebCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -354,12 +354,12 @@ namespace WCFBravibex {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBravibex.IServicioWebBravibexGeneral.BeginWebUsuario_CargarMenuUsuario(long Persona_Documento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebUsuario_CargarMenuUsuario(long Persona_Documento, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebUsuario_CargarMenuUsuario(Persona_Documento, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.DatosLoginDTO[] WCFBravibex.IServicioWebBravibexGeneral.EndWebUsuario_CargarMenuUsuario(System.IAsyncResult result) {
+        Entidades.DatosLoginDTO[] IServicioWebBravibexGeneral.EndWebUsuario_CargarMenuUsuario(System.IAsyncResult result) {
             return base.Channel.EndWebUsuario_CargarMenuUsuario(result);
         }
 
@@ -379,7 +379,7 @@ namespace WCFBravibex {
 
         private void OnWebUsuario_CargarMenuUsuarioCompleted(object state) {
             if ((this.WebUsuario_CargarMenuUsuarioCompleted != null)) {
-                System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebUsuario_CargarMenuUsuarioCompleted(this, new WebUsuario_CargarMenuUsuarioCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -407,12 +407,12 @@ namespace WCFBravibex {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBravibex.IServicioWebBravibexGeneral.BeginObtenerRoles(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginObtenerRoles(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginObtenerRoles(callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] WCFBravibex.IServicioWebBravibexGeneral.EndObtenerRoles(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndObtenerRoles(System.IAsyncResult result) {
             return base.Channel.EndObtenerRoles(result);
         }
 
@@ -430,7 +430,7 @@ namespace WCFBravibex {
 
         private void OnObtenerRolesCompleted(object state) {
             if ((this.ObtenerRolesCompleted != null)) {
-                System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.ObtenerRolesCompleted(this, new ObtenerRolesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -459,12 +459,12 @@ namespace WCFBravibex {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBravibex.IServicioWebBravibexGeneral.BeginWebPermisos_CrearRoll(string NombreRoll, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebPermisos_CrearRoll(string NombreRoll, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebPermisos_CrearRoll(NombreRoll, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int WCFBravibex.IServicioWebBravibexGeneral.EndWebPermisos_CrearRoll(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWebPermisos_CrearRoll(System.IAsyncResult result) {
             return base.Channel.EndWebPermisos_CrearRoll(result);
         }
 
@@ -484,7 +484,7 @@ namespace WCFBravibex {
 
         private void OnWebPermisos_CrearRollCompleted(object state) {
             if ((this.WebPermisos_CrearRollCompleted != null)) {
-                System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WCFBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebPermisos_CrearRollCompleted(this, new WebPermisos_CrearRollCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -516,14 +516,14 @@ namespace WCFBravibex {
         /// int for the unboxing in its begin step.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBravibex.IServicioWebBravibexGeneral.BeginWebPermisos_RetirarRoll(int RollId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebPermisos_RetirarRoll(int RollId, System.AsyncCallback callback, object asyncState) {
             // The callback and asyncState are the ones InvokeAsync supplied. They must be passed
             // through unchanged so that completion reaches the end step.
             return base.Channel.BeginWebPermisos_RetirarRoll(RollId, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int WCFBravibex.IServicioWebBravibexGeneral.EndWebPermisos_RetirarRoll(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWebPermisos_RetirarRoll(System.IAsyncResult result) {
             return base.Channel.EndWebPermisos_RetirarRoll(result);
         }
     }

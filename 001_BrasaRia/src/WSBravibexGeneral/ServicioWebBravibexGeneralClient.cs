@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace WSBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
     using Entidades;
     using System.ServiceModel;
     using System;

@@ -1,4 +1,4 @@
-namespace WebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]

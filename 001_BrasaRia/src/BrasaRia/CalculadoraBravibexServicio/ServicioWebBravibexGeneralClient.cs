@@ -1,9 +1,9 @@
 #pragma warning disable 1591
 
-namespace BrasaRia.CalculadoraBravibexServicio {
+namespace ServicioWebBravibexGeneral {
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral>, BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         /// <summary>
         /// Sends Asesor_Id and Pagina unchanged. No page range is checked on this side, and the
@@ -42,14 +42,14 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         /// by the matching Begin call.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.BeginComercial_Asesores_Login(long PersonaDocumento, string Pass, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginComercial_Asesores_Login(long PersonaDocumento, string Pass, System.AsyncCallback callback, object asyncState) {
             // base.Channel creates the channel on first access. Every operation of this client
             // then goes out on that same channel.
             return base.Channel.BeginComercial_Asesores_Login(PersonaDocumento, Pass, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.UsuarioDTO BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.EndComercial_Asesores_Login(System.IAsyncResult result) {
+        Entidades.UsuarioDTO IServicioWebBravibexGeneral.EndComercial_Asesores_Login(System.IAsyncResult result) {
             return base.Channel.EndComercial_Asesores_Login(result);
         }
         
@@ -63,7 +63,7 @@ namespace BrasaRia.CalculadoraBravibexServicio {
             // The cast to the interface is required because BeginComercial_Asesores_Login is
             // implemented explicitly and can only be reached through the interface type. Going
             // through it keeps the call on the base.Channel path.
-            return ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).BeginComercial_Asesores_Login(PersonaDocumento, Pass, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginComercial_Asesores_Login(PersonaDocumento, Pass, callback, asyncState);
         }
         
         /// <summary>
@@ -71,7 +71,7 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         /// element at index 0.
         /// </summary>
         private object[] OnEndComercial_Asesores_Login(System.IAsyncResult result) {
-            Entidades.UsuarioDTO retVal = ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).EndComercial_Asesores_Login(result);
+            Entidades.UsuarioDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndComercial_Asesores_Login(result);
             return new object[] {
                     retVal};
         }
@@ -119,12 +119,12 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.BeginComercial_Periodo_Resumen_Asesor(int Periodo, long Asesor_Codigo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginComercial_Periodo_Resumen_Asesor(int Periodo, long Asesor_Codigo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginComercial_Periodo_Resumen_Asesor(Periodo, Asesor_Codigo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ComercialLiquidacionAsesorDTO BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.EndComercial_Periodo_Resumen_Asesor(System.IAsyncResult result) {
+        Entidades.ComercialLiquidacionAsesorDTO IServicioWebBravibexGeneral.EndComercial_Periodo_Resumen_Asesor(System.IAsyncResult result) {
             return base.Channel.EndComercial_Periodo_Resumen_Asesor(result);
         }
         
@@ -136,11 +136,11 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         private System.IAsyncResult OnBeginComercial_Periodo_Resumen_Asesor(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int Periodo = ((int)(inValues[0]));
             long Asesor_Codigo = ((long)(inValues[1]));
-            return ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).BeginComercial_Periodo_Resumen_Asesor(Periodo, Asesor_Codigo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginComercial_Periodo_Resumen_Asesor(Periodo, Asesor_Codigo, callback, asyncState);
         }
         
         private object[] OnEndComercial_Periodo_Resumen_Asesor(System.IAsyncResult result) {
-            Entidades.ComercialLiquidacionAsesorDTO retVal = ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).EndComercial_Periodo_Resumen_Asesor(result);
+            Entidades.ComercialLiquidacionAsesorDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndComercial_Periodo_Resumen_Asesor(result);
             return new object[] {
                     retVal};
         }
@@ -180,12 +180,12 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.BeginComercial_Periodos_Resumen_Liquidacion(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginComercial_Periodos_Resumen_Liquidacion(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginComercial_Periodos_Resumen_Liquidacion(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.EndComercial_Periodos_Resumen_Liquidacion(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndComercial_Periodos_Resumen_Liquidacion(System.IAsyncResult result) {
             return base.Channel.EndComercial_Periodos_Resumen_Liquidacion(result);
         }
         
@@ -193,11 +193,11 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         /// inValues is null for this operation and is never read here.
         /// </summary>
         private System.IAsyncResult OnBeginComercial_Periodos_Resumen_Liquidacion(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).BeginComercial_Periodos_Resumen_Liquidacion(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginComercial_Periodos_Resumen_Liquidacion(callback, asyncState);
         }
         
         private object[] OnEndComercial_Periodos_Resumen_Liquidacion(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).EndComercial_Periodos_Resumen_Liquidacion(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndComercial_Periodos_Resumen_Liquidacion(result);
             return new object[] {
                     retVal};
         }
@@ -236,12 +236,12 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.BeginComercial_Asesor_Historico_Resumen(long Asesor_Codigo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginComercial_Asesor_Historico_Resumen(long Asesor_Codigo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginComercial_Asesor_Historico_Resumen(Asesor_Codigo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ComercialHistoricoResumenDTO BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.EndComercial_Asesor_Historico_Resumen(System.IAsyncResult result) {
+        Entidades.ComercialHistoricoResumenDTO IServicioWebBravibexGeneral.EndComercial_Asesor_Historico_Resumen(System.IAsyncResult result) {
             return base.Channel.EndComercial_Asesor_Historico_Resumen(result);
         }
         
@@ -250,11 +250,11 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         /// </summary>
         private System.IAsyncResult OnBeginComercial_Asesor_Historico_Resumen(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Asesor_Codigo = ((long)(inValues[0]));
-            return ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).BeginComercial_Asesor_Historico_Resumen(Asesor_Codigo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginComercial_Asesor_Historico_Resumen(Asesor_Codigo, callback, asyncState);
         }
         
         private object[] OnEndComercial_Asesor_Historico_Resumen(System.IAsyncResult result) {
-            Entidades.ComercialHistoricoResumenDTO retVal = ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).EndComercial_Asesor_Historico_Resumen(result);
+            Entidades.ComercialHistoricoResumenDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndComercial_Asesor_Historico_Resumen(result);
             return new object[] {
                     retVal};
         }
@@ -291,12 +291,12 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.BeginComercial_Asesor_Historico_Resumen_Activos(long Asesor_Codigo, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginComercial_Asesor_Historico_Resumen_Activos(long Asesor_Codigo, int Pagina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginComercial_Asesor_Historico_Resumen_Activos(Asesor_Codigo, Pagina, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ComercialVentasHistoricoDTO[] BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.EndComercial_Asesor_Historico_Resumen_Activos(System.IAsyncResult result) {
+        Entidades.ComercialVentasHistoricoDTO[] IServicioWebBravibexGeneral.EndComercial_Asesor_Historico_Resumen_Activos(System.IAsyncResult result) {
             return base.Channel.EndComercial_Asesor_Historico_Resumen_Activos(result);
         }
         
@@ -307,7 +307,7 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         private System.IAsyncResult OnBeginComercial_Asesor_Historico_Resumen_Activos(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Asesor_Codigo = ((long)(inValues[0]));
             int Pagina = ((int)(inValues[1]));
-            return ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).BeginComercial_Asesor_Historico_Resumen_Activos(Asesor_Codigo, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginComercial_Asesor_Historico_Resumen_Activos(Asesor_Codigo, Pagina, callback, asyncState);
         }
         
         /// <summary>
@@ -315,7 +315,7 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         /// array.
         /// </summary>
         private object[] OnEndComercial_Asesor_Historico_Resumen_Activos(System.IAsyncResult result) {
-            Entidades.ComercialVentasHistoricoDTO[] retVal = ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).EndComercial_Asesor_Historico_Resumen_Activos(result);
+            Entidades.ComercialVentasHistoricoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndComercial_Asesor_Historico_Resumen_Activos(result);
             return new object[] {
                     retVal};
         }
@@ -355,12 +355,12 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.BeginComercial_Asesor_Historico_Resumen_Inactivos(long Asesor_Codigo, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginComercial_Asesor_Historico_Resumen_Inactivos(long Asesor_Codigo, int Pagina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginComercial_Asesor_Historico_Resumen_Inactivos(Asesor_Codigo, Pagina, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ComercialVentasHistoricoDTO[] BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.EndComercial_Asesor_Historico_Resumen_Inactivos(System.IAsyncResult result) {
+        Entidades.ComercialVentasHistoricoDTO[] IServicioWebBravibexGeneral.EndComercial_Asesor_Historico_Resumen_Inactivos(System.IAsyncResult result) {
             return base.Channel.EndComercial_Asesor_Historico_Resumen_Inactivos(result);
         }
         
@@ -371,11 +371,11 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         private System.IAsyncResult OnBeginComercial_Asesor_Historico_Resumen_Inactivos(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Asesor_Codigo = ((long)(inValues[0]));
             int Pagina = ((int)(inValues[1]));
-            return ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).BeginComercial_Asesor_Historico_Resumen_Inactivos(Asesor_Codigo, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginComercial_Asesor_Historico_Resumen_Inactivos(Asesor_Codigo, Pagina, callback, asyncState);
         }
         
         private object[] OnEndComercial_Asesor_Historico_Resumen_Inactivos(System.IAsyncResult result) {
-            Entidades.ComercialVentasHistoricoDTO[] retVal = ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).EndComercial_Asesor_Historico_Resumen_Inactivos(result);
+            Entidades.ComercialVentasHistoricoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndComercial_Asesor_Historico_Resumen_Inactivos(result);
             return new object[] {
                     retVal};
         }
@@ -411,12 +411,12 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.BeginComercial_Asesor_Historico_Resumen_NormalizadosOtros(long Asesor_Codigo, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginComercial_Asesor_Historico_Resumen_NormalizadosOtros(long Asesor_Codigo, int Pagina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginComercial_Asesor_Historico_Resumen_NormalizadosOtros(Asesor_Codigo, Pagina, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ComercialVentasHistoricoDTO[] BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.EndComercial_Asesor_Historico_Resumen_NormalizadosOtros(System.IAsyncResult result) {
+        Entidades.ComercialVentasHistoricoDTO[] IServicioWebBravibexGeneral.EndComercial_Asesor_Historico_Resumen_NormalizadosOtros(System.IAsyncResult result) {
             return base.Channel.EndComercial_Asesor_Historico_Resumen_NormalizadosOtros(result);
         }
         
@@ -428,11 +428,11 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         private System.IAsyncResult OnBeginComercial_Asesor_Historico_Resumen_NormalizadosOtros(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Asesor_Codigo = ((long)(inValues[0]));
             int Pagina = ((int)(inValues[1]));
-            return ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).BeginComercial_Asesor_Historico_Resumen_NormalizadosOtros(Asesor_Codigo, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginComercial_Asesor_Historico_Resumen_NormalizadosOtros(Asesor_Codigo, Pagina, callback, asyncState);
         }
         
         private object[] OnEndComercial_Asesor_Historico_Resumen_NormalizadosOtros(System.IAsyncResult result) {
-            Entidades.ComercialVentasHistoricoDTO[] retVal = ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).EndComercial_Asesor_Historico_Resumen_NormalizadosOtros(result);
+            Entidades.ComercialVentasHistoricoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndComercial_Asesor_Historico_Resumen_NormalizadosOtros(result);
             return new object[] {
                     retVal};
         }
@@ -470,12 +470,12 @@ namespace BrasaRia.CalculadoraBravibexServicio {
         /// Tipo is sent unchanged, and no allowed values are checked on this side.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.BeginComercial_Asesor_Periodo_Detalle_Comisiones(int Periodo, long Asesor_Id, int Tipo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginComercial_Asesor_Periodo_Detalle_Comisiones(int Periodo, long Asesor_Id, int Tipo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginComercial_Asesor_Periodo_Detalle_Comisiones(Periodo, Asesor_Id, Tipo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ComercialDetalleComisionesDTO[] BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral.EndComercial_Asesor_Periodo_Detalle_Comisiones(System.IAsyncResult result) {
+        Entidades.ComercialDetalleComisionesDTO[] IServicioWebBravibexGeneral.EndComercial_Asesor_Periodo_Detalle_Comisiones(System.IAsyncResult result) {
             return base.Channel.EndComercial_Asesor_Periodo_Detalle_Comisiones(result);
         }
         
@@ -488,11 +488,11 @@ namespace BrasaRia.CalculadoraBravibexServicio {
             int Periodo = ((int)(inValues[0]));
             long Asesor_Id = ((long)(inValues[1]));
             int Tipo = ((int)(inValues[2]));
-            return ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).BeginComercial_Asesor_Periodo_Detalle_Comisiones(Periodo, Asesor_Id, Tipo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginComercial_Asesor_Periodo_Detalle_Comisiones(Periodo, Asesor_Id, Tipo, callback, asyncState);
         }
         
         private object[] OnEndComercial_Asesor_Periodo_Detalle_Comisiones(System.IAsyncResult result) {
-            Entidades.ComercialDetalleComisionesDTO[] retVal = ((BrasaRia.CalculadoraBravibexServicio.IServicioWebBravibexGeneral)(this)).EndComercial_Asesor_Periodo_Detalle_Comisiones(result);
+            Entidades.ComercialDetalleComisionesDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndComercial_Asesor_Periodo_Detalle_Comisiones(result);
             return new object[] {
                     retVal};
         }

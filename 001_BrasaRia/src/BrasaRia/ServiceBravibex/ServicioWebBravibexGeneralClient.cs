@@ -1,17 +1,17 @@
-namespace BrasaRia.ServiceBravibex {
+namespace ServicioWebBravibexGeneral {
     using System;
 
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>, BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         /// <summary>
         /// numPage is passed through unchanged, and the service decides what each page contains.
         /// Page numbering, and whether pages start at zero or one, is not checked on this side.
         /// </summary>
         public void WebCampania_CuentasConsultarAsync(int principal, int campaniaId, long usuario, int numPage, object userState) {
             if ((this.onBeginWebCampania_CuentasConsultarDelegate == null)) {
-                this.onBeginWebCampania_CuentasConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampania_CuentasConsultar);
+                this.onBeginWebCampania_CuentasConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampania_CuentasConsultar);
             }
             if ((this.onEndWebCampania_CuentasConsultarDelegate == null)) {
-                this.onEndWebCampania_CuentasConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampania_CuentasConsultar);
+                this.onEndWebCampania_CuentasConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampania_CuentasConsultar);
             }
             if ((this.onWebCampania_CuentasConsultarCompletedDelegate == null)) {
                 this.onWebCampania_CuentasConsultarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampania_CuentasConsultarCompleted);
@@ -32,12 +32,12 @@ namespace BrasaRia.ServiceBravibex {
         /// remote call.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.BeginWebCampanias_CampaniasConsultar(long usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_CampaniasConsultar(long usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_CampaniasConsultar(usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.EndWebCampanias_CampaniasConsultar(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndWebCampanias_CampaniasConsultar(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_CampaniasConsultar(result);
         }
         
@@ -49,14 +49,14 @@ namespace BrasaRia.ServiceBravibex {
             // The Begin member is implemented explicitly, so it can only be reached through the
             // interface cast. This overload-driven path and direct IAsyncResult callers both end
             // up at the same channel call.
-            return ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_CampaniasConsultar(usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_CampaniasConsultar(usuario, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_CampaniasConsultar(System.IAsyncResult result) {
             // If the service returns a fault or the channel fails, this End call throws.
             // InvokeAsync catches the exception and delivers it as e.Error in the completed event,
             // so it is not thrown to the caller of the Async method.
-            Entidades.Generales64[] retVal = ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).EndWebCampanias_CampaniasConsultar(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_CampaniasConsultar(result);
             // The single return value is wrapped so InvokeAsync can carry it as e.Results. The
             // completed-event args receive it at index 0.
             return new object[] {
@@ -71,7 +71,7 @@ namespace BrasaRia.ServiceBravibex {
                 // InvokeAsync posts this callback through the synchronization context captured
                 // when the call started. Handlers therefore run on that context, for example the
                 // UI thread, and not on the channel's completion thread.
-                System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebCampanias_CampaniasConsultarCompleted(this, new WebCampanias_CampaniasConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -89,10 +89,10 @@ namespace BrasaRia.ServiceBravibex {
             // this client instance. Calls for the same operation share them, and each call is told
             // apart only by userState.
             if ((this.onBeginWebCampanias_CampaniasConsultarDelegate == null)) {
-                this.onBeginWebCampanias_CampaniasConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_CampaniasConsultar);
+                this.onBeginWebCampanias_CampaniasConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_CampaniasConsultar);
             }
             if ((this.onEndWebCampanias_CampaniasConsultarDelegate == null)) {
-                this.onEndWebCampanias_CampaniasConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_CampaniasConsultar);
+                this.onEndWebCampanias_CampaniasConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_CampaniasConsultar);
             }
             if ((this.onWebCampanias_CampaniasConsultarCompletedDelegate == null)) {
                 this.onWebCampanias_CampaniasConsultarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_CampaniasConsultarCompleted);
@@ -103,12 +103,12 @@ namespace BrasaRia.ServiceBravibex {
                         usuario}, this.onEndWebCampanias_CampaniasConsultarDelegate, this.onWebCampanias_CampaniasConsultarCompletedDelegate, userState);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.BeginWebCampanias_CampaniaTiposEstados(int campaniaId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_CampaniaTiposEstados(int campaniaId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_CampaniaTiposEstados(campaniaId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.EndWebCampanias_CampaniaTiposEstados(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndWebCampanias_CampaniaTiposEstados(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_CampaniaTiposEstados(result);
         }
         
@@ -117,18 +117,18 @@ namespace BrasaRia.ServiceBravibex {
             // WebCampanias_CuentaObservacionesConsultar takes it as long. This cast must stay int
             // to match the boxing in WebCampanias_CampaniaTiposEstadosAsync.
             int campaniaId = ((int)(inValues[0]));
-            return ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_CampaniaTiposEstados(campaniaId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_CampaniaTiposEstados(campaniaId, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_CampaniaTiposEstados(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).EndWebCampanias_CampaniaTiposEstados(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_CampaniaTiposEstados(result);
             return new object[] {
                     retVal};
         }
         
         private void OnWebCampanias_CampaniaTiposEstadosCompleted(object state) {
             if ((this.WebCampanias_CampaniaTiposEstadosCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebCampanias_CampaniaTiposEstadosCompleted(this, new WebCampanias_CampaniaTiposEstadosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -143,10 +143,10 @@ namespace BrasaRia.ServiceBravibex {
         
         public void WebCampanias_CampaniaTiposEstadosAsync(int campaniaId, object userState) {
             if ((this.onBeginWebCampanias_CampaniaTiposEstadosDelegate == null)) {
-                this.onBeginWebCampanias_CampaniaTiposEstadosDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_CampaniaTiposEstados);
+                this.onBeginWebCampanias_CampaniaTiposEstadosDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_CampaniaTiposEstados);
             }
             if ((this.onEndWebCampanias_CampaniaTiposEstadosDelegate == null)) {
-                this.onEndWebCampanias_CampaniaTiposEstadosDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_CampaniaTiposEstados);
+                this.onEndWebCampanias_CampaniaTiposEstadosDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_CampaniaTiposEstados);
             }
             if ((this.onWebCampanias_CampaniaTiposEstadosCompletedDelegate == null)) {
                 this.onWebCampanias_CampaniaTiposEstadosCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_CampaniaTiposEstadosCompleted);
@@ -157,12 +157,12 @@ namespace BrasaRia.ServiceBravibex {
                         campaniaId}, this.onEndWebCampanias_CampaniaTiposEstadosDelegate, this.onWebCampanias_CampaniaTiposEstadosCompletedDelegate, userState);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.BeginWebCampanias_CuentaObservacionesConsultar(long campaniaId, long cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_CuentaObservacionesConsultar(long campaniaId, long cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_CuentaObservacionesConsultar(campaniaId, cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.WebCampaniaObservacionesDTO[] BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.EndWebCampanias_CuentaObservacionesConsultar(System.IAsyncResult result) {
+        Entidades.WebCampaniaObservacionesDTO[] IServicioWebBravibexGeneral.EndWebCampanias_CuentaObservacionesConsultar(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_CuentaObservacionesConsultar(result);
         }
         
@@ -173,20 +173,20 @@ namespace BrasaRia.ServiceBravibex {
             // error.
             long campaniaId = ((long)(inValues[0]));
             long cuenta = ((long)(inValues[1]));
-            return ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_CuentaObservacionesConsultar(campaniaId, cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_CuentaObservacionesConsultar(campaniaId, cuenta, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_CuentaObservacionesConsultar(System.IAsyncResult result) {
             // The result array goes back to the handler untouched. Whether it can be null or empty
             // is decided by the service.
-            Entidades.WebCampaniaObservacionesDTO[] retVal = ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).EndWebCampanias_CuentaObservacionesConsultar(result);
+            Entidades.WebCampaniaObservacionesDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_CuentaObservacionesConsultar(result);
             return new object[] {
                     retVal};
         }
         
         private void OnWebCampanias_CuentaObservacionesConsultarCompleted(object state) {
             if ((this.WebCampanias_CuentaObservacionesConsultarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebCampanias_CuentaObservacionesConsultarCompleted(this, new WebCampanias_CuentaObservacionesConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -202,10 +202,10 @@ namespace BrasaRia.ServiceBravibex {
         
         public void WebCampanias_CuentaObservacionesConsultarAsync(long campaniaId, long cuenta, object userState) {
             if ((this.onBeginWebCampanias_CuentaObservacionesConsultarDelegate == null)) {
-                this.onBeginWebCampanias_CuentaObservacionesConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_CuentaObservacionesConsultar);
+                this.onBeginWebCampanias_CuentaObservacionesConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_CuentaObservacionesConsultar);
             }
             if ((this.onEndWebCampanias_CuentaObservacionesConsultarDelegate == null)) {
-                this.onEndWebCampanias_CuentaObservacionesConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_CuentaObservacionesConsultar);
+                this.onEndWebCampanias_CuentaObservacionesConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_CuentaObservacionesConsultar);
             }
             if ((this.onWebCampanias_CuentaObservacionesConsultarCompletedDelegate == null)) {
                 this.onWebCampanias_CuentaObservacionesConsultarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_CuentaObservacionesConsultarCompleted);
@@ -215,12 +215,12 @@ namespace BrasaRia.ServiceBravibex {
                         cuenta}, this.onEndWebCampanias_CuentaObservacionesConsultarDelegate, this.onWebCampanias_CuentaObservacionesConsultarCompletedDelegate, userState);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.BeginWebCampanias_Segmento_Consulta(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_Segmento_Consulta(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_Segmento_Consulta(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.EndWebCampanias_Segmento_Consulta(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndWebCampanias_Segmento_Consulta(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_Segmento_Consulta(result);
         }
         
@@ -229,18 +229,18 @@ namespace BrasaRia.ServiceBravibex {
         /// NullReferenceException.
         /// </summary>
         private System.IAsyncResult OnBeginWebCampanias_Segmento_Consulta(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Segmento_Consulta(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Segmento_Consulta(callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_Segmento_Consulta(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).EndWebCampanias_Segmento_Consulta(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_Segmento_Consulta(result);
             return new object[] {
                     retVal};
         }
         
         private void OnWebCampanias_Segmento_ConsultaCompleted(object state) {
             if ((this.WebCampanias_Segmento_ConsultaCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebCampanias_Segmento_ConsultaCompleted(this, new WebCampanias_Segmento_ConsultaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -251,10 +251,10 @@ namespace BrasaRia.ServiceBravibex {
         
         public void WebCampanias_Segmento_ConsultaAsync(object userState) {
             if ((this.onBeginWebCampanias_Segmento_ConsultaDelegate == null)) {
-                this.onBeginWebCampanias_Segmento_ConsultaDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Segmento_Consulta);
+                this.onBeginWebCampanias_Segmento_ConsultaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Segmento_Consulta);
             }
             if ((this.onEndWebCampanias_Segmento_ConsultaDelegate == null)) {
-                this.onEndWebCampanias_Segmento_ConsultaDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Segmento_Consulta);
+                this.onEndWebCampanias_Segmento_ConsultaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Segmento_Consulta);
             }
             if ((this.onWebCampanias_Segmento_ConsultaCompletedDelegate == null)) {
                 this.onWebCampanias_Segmento_ConsultaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_Segmento_ConsultaCompleted);
@@ -265,12 +265,12 @@ namespace BrasaRia.ServiceBravibex {
             base.InvokeAsync(this.onBeginWebCampanias_Segmento_ConsultaDelegate, null, this.onEndWebCampanias_Segmento_ConsultaDelegate, this.onWebCampanias_Segmento_ConsultaCompletedDelegate, userState);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.BeginWebCampanias_Segmento_Producto(long campania, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_Segmento_Producto(long campania, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_Segmento_Producto(campania, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.EndWebCampanias_Segmento_Producto(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndWebCampanias_Segmento_Producto(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_Segmento_Producto(result);
         }
         
@@ -279,18 +279,18 @@ namespace BrasaRia.ServiceBravibex {
             // Websunem_Campania_Segmento_Interesafil_Insertar takes campania as int. An id read
             // from here can exceed what that call accepts.
             long campania = ((long)(inValues[0]));
-            return ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Segmento_Producto(campania, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Segmento_Producto(campania, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_Segmento_Producto(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).EndWebCampanias_Segmento_Producto(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_Segmento_Producto(result);
             return new object[] {
                     retVal};
         }
         
         private void OnWebCampanias_Segmento_ProductoCompleted(object state) {
             if ((this.WebCampanias_Segmento_ProductoCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebCampanias_Segmento_ProductoCompleted(this, new WebCampanias_Segmento_ProductoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -301,10 +301,10 @@ namespace BrasaRia.ServiceBravibex {
         
         public void WebCampanias_Segmento_ProductoAsync(long campania, object userState) {
             if ((this.onBeginWebCampanias_Segmento_ProductoDelegate == null)) {
-                this.onBeginWebCampanias_Segmento_ProductoDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Segmento_Producto);
+                this.onBeginWebCampanias_Segmento_ProductoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Segmento_Producto);
             }
             if ((this.onEndWebCampanias_Segmento_ProductoDelegate == null)) {
-                this.onEndWebCampanias_Segmento_ProductoDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Segmento_Producto);
+                this.onEndWebCampanias_Segmento_ProductoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Segmento_Producto);
             }
             if ((this.onWebCampanias_Segmento_ProductoCompletedDelegate == null)) {
                 this.onWebCampanias_Segmento_ProductoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_Segmento_ProductoCompleted);
@@ -313,12 +313,12 @@ namespace BrasaRia.ServiceBravibex {
                         campania}, this.onEndWebCampanias_Segmento_ProductoDelegate, this.onWebCampanias_Segmento_ProductoCompletedDelegate, userState);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.BeginWebCampanias_Segmento_Producto_Descripcion(long producto, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_Segmento_Producto_Descripcion(long producto, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_Segmento_Producto_Descripcion(producto, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Producto64[] BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.EndWebCampanias_Segmento_Producto_Descripcion(System.IAsyncResult result) {
+        Entidades.Producto64[] IServicioWebBravibexGeneral.EndWebCampanias_Segmento_Producto_Descripcion(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_Segmento_Producto_Descripcion(result);
         }
         
@@ -326,18 +326,18 @@ namespace BrasaRia.ServiceBravibex {
             // producto is boxed as long by WebCampanias_Segmento_Producto_DescripcionAsync, so
             // this cast must stay long.
             long producto = ((long)(inValues[0]));
-            return ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Segmento_Producto_Descripcion(producto, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Segmento_Producto_Descripcion(producto, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_Segmento_Producto_Descripcion(System.IAsyncResult result) {
-            Entidades.Producto64[] retVal = ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).EndWebCampanias_Segmento_Producto_Descripcion(result);
+            Entidades.Producto64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_Segmento_Producto_Descripcion(result);
             return new object[] {
                     retVal};
         }
         
         private void OnWebCampanias_Segmento_Producto_DescripcionCompleted(object state) {
             if ((this.WebCampanias_Segmento_Producto_DescripcionCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebCampanias_Segmento_Producto_DescripcionCompleted(this, new WebCampanias_Segmento_Producto_DescripcionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -348,10 +348,10 @@ namespace BrasaRia.ServiceBravibex {
         
         public void WebCampanias_Segmento_Producto_DescripcionAsync(long producto, object userState) {
             if ((this.onBeginWebCampanias_Segmento_Producto_DescripcionDelegate == null)) {
-                this.onBeginWebCampanias_Segmento_Producto_DescripcionDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Segmento_Producto_Descripcion);
+                this.onBeginWebCampanias_Segmento_Producto_DescripcionDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Segmento_Producto_Descripcion);
             }
             if ((this.onEndWebCampanias_Segmento_Producto_DescripcionDelegate == null)) {
-                this.onEndWebCampanias_Segmento_Producto_DescripcionDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Segmento_Producto_Descripcion);
+                this.onEndWebCampanias_Segmento_Producto_DescripcionDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Segmento_Producto_Descripcion);
             }
             if ((this.onWebCampanias_Segmento_Producto_DescripcionCompletedDelegate == null)) {
                 this.onWebCampanias_Segmento_Producto_DescripcionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_Segmento_Producto_DescripcionCompleted);
@@ -360,7 +360,7 @@ namespace BrasaRia.ServiceBravibex {
                         producto}, this.onEndWebCampanias_Segmento_Producto_DescripcionDelegate, this.onWebCampanias_Segmento_Producto_DescripcionCompletedDelegate, userState);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.BeginWebCampanias_Acuerdo_Productos_Insertar(int idproducto, int cantidad, long valor, long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_Acuerdo_Productos_Insertar(int idproducto, int cantidad, long valor, long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_Acuerdo_Productos_Insertar(idproducto, cantidad, valor, Usuario, callback, asyncState);
         }
         
@@ -369,7 +369,7 @@ namespace BrasaRia.ServiceBravibex {
         /// unchanged through e.Results to the completed handler.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.EndWebCampanias_Acuerdo_Productos_Insertar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWebCampanias_Acuerdo_Productos_Insertar(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_Acuerdo_Productos_Insertar(result);
         }
         
@@ -385,18 +385,18 @@ namespace BrasaRia.ServiceBravibex {
             // Argument order here must follow the channel signature: idproducto, cantidad, valor,
             // Usuario. The two int values sit next to each other, as do the two long values, so a
             // swap within either pair compiles and goes undetected.
-            return ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Acuerdo_Productos_Insertar(idproducto, cantidad, valor, Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Acuerdo_Productos_Insertar(idproducto, cantidad, valor, Usuario, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_Acuerdo_Productos_Insertar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).EndWebCampanias_Acuerdo_Productos_Insertar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_Acuerdo_Productos_Insertar(result);
             return new object[] {
                     retVal};
         }
         
         private void OnWebCampanias_Acuerdo_Productos_InsertarCompleted(object state) {
             if ((this.WebCampanias_Acuerdo_Productos_InsertarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebCampanias_Acuerdo_Productos_InsertarCompleted(this, new WebCampanias_Acuerdo_Productos_InsertarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -407,10 +407,10 @@ namespace BrasaRia.ServiceBravibex {
         
         public void WebCampanias_Acuerdo_Productos_InsertarAsync(int idproducto, int cantidad, long valor, long Usuario, object userState) {
             if ((this.onBeginWebCampanias_Acuerdo_Productos_InsertarDelegate == null)) {
-                this.onBeginWebCampanias_Acuerdo_Productos_InsertarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Acuerdo_Productos_Insertar);
+                this.onBeginWebCampanias_Acuerdo_Productos_InsertarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Acuerdo_Productos_Insertar);
             }
             if ((this.onEndWebCampanias_Acuerdo_Productos_InsertarDelegate == null)) {
-                this.onEndWebCampanias_Acuerdo_Productos_InsertarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Acuerdo_Productos_Insertar);
+                this.onEndWebCampanias_Acuerdo_Productos_InsertarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Acuerdo_Productos_Insertar);
             }
             if ((this.onWebCampanias_Acuerdo_Productos_InsertarCompletedDelegate == null)) {
                 this.onWebCampanias_Acuerdo_Productos_InsertarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_Acuerdo_Productos_InsertarCompleted);
@@ -425,12 +425,12 @@ namespace BrasaRia.ServiceBravibex {
                         Usuario}, this.onEndWebCampanias_Acuerdo_Productos_InsertarDelegate, this.onWebCampanias_Acuerdo_Productos_InsertarCompletedDelegate, userState);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.BeginWebCampanias_Acuerdo_Productos_Consultar(long usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_Acuerdo_Productos_Consultar(long usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_Acuerdo_Productos_Consultar(usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Producto64[] BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.EndWebCampanias_Acuerdo_Productos_Consultar(System.IAsyncResult result) {
+        Entidades.Producto64[] IServicioWebBravibexGeneral.EndWebCampanias_Acuerdo_Productos_Consultar(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_Acuerdo_Productos_Consultar(result);
         }
         
@@ -438,11 +438,11 @@ namespace BrasaRia.ServiceBravibex {
             // usuario is boxed as long in WebCampanias_Acuerdo_Productos_ConsultarAsync, so this
             // cast must stay long.
             long usuario = ((long)(inValues[0]));
-            return ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Acuerdo_Productos_Consultar(usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Acuerdo_Productos_Consultar(usuario, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_Acuerdo_Productos_Consultar(System.IAsyncResult result) {
-            Entidades.Producto64[] retVal = ((BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral)(this)).EndWebCampanias_Acuerdo_Productos_Consultar(result);
+            Entidades.Producto64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_Acuerdo_Productos_Consultar(result);
             return new object[] {
                     retVal};
         }
@@ -450,7 +450,7 @@ namespace BrasaRia.ServiceBravibex {
         private void OnWebCampanias_Acuerdo_Productos_ConsultarCompleted(object state) {
             // With no subscriber, both the product list and any service error are dropped.
             if ((this.WebCampanias_Acuerdo_Productos_ConsultarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebCampanias_Acuerdo_Productos_ConsultarCompleted(this, new WebCampanias_Acuerdo_Productos_ConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -461,10 +461,10 @@ namespace BrasaRia.ServiceBravibex {
         
         public void WebCampanias_Acuerdo_Productos_ConsultarAsync(long usuario, object userState) {
             if ((this.onBeginWebCampanias_Acuerdo_Productos_ConsultarDelegate == null)) {
-                this.onBeginWebCampanias_Acuerdo_Productos_ConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Acuerdo_Productos_Consultar);
+                this.onBeginWebCampanias_Acuerdo_Productos_ConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Acuerdo_Productos_Consultar);
             }
             if ((this.onEndWebCampanias_Acuerdo_Productos_ConsultarDelegate == null)) {
-                this.onEndWebCampanias_Acuerdo_Productos_ConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Acuerdo_Productos_Consultar);
+                this.onEndWebCampanias_Acuerdo_Productos_ConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Acuerdo_Productos_Consultar);
             }
             if ((this.onWebCampanias_Acuerdo_Productos_ConsultarCompletedDelegate == null)) {
                 this.onWebCampanias_Acuerdo_Productos_ConsultarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_Acuerdo_Productos_ConsultarCompleted);
@@ -478,7 +478,7 @@ namespace BrasaRia.ServiceBravibex {
         /// outside int's range cannot be sent through this call.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.BeginWebsunem_Campania_Segmento_Interesafil_Insertar(int cuenta, int campania, int segmento, long telefono, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebsunem_Campania_Segmento_Interesafil_Insertar(int cuenta, int campania, int segmento, long telefono, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebsunem_Campania_Segmento_Interesafil_Insertar(cuenta, campania, segmento, telefono, callback, asyncState);
         }
         
@@ -487,7 +487,7 @@ namespace BrasaRia.ServiceBravibex {
         /// exception from the channel is thrown directly to the caller of this End method.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServiceBravibex.IServicioWebBravibexGeneral.EndWebsunem_Campania_Segmento_Interesafil_Insertar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWebsunem_Campania_Segmento_Interesafil_Insertar(System.IAsyncResult result) {
             return base.Channel.EndWebsunem_Campania_Segmento_Interesafil_Insertar(result);
         }
     }

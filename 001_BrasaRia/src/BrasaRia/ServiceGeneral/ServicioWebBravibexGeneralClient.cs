@@ -1,10 +1,10 @@
-namespace BrasaRia.ServiceGeneral
+namespace ServicioWebBravibexGeneral
 {
     using System;
     using System.Xml.Serialization;
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>, BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         /// <remarks/>
         public void CallCenter_SeguimientoAcuerdos_UsuarioAcuerdosConsultarAsync(long Usuario, System.DateTime FechaInical, System.DateTime FechaFinal, int TipoAcuerdo, int Estado, int Periodo, object userState) {
@@ -39,14 +39,14 @@ namespace BrasaRia.ServiceGeneral
         /// method and its Completed event. This member only forwards to the channel.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.BeginCallCenter_AcuerdosObtenerPeriodos(long usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCallCenter_AcuerdosObtenerPeriodos(long usuario, System.AsyncCallback callback, object asyncState) {
             // callback and asyncState pass through unchanged, so the channel reports completion to
             // the code that supplied them, here ClientBase's InvokeAsync.
             return base.Channel.BeginCallCenter_AcuerdosObtenerPeriodos(usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.EndCallCenter_AcuerdosObtenerPeriodos(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndCallCenter_AcuerdosObtenerPeriodos(System.IAsyncResult result) {
             // Must be given the IAsyncResult returned by the matching Begin call on this channel.
             return base.Channel.EndCallCenter_AcuerdosObtenerPeriodos(result);
         }
@@ -58,11 +58,11 @@ namespace BrasaRia.ServiceGeneral
             long usuario = ((long)(inValues[0]));
             // Begin and End are implemented explicitly, so they can only be reached through the
             // interface. The cast to the interface is what lets this handler call them.
-            return ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).BeginCallCenter_AcuerdosObtenerPeriodos(usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCallCenter_AcuerdosObtenerPeriodos(usuario, callback, asyncState);
         }
         
         private object[] OnEndCallCenter_AcuerdosObtenerPeriodos(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).EndCallCenter_AcuerdosObtenerPeriodos(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCallCenter_AcuerdosObtenerPeriodos(result);
             // The single return value is wrapped in a one-element array because ClientBase carries
             // end results as object[]. This array becomes e.Results in the completed handler.
             return new object[] {
@@ -99,10 +99,10 @@ namespace BrasaRia.ServiceGeneral
         /// <remarks/>
         public void CallCenter_AcuerdosObtenerPeriodosAsync(long usuario, object userState) {
             if ((this.onBeginCallCenter_AcuerdosObtenerPeriodosDelegate == null)) {
-                this.onBeginCallCenter_AcuerdosObtenerPeriodosDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCallCenter_AcuerdosObtenerPeriodos);
+                this.onBeginCallCenter_AcuerdosObtenerPeriodosDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCallCenter_AcuerdosObtenerPeriodos);
             }
             if ((this.onEndCallCenter_AcuerdosObtenerPeriodosDelegate == null)) {
-                this.onEndCallCenter_AcuerdosObtenerPeriodosDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCallCenter_AcuerdosObtenerPeriodos);
+                this.onEndCallCenter_AcuerdosObtenerPeriodosDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCallCenter_AcuerdosObtenerPeriodos);
             }
             if ((this.onCallCenter_AcuerdosObtenerPeriodosCompletedDelegate == null)) {
                 this.onCallCenter_AcuerdosObtenerPeriodosCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCallCenter_AcuerdosObtenerPeriodosCompleted);
@@ -113,12 +113,12 @@ namespace BrasaRia.ServiceGeneral
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.BeginSeguimientoAcuerdos_ResumenUsuario(long Usuario, int Periodo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginSeguimientoAcuerdos_ResumenUsuario(long Usuario, int Periodo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSeguimientoAcuerdos_ResumenUsuario(Usuario, Periodo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.SeguimientoAcuerdoResumenUsuarioDTO[] BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.EndSeguimientoAcuerdos_ResumenUsuario(System.IAsyncResult result) {
+        Entidades.SeguimientoAcuerdoResumenUsuarioDTO[] IServicioWebBravibexGeneral.EndSeguimientoAcuerdos_ResumenUsuario(System.IAsyncResult result) {
             return base.Channel.EndSeguimientoAcuerdos_ResumenUsuario(result);
         }
         
@@ -127,11 +127,11 @@ namespace BrasaRia.ServiceGeneral
             // built in the public overload below.
             long Usuario = ((long)(inValues[0]));
             int Periodo = ((int)(inValues[1]));
-            return ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).BeginSeguimientoAcuerdos_ResumenUsuario(Usuario, Periodo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginSeguimientoAcuerdos_ResumenUsuario(Usuario, Periodo, callback, asyncState);
         }
         
         private object[] OnEndSeguimientoAcuerdos_ResumenUsuario(System.IAsyncResult result) {
-            Entidades.SeguimientoAcuerdoResumenUsuarioDTO[] retVal = ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).EndSeguimientoAcuerdos_ResumenUsuario(result);
+            Entidades.SeguimientoAcuerdoResumenUsuarioDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndSeguimientoAcuerdos_ResumenUsuario(result);
             return new object[] {
                     retVal};
         }
@@ -151,10 +151,10 @@ namespace BrasaRia.ServiceGeneral
         /// <remarks/>
         public void SeguimientoAcuerdos_ResumenUsuarioAsync(long Usuario, int Periodo, object userState) {
             if ((this.onBeginSeguimientoAcuerdos_ResumenUsuarioDelegate == null)) {
-                this.onBeginSeguimientoAcuerdos_ResumenUsuarioDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSeguimientoAcuerdos_ResumenUsuario);
+                this.onBeginSeguimientoAcuerdos_ResumenUsuarioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSeguimientoAcuerdos_ResumenUsuario);
             }
             if ((this.onEndSeguimientoAcuerdos_ResumenUsuarioDelegate == null)) {
-                this.onEndSeguimientoAcuerdos_ResumenUsuarioDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSeguimientoAcuerdos_ResumenUsuario);
+                this.onEndSeguimientoAcuerdos_ResumenUsuarioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSeguimientoAcuerdos_ResumenUsuario);
             }
             if ((this.onSeguimientoAcuerdos_ResumenUsuarioCompletedDelegate == null)) {
                 this.onSeguimientoAcuerdos_ResumenUsuarioCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSeguimientoAcuerdos_ResumenUsuarioCompleted);
@@ -166,12 +166,12 @@ namespace BrasaRia.ServiceGeneral
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.BeginALBEVELEntregadas_Detalle(long Usuario, int Periodo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginALBEVELEntregadas_Detalle(long Usuario, int Periodo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginALBEVELEntregadas_Detalle(Usuario, Periodo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.SeguimientoAcuerdosDetalleDTO[] BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.EndALBEVELEntregadas_Detalle(System.IAsyncResult result) {
+        Entidades.SeguimientoAcuerdosDetalleDTO[] IServicioWebBravibexGeneral.EndALBEVELEntregadas_Detalle(System.IAsyncResult result) {
             return base.Channel.EndALBEVELEntregadas_Detalle(result);
         }
         
@@ -180,11 +180,11 @@ namespace BrasaRia.ServiceGeneral
             // 1 as int.
             long Usuario = ((long)(inValues[0]));
             int Periodo = ((int)(inValues[1]));
-            return ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).BeginALBEVELEntregadas_Detalle(Usuario, Periodo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginALBEVELEntregadas_Detalle(Usuario, Periodo, callback, asyncState);
         }
         
         private object[] OnEndALBEVELEntregadas_Detalle(System.IAsyncResult result) {
-            Entidades.SeguimientoAcuerdosDetalleDTO[] retVal = ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).EndALBEVELEntregadas_Detalle(result);
+            Entidades.SeguimientoAcuerdosDetalleDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndALBEVELEntregadas_Detalle(result);
             return new object[] {
                     retVal};
         }
@@ -204,10 +204,10 @@ namespace BrasaRia.ServiceGeneral
         /// <remarks/>
         public void ALBEVELEntregadas_DetalleAsync(long Usuario, int Periodo, object userState) {
             if ((this.onBeginALBEVELEntregadas_DetalleDelegate == null)) {
-                this.onBeginALBEVELEntregadas_DetalleDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginALBEVELEntregadas_Detalle);
+                this.onBeginALBEVELEntregadas_DetalleDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginALBEVELEntregadas_Detalle);
             }
             if ((this.onEndALBEVELEntregadas_DetalleDelegate == null)) {
-                this.onEndALBEVELEntregadas_DetalleDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndALBEVELEntregadas_Detalle);
+                this.onEndALBEVELEntregadas_DetalleDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndALBEVELEntregadas_Detalle);
             }
             if ((this.onALBEVELEntregadas_DetalleCompletedDelegate == null)) {
                 this.onALBEVELEntregadas_DetalleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnALBEVELEntregadas_DetalleCompleted);
@@ -219,12 +219,12 @@ namespace BrasaRia.ServiceGeneral
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.BeginWebCampanias_CuentaObservacionInsertar(Entidades.WebCampaniaObservacionesDTO oWebCampaniaObservacionesDTO, long usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_CuentaObservacionInsertar(Entidades.WebCampaniaObservacionesDTO oWebCampaniaObservacionesDTO, long usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_CuentaObservacionInsertar(oWebCampaniaObservacionesDTO, usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        long BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.EndWebCampanias_CuentaObservacionInsertar(System.IAsyncResult result) {
+        long IServicioWebBravibexGeneral.EndWebCampanias_CuentaObservacionInsertar(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_CuentaObservacionInsertar(result);
         }
         
@@ -233,13 +233,13 @@ namespace BrasaRia.ServiceGeneral
             // is sent on to the channel as null.
             Entidades.WebCampaniaObservacionesDTO oWebCampaniaObservacionesDTO = ((Entidades.WebCampaniaObservacionesDTO)(inValues[0]));
             long usuario = ((long)(inValues[1]));
-            return ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_CuentaObservacionInsertar(oWebCampaniaObservacionesDTO, usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_CuentaObservacionInsertar(oWebCampaniaObservacionesDTO, usuario, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_CuentaObservacionInsertar(System.IAsyncResult result) {
             // The long returned by the service is boxed into the results array and must be unboxed
             // as long.
-            long retVal = ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).EndWebCampanias_CuentaObservacionInsertar(result);
+            long retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_CuentaObservacionInsertar(result);
             return new object[] {
                     retVal};
         }
@@ -259,10 +259,10 @@ namespace BrasaRia.ServiceGeneral
         /// <remarks/>
         public void WebCampanias_CuentaObservacionInsertarAsync(Entidades.WebCampaniaObservacionesDTO oWebCampaniaObservacionesDTO, long usuario, object userState) {
             if ((this.onBeginWebCampanias_CuentaObservacionInsertarDelegate == null)) {
-                this.onBeginWebCampanias_CuentaObservacionInsertarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_CuentaObservacionInsertar);
+                this.onBeginWebCampanias_CuentaObservacionInsertarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_CuentaObservacionInsertar);
             }
             if ((this.onEndWebCampanias_CuentaObservacionInsertarDelegate == null)) {
-                this.onEndWebCampanias_CuentaObservacionInsertarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_CuentaObservacionInsertar);
+                this.onEndWebCampanias_CuentaObservacionInsertarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_CuentaObservacionInsertar);
             }
             if ((this.onWebCampanias_CuentaObservacionInsertarCompletedDelegate == null)) {
                 this.onWebCampanias_CuentaObservacionInsertarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_CuentaObservacionInsertarCompleted);
@@ -275,12 +275,12 @@ namespace BrasaRia.ServiceGeneral
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.BeginWebCampanias_CampaniaCuentaResultadoGrabar(Entidades.WebCampaniaDTO oWebCampaniaDTO, long usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_CampaniaCuentaResultadoGrabar(Entidades.WebCampaniaDTO oWebCampaniaDTO, long usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_CampaniaCuentaResultadoGrabar(oWebCampaniaDTO, usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        long BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.EndWebCampanias_CampaniaCuentaResultadoGrabar(System.IAsyncResult result) {
+        long IServicioWebBravibexGeneral.EndWebCampanias_CampaniaCuentaResultadoGrabar(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_CampaniaCuentaResultadoGrabar(result);
         }
         
@@ -289,11 +289,11 @@ namespace BrasaRia.ServiceGeneral
             // forwarded unchanged.
             Entidades.WebCampaniaDTO oWebCampaniaDTO = ((Entidades.WebCampaniaDTO)(inValues[0]));
             long usuario = ((long)(inValues[1]));
-            return ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_CampaniaCuentaResultadoGrabar(oWebCampaniaDTO, usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_CampaniaCuentaResultadoGrabar(oWebCampaniaDTO, usuario, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_CampaniaCuentaResultadoGrabar(System.IAsyncResult result) {
-            long retVal = ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).EndWebCampanias_CampaniaCuentaResultadoGrabar(result);
+            long retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_CampaniaCuentaResultadoGrabar(result);
             return new object[] {
                     retVal};
         }
@@ -313,10 +313,10 @@ namespace BrasaRia.ServiceGeneral
         /// <remarks/>
         public void WebCampanias_CampaniaCuentaResultadoGrabarAsync(Entidades.WebCampaniaDTO oWebCampaniaDTO, long usuario, object userState) {
             if ((this.onBeginWebCampanias_CampaniaCuentaResultadoGrabarDelegate == null)) {
-                this.onBeginWebCampanias_CampaniaCuentaResultadoGrabarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_CampaniaCuentaResultadoGrabar);
+                this.onBeginWebCampanias_CampaniaCuentaResultadoGrabarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_CampaniaCuentaResultadoGrabar);
             }
             if ((this.onEndWebCampanias_CampaniaCuentaResultadoGrabarDelegate == null)) {
-                this.onEndWebCampanias_CampaniaCuentaResultadoGrabarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_CampaniaCuentaResultadoGrabar);
+                this.onEndWebCampanias_CampaniaCuentaResultadoGrabarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_CampaniaCuentaResultadoGrabar);
             }
             if ((this.onWebCampanias_CampaniaCuentaResultadoGrabarCompletedDelegate == null)) {
                 this.onWebCampanias_CampaniaCuentaResultadoGrabarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_CampaniaCuentaResultadoGrabarCompleted);
@@ -328,12 +328,12 @@ namespace BrasaRia.ServiceGeneral
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.BeginWebCampanias_TiposEstadosAgregar(long idCampania, string opcionResultado, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_TiposEstadosAgregar(long idCampania, string opcionResultado, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_TiposEstadosAgregar(idCampania, opcionResultado, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.EndWebCampanias_TiposEstadosAgregar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWebCampanias_TiposEstadosAgregar(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_TiposEstadosAgregar(result);
         }
         
@@ -342,11 +342,11 @@ namespace BrasaRia.ServiceGeneral
             // The string cast succeeds on null, so a null opcionResultado is forwarded to the
             // service unchanged.
             string opcionResultado = ((string)(inValues[1]));
-            return ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_TiposEstadosAgregar(idCampania, opcionResultado, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_TiposEstadosAgregar(idCampania, opcionResultado, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_TiposEstadosAgregar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).EndWebCampanias_TiposEstadosAgregar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_TiposEstadosAgregar(result);
             return new object[] {
                     retVal};
         }
@@ -366,10 +366,10 @@ namespace BrasaRia.ServiceGeneral
         /// <remarks/>
         public void WebCampanias_TiposEstadosAgregarAsync(long idCampania, string opcionResultado, object userState) {
             if ((this.onBeginWebCampanias_TiposEstadosAgregarDelegate == null)) {
-                this.onBeginWebCampanias_TiposEstadosAgregarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_TiposEstadosAgregar);
+                this.onBeginWebCampanias_TiposEstadosAgregarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_TiposEstadosAgregar);
             }
             if ((this.onEndWebCampanias_TiposEstadosAgregarDelegate == null)) {
-                this.onEndWebCampanias_TiposEstadosAgregarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_TiposEstadosAgregar);
+                this.onEndWebCampanias_TiposEstadosAgregarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_TiposEstadosAgregar);
             }
             if ((this.onWebCampanias_TiposEstadosAgregarCompletedDelegate == null)) {
                 this.onWebCampanias_TiposEstadosAgregarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_TiposEstadosAgregarCompleted);
@@ -382,23 +382,23 @@ namespace BrasaRia.ServiceGeneral
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.BeginWebCampanias_UsuarioPrincipalConsultar(long usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_UsuarioPrincipalConsultar(long usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_UsuarioPrincipalConsultar(usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.EndWebCampanias_UsuarioPrincipalConsultar(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndWebCampanias_UsuarioPrincipalConsultar(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_UsuarioPrincipalConsultar(result);
         }
         
         private System.IAsyncResult OnBeginWebCampanias_UsuarioPrincipalConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // usuario is read back from index 0 and must have been boxed as long.
             long usuario = ((long)(inValues[0]));
-            return ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_UsuarioPrincipalConsultar(usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_UsuarioPrincipalConsultar(usuario, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_UsuarioPrincipalConsultar(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).EndWebCampanias_UsuarioPrincipalConsultar(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_UsuarioPrincipalConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -418,10 +418,10 @@ namespace BrasaRia.ServiceGeneral
         /// <remarks/>
         public void WebCampanias_UsuarioPrincipalConsultarAsync(long usuario, object userState) {
             if ((this.onBeginWebCampanias_UsuarioPrincipalConsultarDelegate == null)) {
-                this.onBeginWebCampanias_UsuarioPrincipalConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_UsuarioPrincipalConsultar);
+                this.onBeginWebCampanias_UsuarioPrincipalConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_UsuarioPrincipalConsultar);
             }
             if ((this.onEndWebCampanias_UsuarioPrincipalConsultarDelegate == null)) {
-                this.onEndWebCampanias_UsuarioPrincipalConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_UsuarioPrincipalConsultar);
+                this.onEndWebCampanias_UsuarioPrincipalConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_UsuarioPrincipalConsultar);
             }
             if ((this.onWebCampanias_UsuarioPrincipalConsultarCompletedDelegate == null)) {
                 this.onWebCampanias_UsuarioPrincipalConsultarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_UsuarioPrincipalConsultarCompleted);
@@ -436,12 +436,12 @@ namespace BrasaRia.ServiceGeneral
         /// call with another numPage.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.BeginWebCampania_CuentasConsultar(int principal, int campaniaId, long usuario, int numPage, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampania_CuentasConsultar(int principal, int campaniaId, long usuario, int numPage, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampania_CuentasConsultar(principal, campaniaId, usuario, numPage, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.WebCampaniaDTO[] BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral.EndWebCampania_CuentasConsultar(System.IAsyncResult result) {
+        Entidades.WebCampaniaDTO[] IServicioWebBravibexGeneral.EndWebCampania_CuentasConsultar(System.IAsyncResult result) {
             return base.Channel.EndWebCampania_CuentasConsultar(result);
         }
         
@@ -454,13 +454,13 @@ namespace BrasaRia.ServiceGeneral
             int campaniaId = ((int)(inValues[1]));
             long usuario = ((long)(inValues[2]));
             int numPage = ((int)(inValues[3]));
-            return ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).BeginWebCampania_CuentasConsultar(principal, campaniaId, usuario, numPage, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampania_CuentasConsultar(principal, campaniaId, usuario, numPage, callback, asyncState);
         }
         
         private object[] OnEndWebCampania_CuentasConsultar(System.IAsyncResult result) {
             // The whole page comes back as one array. Nothing in this client splits it or joins it
             // with earlier pages.
-            Entidades.WebCampaniaDTO[] retVal = ((BrasaRia.ServiceGeneral.IServicioWebBravibexGeneral)(this)).EndWebCampania_CuentasConsultar(result);
+            Entidades.WebCampaniaDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampania_CuentasConsultar(result);
             return new object[] {
                     retVal};
         }

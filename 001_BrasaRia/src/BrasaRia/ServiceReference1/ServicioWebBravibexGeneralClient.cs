@@ -1,227 +1,227 @@
-namespace BrasaRia.ServiceReference1 {
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>, BrasaRia.ServiceReference1.IServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.SFGrupoIPPConsultarCompletedEventArgs> SFGrupoIPPConsultarCompleted;
+        public event System.EventHandler<SFGrupoIPPConsultarCompletedEventArgs> SFGrupoIPPConsultarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementarioVirtualDescargaPayUOrdenInsertarCompletedEventArgs> CementarioVirtualDescargaPayUOrdenInsertarCompleted;
+        public event System.EventHandler<CementarioVirtualDescargaPayUOrdenInsertarCompletedEventArgs> CementarioVirtualDescargaPayUOrdenInsertarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.VelacionImagenPredeterminadoInsertarCompletedEventArgs> VelacionImagenPredeterminadoInsertarCompleted;
+        public event System.EventHandler<VelacionImagenPredeterminadoInsertarCompletedEventArgs> VelacionImagenPredeterminadoInsertarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.ImagenCementerioVirtualModificarCompletedEventArgs> ImagenCementerioVirtualModificarCompleted;
+        public event System.EventHandler<ImagenCementerioVirtualModificarCompletedEventArgs> ImagenCementerioVirtualModificarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.ImagenCementerioVirtualEliminarCompletedEventArgs> ImagenCementerioVirtualEliminarCompleted;
+        public event System.EventHandler<ImagenCementerioVirtualEliminarCompletedEventArgs> ImagenCementerioVirtualEliminarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementerioVirtualClienteCambiarPassCompletedEventArgs> CementerioVirtualClienteCambiarPassCompleted;
+        public event System.EventHandler<CementerioVirtualClienteCambiarPassCompletedEventArgs> CementerioVirtualClienteCambiarPassCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementerioVirtualFondoExternoInsertarCompletedEventArgs> CementerioVirtualFondoExternoInsertarCompleted;
+        public event System.EventHandler<CementerioVirtualFondoExternoInsertarCompletedEventArgs> CementerioVirtualFondoExternoInsertarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementerioVirtualMensajeFamiliarInsertarCompletedEventArgs> CementerioVirtualMensajeFamiliarInsertarCompleted;
+        public event System.EventHandler<CementerioVirtualMensajeFamiliarInsertarCompletedEventArgs> CementerioVirtualMensajeFamiliarInsertarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementerioVirtualCorreEletronicoActualizarCompletedEventArgs> CementerioVirtualCorreEletronicoActualizarCompleted;
+        public event System.EventHandler<CementerioVirtualCorreEletronicoActualizarCompletedEventArgs> CementerioVirtualCorreEletronicoActualizarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.ConsultarImagenesCementerioVirtualCompletedEventArgs> ConsultarImagenesCementerioVirtualCompleted;
+        public event System.EventHandler<ConsultarImagenesCementerioVirtualCompletedEventArgs> ConsultarImagenesCementerioVirtualCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.ConsultarFondosCementerioVirtualCompletedEventArgs> ConsultarFondosCementerioVirtualCompleted;
+        public event System.EventHandler<ConsultarFondosCementerioVirtualCompletedEventArgs> ConsultarFondosCementerioVirtualCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.ConsultarMensajesCondolenciasCementerioVirtualCompletedEventArgs> ConsultarMensajesCondolenciasCementerioVirtualCompleted;
+        public event System.EventHandler<ConsultarMensajesCondolenciasCementerioVirtualCompletedEventArgs> ConsultarMensajesCondolenciasCementerioVirtualCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementerioVirtualMensajesExternosEnviadosConsultarCompletedEventArgs> CementerioVirtualMensajesExternosEnviadosConsultarCompleted;
+        public event System.EventHandler<CementerioVirtualMensajesExternosEnviadosConsultarCompletedEventArgs> CementerioVirtualMensajesExternosEnviadosConsultarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementerioVirtualMensajeFamiliarConsultarCompletedEventArgs> CementerioVirtualMensajeFamiliarConsultarCompleted;
+        public event System.EventHandler<CementerioVirtualMensajeFamiliarConsultarCompletedEventArgs> CementerioVirtualMensajeFamiliarConsultarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementerioVirtualMensajesPersonalizadosConsultarCompletedEventArgs> CementerioVirtualMensajesPersonalizadosConsultarCompleted;
+        public event System.EventHandler<CementerioVirtualMensajesPersonalizadosConsultarCompletedEventArgs> CementerioVirtualMensajesPersonalizadosConsultarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementerioVirtualMensajePersonalizadoAprobarCompletedEventArgs> CementerioVirtualMensajePersonalizadoAprobarCompleted;
+        public event System.EventHandler<CementerioVirtualMensajePersonalizadoAprobarCompletedEventArgs> CementerioVirtualMensajePersonalizadoAprobarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementerioVirtual_FondosPagosConsultarCompletedEventArgs> CementerioVirtual_FondosPagosConsultarCompleted;
+        public event System.EventHandler<CementerioVirtual_FondosPagosConsultarCompletedEventArgs> CementerioVirtual_FondosPagosConsultarCompleted;
         
         /// <remarks/>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CementerioVirtual_FondosPagosActualizarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.CementerioVirtualMensajePersonalizadoRechazarCompletedEventArgs> CementerioVirtualMensajePersonalizadoRechazarCompleted;
+        public event System.EventHandler<CementerioVirtualMensajePersonalizadoRechazarCompletedEventArgs> CementerioVirtualMensajePersonalizadoRechazarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_EmpresasFunerarias_SucursalesCompletedEventArgs> Funeraria_EmpresasFunerarias_SucursalesCompleted;
+        public event System.EventHandler<Funeraria_EmpresasFunerarias_SucursalesCompletedEventArgs> Funeraria_EmpresasFunerarias_SucursalesCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_EmpresasFunerarias_SedesCompletedEventArgs> Funeraria_EmpresasFunerarias_SedesCompleted;
+        public event System.EventHandler<Funeraria_EmpresasFunerarias_SedesCompletedEventArgs> Funeraria_EmpresasFunerarias_SedesCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicios_Consultar_SedeCompletedEventArgs> Funeraria_Servicios_Consultar_SedeCompleted;
+        public event System.EventHandler<Funeraria_Servicios_Consultar_SedeCompletedEventArgs> Funeraria_Servicios_Consultar_SedeCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicios_Consultar_SedeTotalCompletedEventArgs> Funeraria_Servicios_Consultar_SedeTotalCompleted;
+        public event System.EventHandler<Funeraria_Servicios_Consultar_SedeTotalCompletedEventArgs> Funeraria_Servicios_Consultar_SedeTotalCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicios_Consultar_EmpresaCompletedEventArgs> Funeraria_Servicios_Consultar_EmpresaCompleted;
+        public event System.EventHandler<Funeraria_Servicios_Consultar_EmpresaCompletedEventArgs> Funeraria_Servicios_Consultar_EmpresaCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicios_ConPagosPendientesCompletedEventArgs> Funeraria_Servicios_ConPagosPendientesCompleted;
+        public event System.EventHandler<Funeraria_Servicios_ConPagosPendientesCompletedEventArgs> Funeraria_Servicios_ConPagosPendientesCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicio_Folio_EstadoGeneralPagosCompletedEventArgs> Funeraria_Servicio_Folio_EstadoGeneralPagosCompleted;
+        public event System.EventHandler<Funeraria_Servicio_Folio_EstadoGeneralPagosCompletedEventArgs> Funeraria_Servicio_Folio_EstadoGeneralPagosCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicios_Folio_PagarCompletedEventArgs> Funeraria_Servicios_Folio_PagarCompleted;
+        public event System.EventHandler<Funeraria_Servicios_Folio_PagarCompletedEventArgs> Funeraria_Servicios_Folio_PagarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicios_Auditoria_Cubrimientos_GrabarCompletedEventArgs> Funeraria_Servicios_Auditoria_Cubrimientos_GrabarCompleted;
+        public event System.EventHandler<Funeraria_Servicios_Auditoria_Cubrimientos_GrabarCompletedEventArgs> Funeraria_Servicios_Auditoria_Cubrimientos_GrabarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicios_Folios_Pagos_ConsultarCompletedEventArgs> Funeraria_Servicios_Folios_Pagos_ConsultarCompleted;
+        public event System.EventHandler<Funeraria_Servicios_Folios_Pagos_ConsultarCompletedEventArgs> Funeraria_Servicios_Folios_Pagos_ConsultarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_EmpresasFunerariasCompletedEventArgs> Funeraria_EmpresasFunerariasCompleted;
+        public event System.EventHandler<Funeraria_EmpresasFunerariasCompletedEventArgs> Funeraria_EmpresasFunerariasCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Cargar_SedesCompletedEventArgs> Funeraria_Cargar_SedesCompleted;
+        public event System.EventHandler<Funeraria_Cargar_SedesCompletedEventArgs> Funeraria_Cargar_SedesCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicios_ConsultaGeneralCompletedEventArgs> Funeraria_Servicios_ConsultaGeneralCompleted;
+        public event System.EventHandler<Funeraria_Servicios_ConsultaGeneralCompletedEventArgs> Funeraria_Servicios_ConsultaGeneralCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicio_Creditos_ConsultarCompletedEventArgs> Funeraria_Servicio_Creditos_ConsultarCompleted;
+        public event System.EventHandler<Funeraria_Servicio_Creditos_ConsultarCompletedEventArgs> Funeraria_Servicio_Creditos_ConsultarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Funeraria_Servicio_Folios_FNU_ConsultarCompletedEventArgs> Funeraria_Servicio_Folios_FNU_ConsultarCompleted;
+        public event System.EventHandler<Funeraria_Servicio_Folios_FNU_ConsultarCompletedEventArgs> Funeraria_Servicio_Folios_FNU_ConsultarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.FunerariaTipoPapaleriaInsertarCompletedEventArgs> FunerariaTipoPapaleriaInsertarCompleted;
+        public event System.EventHandler<FunerariaTipoPapaleriaInsertarCompletedEventArgs> FunerariaTipoPapaleriaInsertarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.ServicioFunerarioIntroducirCompletedEventArgs> ServicioFunerarioIntroducirCompleted;
+        public event System.EventHandler<ServicioFunerarioIntroducirCompletedEventArgs> ServicioFunerarioIntroducirCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.ResponsableSedeServicioFunerarioValidarCompletedEventArgs> ResponsableSedeServicioFunerarioValidarCompleted;
+        public event System.EventHandler<ResponsableSedeServicioFunerarioValidarCompletedEventArgs> ResponsableSedeServicioFunerarioValidarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.AdministrativoServicioFunerarioIniciarCompletedEventArgs> AdministrativoServicioFunerarioIniciarCompleted;
+        public event System.EventHandler<AdministrativoServicioFunerarioIniciarCompletedEventArgs> AdministrativoServicioFunerarioIniciarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.AdministrativoServicioFunerarioNoTomarCompletedEventArgs> AdministrativoServicioFunerarioNoTomarCompleted;
+        public event System.EventHandler<AdministrativoServicioFunerarioNoTomarCompletedEventArgs> AdministrativoServicioFunerarioNoTomarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.AdministrativoFolioAdicionalIngresarCompletedEventArgs> AdministrativoFolioAdicionalIngresarCompleted;
+        public event System.EventHandler<AdministrativoFolioAdicionalIngresarCompletedEventArgs> AdministrativoFolioAdicionalIngresarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.AdministrativoServicioFolioServiciosItemImgresarCompletedEventArgs> AdministrativoServicioFolioServiciosItemImgresarCompleted;
+        public event System.EventHandler<AdministrativoServicioFolioServiciosItemImgresarCompletedEventArgs> AdministrativoServicioFolioServiciosItemImgresarCompleted;
         
         /// <remarks/>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> AdministrativoServiciosFolioServicioItemsBorrarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.SFFolioDravavanSolicitarAutorizacionCompletedEventArgs> SFFolioDravavanSolicitarAutorizacionCompleted;
+        public event System.EventHandler<SFFolioDravavanSolicitarAutorizacionCompletedEventArgs> SFFolioDravavanSolicitarAutorizacionCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.SFFolioDravavanAprobarAutorizacionCompletedEventArgs> SFFolioDravavanAprobarAutorizacionCompleted;
+        public event System.EventHandler<SFFolioDravavanAprobarAutorizacionCompletedEventArgs> SFFolioDravavanAprobarAutorizacionCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.SFUsuarioServiciosFolioDravavanAutorizacionesConsultarCompletedEventArgs> SFUsuarioServiciosFolioDravavanAutorizacionesConsultarCompleted;
+        public event System.EventHandler<SFUsuarioServiciosFolioDravavanAutorizacionesConsultarCompletedEventArgs> SFUsuarioServiciosFolioDravavanAutorizacionesConsultarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.SFFoliosDravavanAutorizacionesConsultarCompletedEventArgs> SFFoliosDravavanAutorizacionesConsultarCompleted;
+        public event System.EventHandler<SFFoliosDravavanAutorizacionesConsultarCompletedEventArgs> SFFoliosDravavanAutorizacionesConsultarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliado_Digitacion_Actualizar_DocumentoCompletedEventArgs> WebAfiliado_Digitacion_Actualizar_DocumentoCompleted;
+        public event System.EventHandler<WebAfiliado_Digitacion_Actualizar_DocumentoCompletedEventArgs> WebAfiliado_Digitacion_Actualizar_DocumentoCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliacion_CambioPrincipalDigitacionWebCompletedEventArgs> WebAfiliacion_CambioPrincipalDigitacionWebCompleted;
+        public event System.EventHandler<WebAfiliacion_CambioPrincipalDigitacionWebCompletedEventArgs> WebAfiliacion_CambioPrincipalDigitacionWebCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliados_UsuarioContraseñaCambiarPredeterminadaCompletedEventArgs> WebAfiliados_UsuarioContraseñaCambiarPredeterminadaCompleted;
+        public event System.EventHandler<WebAfiliados_UsuarioContraseñaCambiarPredeterminadaCompletedEventArgs> WebAfiliados_UsuarioContraseñaCambiarPredeterminadaCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliacionProceso_ActualizarDatosDigitacionIdWebCompletedEventArgs> WebAfiliacionProceso_ActualizarDatosDigitacionIdWebCompleted;
+        public event System.EventHandler<WebAfiliacionProceso_ActualizarDatosDigitacionIdWebCompletedEventArgs> WebAfiliacionProceso_ActualizarDatosDigitacionIdWebCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliacionProceso_GestionarEnvioCorreoCompletedEventArgs> WebAfiliacionProceso_GestionarEnvioCorreoCompleted;
+        public event System.EventHandler<WebAfiliacionProceso_GestionarEnvioCorreoCompletedEventArgs> WebAfiliacionProceso_GestionarEnvioCorreoCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliacion_PlanVitalicio_GestionarEnvioCorreoCompletedEventArgs> WebAfiliacion_PlanVitalicio_GestionarEnvioCorreoCompleted;
+        public event System.EventHandler<WebAfiliacion_PlanVitalicio_GestionarEnvioCorreoCompletedEventArgs> WebAfiliacion_PlanVitalicio_GestionarEnvioCorreoCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliacionProceso_AnularDigitacionCompletedEventArgs> WebAfiliacionProceso_AnularDigitacionCompleted;
+        public event System.EventHandler<WebAfiliacionProceso_AnularDigitacionCompletedEventArgs> WebAfiliacionProceso_AnularDigitacionCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliacion_GuardarCotizacionCompletedEventArgs> WebAfiliacion_GuardarCotizacionCompleted;
+        public event System.EventHandler<WebAfiliacion_GuardarCotizacionCompletedEventArgs> WebAfiliacion_GuardarCotizacionCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Cuenta_AgregarCorreoCompletedEventArgs> Cuenta_AgregarCorreoCompleted;
+        public event System.EventHandler<Cuenta_AgregarCorreoCompletedEventArgs> Cuenta_AgregarCorreoCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliado_DigitacionPolizaGuardarCompletedEventArgs> WebAfiliado_DigitacionPolizaGuardarCompleted;
+        public event System.EventHandler<WebAfiliado_DigitacionPolizaGuardarCompletedEventArgs> WebAfiliado_DigitacionPolizaGuardarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.ObtenerCuenta_DocumentoALBEVELCompletedEventArgs> ObtenerCuenta_DocumentoALBEVELCompleted;
+        public event System.EventHandler<ObtenerCuenta_DocumentoALBEVELCompletedEventArgs> ObtenerCuenta_DocumentoALBEVELCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliacion_IniciarCotizacionCompletedEventArgs> WebAfiliacion_IniciarCotizacionCompleted;
+        public event System.EventHandler<WebAfiliacion_IniciarCotizacionCompletedEventArgs> WebAfiliacion_IniciarCotizacionCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Digitacion_Temporal_Beneficiario_InsertarCompletedEventArgs> Digitacion_Temporal_Beneficiario_InsertarCompleted;
+        public event System.EventHandler<Digitacion_Temporal_Beneficiario_InsertarCompletedEventArgs> Digitacion_Temporal_Beneficiario_InsertarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Digitacion_Temporal_Beneficiario_EliminarCompletedEventArgs> Digitacion_Temporal_Beneficiario_EliminarCompleted;
+        public event System.EventHandler<Digitacion_Temporal_Beneficiario_EliminarCompletedEventArgs> Digitacion_Temporal_Beneficiario_EliminarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Digitacion_Temporal_Correo_InsertarCompletedEventArgs> Digitacion_Temporal_Correo_InsertarCompleted;
+        public event System.EventHandler<Digitacion_Temporal_Correo_InsertarCompletedEventArgs> Digitacion_Temporal_Correo_InsertarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Digitacion_Temporal_Direccion_InsertarCompletedEventArgs> Digitacion_Temporal_Direccion_InsertarCompleted;
+        public event System.EventHandler<Digitacion_Temporal_Direccion_InsertarCompletedEventArgs> Digitacion_Temporal_Direccion_InsertarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Digitacion_Temporal_Telefono_InsertarCompletedEventArgs> Digitacion_Temporal_Telefono_InsertarCompleted;
+        public event System.EventHandler<Digitacion_Temporal_Telefono_InsertarCompletedEventArgs> Digitacion_Temporal_Telefono_InsertarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Digitacion_Temporal_OlvidarCompletedEventArgs> Digitacion_Temporal_OlvidarCompleted;
+        public event System.EventHandler<Digitacion_Temporal_OlvidarCompletedEventArgs> Digitacion_Temporal_OlvidarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.Digitacion_CodigoVerificacion_InsertarCompletedEventArgs> Digitacion_CodigoVerificacion_InsertarCompleted;
+        public event System.EventHandler<Digitacion_CodigoVerificacion_InsertarCompletedEventArgs> Digitacion_CodigoVerificacion_InsertarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliadoPayUOrdenIngresarCompletedEventArgs> WebAfiliadoPayUOrdenIngresarCompleted;
+        public event System.EventHandler<WebAfiliadoPayUOrdenIngresarCompletedEventArgs> WebAfiliadoPayUOrdenIngresarCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.AfiliacionWeb_GenerarAcuerdoPago_EnvioCorreoCompletedEventArgs> AfiliacionWeb_GenerarAcuerdoPago_EnvioCorreoCompleted;
+        public event System.EventHandler<AfiliacionWeb_GenerarAcuerdoPago_EnvioCorreoCompletedEventArgs> AfiliacionWeb_GenerarAcuerdoPago_EnvioCorreoCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliacion_PlanVitalicio_AgregarBeneficiarioCompletedEventArgs> WebAfiliacion_PlanVitalicio_AgregarBeneficiarioCompleted;
+        public event System.EventHandler<WebAfiliacion_PlanVitalicio_AgregarBeneficiarioCompletedEventArgs> WebAfiliacion_PlanVitalicio_AgregarBeneficiarioCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliacion_CostosCotizacionCompletedEventArgs> WebAfiliacion_CostosCotizacionCompleted;
+        public event System.EventHandler<WebAfiliacion_CostosCotizacionCompletedEventArgs> WebAfiliacion_CostosCotizacionCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliado_Digitacion_Temporal_RecuperarDatosCompletedEventArgs> WebAfiliado_Digitacion_Temporal_RecuperarDatosCompleted;
+        public event System.EventHandler<WebAfiliado_Digitacion_Temporal_RecuperarDatosCompletedEventArgs> WebAfiliado_Digitacion_Temporal_RecuperarDatosCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.RecuperarCorreosDigitacionCompletedEventArgs> RecuperarCorreosDigitacionCompleted;
+        public event System.EventHandler<RecuperarCorreosDigitacionCompletedEventArgs> RecuperarCorreosDigitacionCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.RecuperarDireccionesDigitacionCompletedEventArgs> RecuperarDireccionesDigitacionCompleted;
+        public event System.EventHandler<RecuperarDireccionesDigitacionCompletedEventArgs> RecuperarDireccionesDigitacionCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.WebAfiliados_Digitacion_Temporal_RecuperarDatos_DireccionesCompletedEventArgs> WebAfiliados_Digitacion_Temporal_RecuperarDatos_DireccionesCompleted;
+        public event System.EventHandler<WebAfiliados_Digitacion_Temporal_RecuperarDatos_DireccionesCompletedEventArgs> WebAfiliados_Digitacion_Temporal_RecuperarDatos_DireccionesCompleted;
         
         /// <remarks/>
-        public event System.EventHandler<BrasaRia.ServiceReference1.RecuperarTelefonosDigitacionCompletedEventArgs> RecuperarTelefonosDigitacionCompleted;
+        public event System.EventHandler<RecuperarTelefonosDigitacionCompletedEventArgs> RecuperarTelefonosDigitacionCompleted;
         
         /// <remarks/>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
@@ -234,7 +234,7 @@ namespace BrasaRia.ServiceReference1 {
         /// methods. It is reachable only by casting the client to the interface.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceReference1.IServicioWebBravibexGeneral.BeginCorrecionAfiliacion_AnularDigitacion(long DigitacionId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCorrecionAfiliacion_AnularDigitacion(long DigitacionId, System.AsyncCallback callback, object asyncState) {
             // base.Channel is the client's shared channel. If it faults, later calls through this
             // client fail as well, and the client must be discarded and recreated.
             return base.Channel.BeginCorrecionAfiliacion_AnularDigitacion(DigitacionId, callback, asyncState);
@@ -245,7 +245,7 @@ namespace BrasaRia.ServiceReference1 {
         /// OnEndCorrecionAfiliacion_AnularDigitacion.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServiceReference1.IServicioWebBravibexGeneral.EndCorrecionAfiliacion_AnularDigitacion(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndCorrecionAfiliacion_AnularDigitacion(System.IAsyncResult result) {
             // Service faults and communication errors surface here, when the result is collected,
             // not at the begin call. The IAsyncResult must be the one returned by the matching
             // begin call.
@@ -263,12 +263,12 @@ namespace BrasaRia.ServiceReference1 {
             long DigitacionId = ((long)(inValues[0]));
             // The interface cast is needed because the begin method is explicitly implemented and
             // cannot be called on the class directly.
-            return ((BrasaRia.ServiceReference1.IServicioWebBravibexGeneral)(this)).BeginCorrecionAfiliacion_AnularDigitacion(DigitacionId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCorrecionAfiliacion_AnularDigitacion(DigitacionId, callback, asyncState);
         }
         
         private object[] OnEndCorrecionAfiliacion_AnularDigitacion(System.IAsyncResult result) {
             // The integer is passed through unchanged; this client attaches no meaning to it.
-            int retVal = ((BrasaRia.ServiceReference1.IServicioWebBravibexGeneral)(this)).EndCorrecionAfiliacion_AnularDigitacion(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndCorrecionAfiliacion_AnularDigitacion(result);
             // The single return value becomes element 0 of the array that ClientBase hands to the
             // completed handler as e.Results.
             return new object[] {
@@ -282,11 +282,11 @@ namespace BrasaRia.ServiceReference1 {
                 // The state is the InvokeAsyncCompletedEventArgs that ClientBase built from the
                 // end handler's output. Its Results, Error, Cancelled and UserState are copied
                 // into the operation-specific event arguments.
-                System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 // Exceptions from the end call are not thrown to whoever called the Async method.
                 // They reach the handler only through e.Error, so a handler should check e.Error
                 // before reading any result.
-                this.CorrecionAfiliacion_AnularDigitacionCompleted(this, new BrasaRia.ServiceReference1.CorrecionAfiliacion_AnularDigitacionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CorrecionAfiliacion_AnularDigitacionCompleted(this, new CorrecionAfiliacion_AnularDigitacionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -303,12 +303,12 @@ namespace BrasaRia.ServiceReference1 {
             // Each delegate is built on first use and cached on the client, so repeated calls
             // reuse it instead of allocating a new one. The delegate targets this client instance.
             if ((this.onBeginCorrecionAfiliacion_AnularDigitacionDelegate == null)) {
-                this.onBeginCorrecionAfiliacion_AnularDigitacionDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCorrecionAfiliacion_AnularDigitacion);
+                this.onBeginCorrecionAfiliacion_AnularDigitacionDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCorrecionAfiliacion_AnularDigitacion);
             }
             // The end delegate runs on the completion of the channel call and turns its return
             // value into the results array.
             if ((this.onEndCorrecionAfiliacion_AnularDigitacionDelegate == null)) {
-                this.onEndCorrecionAfiliacion_AnularDigitacionDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCorrecionAfiliacion_AnularDigitacion);
+                this.onEndCorrecionAfiliacion_AnularDigitacionDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCorrecionAfiliacion_AnularDigitacion);
             }
             // A SendOrPostCallback is the form a synchronization context posts, which is how the
             // completed handler is marshalled back to the captured context.
@@ -329,12 +329,12 @@ namespace BrasaRia.ServiceReference1 {
         /// CorreccionALBEVEL_Cuenta_ModificarALBEVELAsync and its completed event.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceReference1.IServicioWebBravibexGeneral.BeginCorreccionALBEVEL_Cuenta_ModificarALBEVEL(long Cuenta, long ALBEVEL_Correcta, long ALBEVEL_Incorrecta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCorreccionALBEVEL_Cuenta_ModificarALBEVEL(long Cuenta, long ALBEVEL_Correcta, long ALBEVEL_Incorrecta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCorreccionALBEVEL_Cuenta_ModificarALBEVEL(Cuenta, ALBEVEL_Correcta, ALBEVEL_Incorrecta, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServiceReference1.IServicioWebBravibexGeneral.EndCorreccionALBEVEL_Cuenta_ModificarALBEVEL(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndCorreccionALBEVEL_Cuenta_ModificarALBEVEL(System.IAsyncResult result) {
             // Errors from the service or the channel are raised here and carried into e.Error by
             // the Async pattern.
             return base.Channel.EndCorreccionALBEVEL_Cuenta_ModificarALBEVEL(result);
@@ -346,12 +346,12 @@ namespace BrasaRia.ServiceReference1 {
             long Cuenta = ((long)(inValues[0]));
             long ALBEVEL_Correcta = ((long)(inValues[1]));
             long ALBEVEL_Incorrecta = ((long)(inValues[2]));
-            return ((BrasaRia.ServiceReference1.IServicioWebBravibexGeneral)(this)).BeginCorreccionALBEVEL_Cuenta_ModificarALBEVEL(Cuenta, ALBEVEL_Correcta, ALBEVEL_Incorrecta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCorreccionALBEVEL_Cuenta_ModificarALBEVEL(Cuenta, ALBEVEL_Correcta, ALBEVEL_Incorrecta, callback, asyncState);
         }
         
         private object[] OnEndCorreccionALBEVEL_Cuenta_ModificarALBEVEL(System.IAsyncResult result) {
             // The integer result is forwarded without interpretation.
-            int retVal = ((BrasaRia.ServiceReference1.IServicioWebBravibexGeneral)(this)).EndCorreccionALBEVEL_Cuenta_ModificarALBEVEL(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndCorreccionALBEVEL_Cuenta_ModificarALBEVEL(result);
             return new object[] {
                     retVal};
         }
@@ -359,8 +359,8 @@ namespace BrasaRia.ServiceReference1 {
         private void OnCorreccionALBEVEL_Cuenta_ModificarALBEVELCompleted(object state) {
             // No subscriber means the result and any error are discarded.
             if ((this.CorreccionALBEVEL_Cuenta_ModificarALBEVELCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
-                this.CorreccionALBEVEL_Cuenta_ModificarALBEVELCompleted(this, new BrasaRia.ServiceReference1.CorreccionALBEVEL_Cuenta_ModificarALBEVELCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                this.CorreccionALBEVEL_Cuenta_ModificarALBEVELCompleted(this, new CorreccionALBEVEL_Cuenta_ModificarALBEVELCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -375,10 +375,10 @@ namespace BrasaRia.ServiceReference1 {
         public void CorreccionALBEVEL_Cuenta_ModificarALBEVELAsync(long Cuenta, long ALBEVEL_Correcta, long ALBEVEL_Incorrecta, object userState) {
             // Built once per client and reused on every later call of this operation.
             if ((this.onBeginCorreccionALBEVEL_Cuenta_ModificarALBEVELDelegate == null)) {
-                this.onBeginCorreccionALBEVEL_Cuenta_ModificarALBEVELDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCorreccionALBEVEL_Cuenta_ModificarALBEVEL);
+                this.onBeginCorreccionALBEVEL_Cuenta_ModificarALBEVELDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCorreccionALBEVEL_Cuenta_ModificarALBEVEL);
             }
             if ((this.onEndCorreccionALBEVEL_Cuenta_ModificarALBEVELDelegate == null)) {
-                this.onEndCorreccionALBEVEL_Cuenta_ModificarALBEVELDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCorreccionALBEVEL_Cuenta_ModificarALBEVEL);
+                this.onEndCorreccionALBEVEL_Cuenta_ModificarALBEVELDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCorreccionALBEVEL_Cuenta_ModificarALBEVEL);
             }
             if ((this.onCorreccionALBEVEL_Cuenta_ModificarALBEVELCompletedDelegate == null)) {
                 this.onCorreccionALBEVEL_Cuenta_ModificarALBEVELCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCorreccionALBEVEL_Cuenta_ModificarALBEVELCompleted);
@@ -397,12 +397,12 @@ namespace BrasaRia.ServiceReference1 {
         /// the intended entry point.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceReference1.IServicioWebBravibexGeneral.BeginCorreccionCuentaALBEVEL_ModificarCuenta(long Cuenta, long ALBEVEL, long Contrato_ALBEVEL, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCorreccionCuentaALBEVEL_ModificarCuenta(long Cuenta, long ALBEVEL, long Contrato_ALBEVEL, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCorreccionCuentaALBEVEL_ModificarCuenta(Cuenta, ALBEVEL, Contrato_ALBEVEL, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServiceReference1.IServicioWebBravibexGeneral.EndCorreccionCuentaALBEVEL_ModificarCuenta(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndCorreccionCuentaALBEVEL_ModificarCuenta(System.IAsyncResult result) {
             // Service faults and channel errors are raised here, then routed to e.Error by
             // InvokeAsync.
             return base.Channel.EndCorreccionCuentaALBEVEL_ModificarCuenta(result);
@@ -414,11 +414,11 @@ namespace BrasaRia.ServiceReference1 {
             long Cuenta = ((long)(inValues[0]));
             long ALBEVEL = ((long)(inValues[1]));
             long Contrato_ALBEVEL = ((long)(inValues[2]));
-            return ((BrasaRia.ServiceReference1.IServicioWebBravibexGeneral)(this)).BeginCorreccionCuentaALBEVEL_ModificarCuenta(Cuenta, ALBEVEL, Contrato_ALBEVEL, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCorreccionCuentaALBEVEL_ModificarCuenta(Cuenta, ALBEVEL, Contrato_ALBEVEL, callback, asyncState);
         }
         
         private object[] OnEndCorreccionCuentaALBEVEL_ModificarCuenta(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServiceReference1.IServicioWebBravibexGeneral)(this)).EndCorreccionCuentaALBEVEL_ModificarCuenta(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndCorreccionCuentaALBEVEL_ModificarCuenta(result);
             return new object[] {
                     retVal};
         }
@@ -426,8 +426,8 @@ namespace BrasaRia.ServiceReference1 {
         private void OnCorreccionCuentaALBEVEL_ModificarCuentaCompleted(object state) {
             // Without a subscriber the outcome, including failures, is dropped.
             if ((this.CorreccionCuentaALBEVEL_ModificarCuentaCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
-                this.CorreccionCuentaALBEVEL_ModificarCuentaCompleted(this, new BrasaRia.ServiceReference1.CorreccionCuentaALBEVEL_ModificarCuentaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                this.CorreccionCuentaALBEVEL_ModificarCuentaCompleted(this, new CorreccionCuentaALBEVEL_ModificarCuentaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -443,10 +443,10 @@ namespace BrasaRia.ServiceReference1 {
             // Created on first use and cached, so the same delegate serves every call on this
             // client.
             if ((this.onBeginCorreccionCuentaALBEVEL_ModificarCuentaDelegate == null)) {
-                this.onBeginCorreccionCuentaALBEVEL_ModificarCuentaDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCorreccionCuentaALBEVEL_ModificarCuenta);
+                this.onBeginCorreccionCuentaALBEVEL_ModificarCuentaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCorreccionCuentaALBEVEL_ModificarCuenta);
             }
             if ((this.onEndCorreccionCuentaALBEVEL_ModificarCuentaDelegate == null)) {
-                this.onEndCorreccionCuentaALBEVEL_ModificarCuentaDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCorreccionCuentaALBEVEL_ModificarCuenta);
+                this.onEndCorreccionCuentaALBEVEL_ModificarCuentaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCorreccionCuentaALBEVEL_ModificarCuenta);
             }
             if ((this.onCorreccionCuentaALBEVEL_ModificarCuentaCompletedDelegate == null)) {
                 this.onCorreccionCuentaALBEVEL_ModificarCuentaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCorreccionCuentaALBEVEL_ModificarCuentaCompleted);
@@ -464,12 +464,12 @@ namespace BrasaRia.ServiceReference1 {
         /// Hidden from IntelliSense; reached through the interface by the Async pattern below.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceReference1.IServicioWebBravibexGeneral.BeginCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(long Cuenta, long ContratoALBEVEL_Correcto, long ContratoALBEVEL_Incorrecto, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(long Cuenta, long ContratoALBEVEL_Correcto, long ContratoALBEVEL_Incorrecto, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(Cuenta, ContratoALBEVEL_Correcto, ContratoALBEVEL_Incorrecto, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServiceReference1.IServicioWebBravibexGeneral.EndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(System.IAsyncResult result) {
             // Faults and communication failures are raised at this point, not when the call is
             // started.
             return base.Channel.EndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(result);
@@ -481,11 +481,11 @@ namespace BrasaRia.ServiceReference1 {
             long Cuenta = ((long)(inValues[0]));
             long ContratoALBEVEL_Correcto = ((long)(inValues[1]));
             long ContratoALBEVEL_Incorrecto = ((long)(inValues[2]));
-            return ((BrasaRia.ServiceReference1.IServicioWebBravibexGeneral)(this)).BeginCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(Cuenta, ContratoALBEVEL_Correcto, ContratoALBEVEL_Incorrecto, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(Cuenta, ContratoALBEVEL_Correcto, ContratoALBEVEL_Incorrecto, callback, asyncState);
         }
         
         private object[] OnEndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServiceReference1.IServicioWebBravibexGeneral)(this)).EndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL(result);
             return new object[] {
                     retVal};
         }
@@ -493,8 +493,8 @@ namespace BrasaRia.ServiceReference1 {
         private void OnCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELCompleted(object state) {
             // A call completed with no subscriber loses both its result and its error.
             if ((this.CorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
-                this.CorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELCompleted(this, new BrasaRia.ServiceReference1.CorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                this.CorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELCompleted(this, new CorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -508,10 +508,10 @@ namespace BrasaRia.ServiceReference1 {
         public void CorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELAsync(long Cuenta, long ContratoALBEVEL_Correcto, long ContratoALBEVEL_Incorrecto, object userState) {
             // Cached after first creation so repeated corrections reuse the delegate.
             if ((this.onBeginCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELDelegate == null)) {
-                this.onBeginCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL);
+                this.onBeginCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL);
             }
             if ((this.onEndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELDelegate == null)) {
-                this.onEndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL);
+                this.onEndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVEL);
             }
             if ((this.onCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELCompletedDelegate == null)) {
                 this.onCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCorreccionContratoALBEVEL_Cuenta_ModificarContratoALBEVELCompleted);
@@ -530,12 +530,12 @@ namespace BrasaRia.ServiceReference1 {
         /// reached through its event-based counterpart.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServiceReference1.IServicioWebBravibexGeneral.BeginCorreccionAfiliacion_ObtenerDigitacionAsesor(long Asesor_Id, long Afiliado_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCorreccionAfiliacion_ObtenerDigitacionAsesor(long Asesor_Id, long Afiliado_Id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCorreccionAfiliacion_ObtenerDigitacionAsesor(Asesor_Id, Afiliado_Id, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.CorrecionDigitacionAfiliadoDTO[] BrasaRia.ServiceReference1.IServicioWebBravibexGeneral.EndCorreccionAfiliacion_ObtenerDigitacionAsesor(System.IAsyncResult result) {
+        Entidades.CorrecionDigitacionAfiliadoDTO[] IServicioWebBravibexGeneral.EndCorreccionAfiliacion_ObtenerDigitacionAsesor(System.IAsyncResult result) {
             // Failures from the service or the channel surface here and travel to the handler
             // through e.Error.
             return base.Channel.EndCorreccionAfiliacion_ObtenerDigitacionAsesor(result);
@@ -547,13 +547,13 @@ namespace BrasaRia.ServiceReference1 {
             // query the wrong pair.
             long Asesor_Id = ((long)(inValues[0]));
             long Afiliado_Id = ((long)(inValues[1]));
-            return ((BrasaRia.ServiceReference1.IServicioWebBravibexGeneral)(this)).BeginCorreccionAfiliacion_ObtenerDigitacionAsesor(Asesor_Id, Afiliado_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCorreccionAfiliacion_ObtenerDigitacionAsesor(Asesor_Id, Afiliado_Id, callback, asyncState);
         }
         
         private object[] OnEndCorreccionAfiliacion_ObtenerDigitacionAsesor(System.IAsyncResult result) {
             // The array reference from the channel is handed on as is. This method neither copies
             // nor checks it, so the handler receives whatever the channel produced.
-            Entidades.CorrecionDigitacionAfiliadoDTO[] retVal = ((BrasaRia.ServiceReference1.IServicioWebBravibexGeneral)(this)).EndCorreccionAfiliacion_ObtenerDigitacionAsesor(result);
+            Entidades.CorrecionDigitacionAfiliadoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCorreccionAfiliacion_ObtenerDigitacionAsesor(result);
             return new object[] {
                     retVal};
         }
@@ -561,10 +561,10 @@ namespace BrasaRia.ServiceReference1 {
         private void OnCorreccionAfiliacion_ObtenerDigitacionAsesorCompleted(object state) {
             // Without a subscriber the returned array and any error are discarded.
             if ((this.CorreccionAfiliacion_ObtenerDigitacionAsesorCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServiceReference1.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 // The handler should check e.Error before using the array, because after a failure
                 // there is no array to read.
-                this.CorreccionAfiliacion_ObtenerDigitacionAsesorCompleted(this, new BrasaRia.ServiceReference1.CorreccionAfiliacion_ObtenerDigitacionAsesorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CorreccionAfiliacion_ObtenerDigitacionAsesorCompleted(this, new CorreccionAfiliacion_ObtenerDigitacionAsesorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

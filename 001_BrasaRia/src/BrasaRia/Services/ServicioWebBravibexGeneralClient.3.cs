@@ -1,4 +1,4 @@
-namespace BrasaRia.Services {
+namespace ServicioWebBravibexGeneral {
     using System;
     using Entidades;
 

@@ -1,7 +1,7 @@
 using System;
 using System.ServiceModel;
 
-namespace BrasaRia.Services {
+namespace ServicioWebBravibexGeneral {
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         private partial class ServicioWebBravibexGeneralClientChannel : ChannelBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {

@@ -1,8 +1,8 @@
-namespace BrasaRia.Services {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>, BrasaRia.Services.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         /// <summary>
         /// Unpacks the array built by Websunem_Campania_Segmento_Interesafil_InsertarAsync. The
         /// positions and types must match that array exactly: index 0 is cuenta, 1 is campania, 2
@@ -20,7 +20,7 @@ namespace BrasaRia.Services {
             long telefono = ((long)(inValues[3]));
             // The cast to the interface is needed because Begin and End are implemented explicitly
             // and cannot be reached through this.
-            return ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).BeginWebsunem_Campania_Segmento_Interesafil_Insertar(cuenta, campania, segmento, telefono, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebsunem_Campania_Segmento_Interesafil_Insertar(cuenta, campania, segmento, telefono, callback, asyncState);
         }
         
         /// <summary>
@@ -29,7 +29,7 @@ namespace BrasaRia.Services {
         /// throws, the exception reaches handlers as Error instead of being thrown to the caller.
         /// </summary>
         private object[] OnEndWebsunem_Campania_Segmento_Interesafil_Insertar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).EndWebsunem_Campania_Segmento_Interesafil_Insertar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndWebsunem_Campania_Segmento_Interesafil_Insertar(result);
             return new object[] {
                     retVal};
         }
@@ -44,7 +44,7 @@ namespace BrasaRia.Services {
             if ((this.Websunem_Campania_Segmento_Interesafil_InsertarCompleted != null)) {
                 // The cast holds because ClientBase always passes its own
                 // InvokeAsyncCompletedEventArgs as state to this callback.
-                System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Websunem_Campania_Segmento_Interesafil_InsertarCompleted(this, new Websunem_Campania_Segmento_Interesafil_InsertarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -66,10 +66,10 @@ namespace BrasaRia.Services {
             // The three delegates are created on the first call and kept for the life of this
             // client instance. Later calls reuse them.
             if ((this.onBeginWebsunem_Campania_Segmento_Interesafil_InsertarDelegate == null)) {
-                this.onBeginWebsunem_Campania_Segmento_Interesafil_InsertarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebsunem_Campania_Segmento_Interesafil_Insertar);
+                this.onBeginWebsunem_Campania_Segmento_Interesafil_InsertarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebsunem_Campania_Segmento_Interesafil_Insertar);
             }
             if ((this.onEndWebsunem_Campania_Segmento_Interesafil_InsertarDelegate == null)) {
-                this.onEndWebsunem_Campania_Segmento_Interesafil_InsertarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebsunem_Campania_Segmento_Interesafil_Insertar);
+                this.onEndWebsunem_Campania_Segmento_Interesafil_InsertarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebsunem_Campania_Segmento_Interesafil_Insertar);
             }
             if ((this.onWebsunem_Campania_Segmento_Interesafil_InsertarCompletedDelegate == null)) {
                 this.onWebsunem_Campania_Segmento_Interesafil_InsertarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebsunem_Campania_Segmento_Interesafil_InsertarCompleted);
@@ -90,7 +90,7 @@ namespace BrasaRia.Services {
         /// method and its Completed event.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Services.IServicioWebBravibexGeneral.BeginWebsunem_Campania_Segmento_Interesafil_Consultar(long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebsunem_Campania_Segmento_Interesafil_Consultar(long Cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebsunem_Campania_Segmento_Interesafil_Consultar(Cuenta, callback, asyncState);
         }
         
@@ -99,7 +99,7 @@ namespace BrasaRia.Services {
         /// copying here.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Producto64[] BrasaRia.Services.IServicioWebBravibexGeneral.EndWebsunem_Campania_Segmento_Interesafil_Consultar(System.IAsyncResult result) {
+        Entidades.Producto64[] IServicioWebBravibexGeneral.EndWebsunem_Campania_Segmento_Interesafil_Consultar(System.IAsyncResult result) {
             return base.Channel.EndWebsunem_Campania_Segmento_Interesafil_Consultar(result);
         }
         
@@ -107,14 +107,14 @@ namespace BrasaRia.Services {
             // The unboxing cast must stay long to match the long Cuenta boxed by
             // Websunem_Campania_Segmento_Interesafil_ConsultarAsync.
             long Cuenta = ((long)(inValues[0]));
-            return ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).BeginWebsunem_Campania_Segmento_Interesafil_Consultar(Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebsunem_Campania_Segmento_Interesafil_Consultar(Cuenta, callback, asyncState);
         }
         
         /// <summary>
         /// The whole array becomes the single element of Results. It is not spread across Results.
         /// </summary>
         private object[] OnEndWebsunem_Campania_Segmento_Interesafil_Consultar(System.IAsyncResult result) {
-            Entidades.Producto64[] retVal = ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).EndWebsunem_Campania_Segmento_Interesafil_Consultar(result);
+            Entidades.Producto64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebsunem_Campania_Segmento_Interesafil_Consultar(result);
             return new object[] {
                     retVal};
         }
@@ -125,7 +125,7 @@ namespace BrasaRia.Services {
         /// </summary>
         private void OnWebsunem_Campania_Segmento_Interesafil_ConsultarCompleted(object state) {
             if ((this.Websunem_Campania_Segmento_Interesafil_ConsultarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Websunem_Campania_Segmento_Interesafil_ConsultarCompleted(this, new Websunem_Campania_Segmento_Interesafil_ConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -141,10 +141,10 @@ namespace BrasaRia.Services {
         /// </summary>
         public void Websunem_Campania_Segmento_Interesafil_ConsultarAsync(long Cuenta, object userState) {
             if ((this.onBeginWebsunem_Campania_Segmento_Interesafil_ConsultarDelegate == null)) {
-                this.onBeginWebsunem_Campania_Segmento_Interesafil_ConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebsunem_Campania_Segmento_Interesafil_Consultar);
+                this.onBeginWebsunem_Campania_Segmento_Interesafil_ConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebsunem_Campania_Segmento_Interesafil_Consultar);
             }
             if ((this.onEndWebsunem_Campania_Segmento_Interesafil_ConsultarDelegate == null)) {
-                this.onEndWebsunem_Campania_Segmento_Interesafil_ConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebsunem_Campania_Segmento_Interesafil_Consultar);
+                this.onEndWebsunem_Campania_Segmento_Interesafil_ConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebsunem_Campania_Segmento_Interesafil_Consultar);
             }
             if ((this.onWebsunem_Campania_Segmento_Interesafil_ConsultarCompletedDelegate == null)) {
                 this.onWebsunem_Campania_Segmento_Interesafil_ConsultarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebsunem_Campania_Segmento_Interesafil_ConsultarCompleted);
@@ -158,12 +158,12 @@ namespace BrasaRia.Services {
         /// OnBeginWebCampanias_Acuerdo_Productos_EliminarPorId depends on that order.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Services.IServicioWebBravibexGeneral.BeginWebCampanias_Acuerdo_Productos_EliminarPorId(long usuario, int producto, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_Acuerdo_Productos_EliminarPorId(long usuario, int producto, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_Acuerdo_Productos_EliminarPorId(usuario, producto, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.Services.IServicioWebBravibexGeneral.EndWebCampanias_Acuerdo_Productos_EliminarPorId(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWebCampanias_Acuerdo_Productos_EliminarPorId(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_Acuerdo_Productos_EliminarPorId(result);
         }
         
@@ -172,12 +172,12 @@ namespace BrasaRia.Services {
             // array makes one of these unboxing casts throw.
             long usuario = ((long)(inValues[0]));
             int producto = ((int)(inValues[1]));
-            return ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Acuerdo_Productos_EliminarPorId(usuario, producto, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Acuerdo_Productos_EliminarPorId(usuario, producto, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_Acuerdo_Productos_EliminarPorId(System.IAsyncResult result) {
             // The int reply is passed on unchanged; its meaning is set by the service.
-            int retVal = ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).EndWebCampanias_Acuerdo_Productos_EliminarPorId(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_Acuerdo_Productos_EliminarPorId(result);
             return new object[] {
                     retVal};
         }
@@ -187,7 +187,7 @@ namespace BrasaRia.Services {
         /// </summary>
         private void OnWebCampanias_Acuerdo_Productos_EliminarPorIdCompleted(object state) {
             if ((this.WebCampanias_Acuerdo_Productos_EliminarPorIdCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebCampanias_Acuerdo_Productos_EliminarPorIdCompleted(this, new WebCampanias_Acuerdo_Productos_EliminarPorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -202,10 +202,10 @@ namespace BrasaRia.Services {
         /// </summary>
         public void WebCampanias_Acuerdo_Productos_EliminarPorIdAsync(long usuario, int producto, object userState) {
             if ((this.onBeginWebCampanias_Acuerdo_Productos_EliminarPorIdDelegate == null)) {
-                this.onBeginWebCampanias_Acuerdo_Productos_EliminarPorIdDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Acuerdo_Productos_EliminarPorId);
+                this.onBeginWebCampanias_Acuerdo_Productos_EliminarPorIdDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Acuerdo_Productos_EliminarPorId);
             }
             if ((this.onEndWebCampanias_Acuerdo_Productos_EliminarPorIdDelegate == null)) {
-                this.onEndWebCampanias_Acuerdo_Productos_EliminarPorIdDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Acuerdo_Productos_EliminarPorId);
+                this.onEndWebCampanias_Acuerdo_Productos_EliminarPorIdDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Acuerdo_Productos_EliminarPorId);
             }
             if ((this.onWebCampanias_Acuerdo_Productos_EliminarPorIdCompletedDelegate == null)) {
                 this.onWebCampanias_Acuerdo_Productos_EliminarPorIdCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_Acuerdo_Productos_EliminarPorIdCompleted);
@@ -219,12 +219,12 @@ namespace BrasaRia.Services {
         /// Six arguments: campania is int and the other five are long.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Services.IServicioWebBravibexGeneral.BeginWeb_Sunem_Campanias_Acuerdos_Insertar(int campania, long cuenta, long documento, long telefono, long usuario, long valortotal, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWeb_Sunem_Campanias_Acuerdos_Insertar(int campania, long cuenta, long documento, long telefono, long usuario, long valortotal, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWeb_Sunem_Campanias_Acuerdos_Insertar(campania, cuenta, documento, telefono, usuario, valortotal, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.Services.IServicioWebBravibexGeneral.EndWeb_Sunem_Campanias_Acuerdos_Insertar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWeb_Sunem_Campanias_Acuerdos_Insertar(System.IAsyncResult result) {
             return base.Channel.EndWeb_Sunem_Campanias_Acuerdos_Insertar(result);
         }
         
@@ -241,11 +241,11 @@ namespace BrasaRia.Services {
             // valortotal is carried as long, so whole amounts up to Int64.MaxValue pass through
             // unchanged. No scaling or rounding happens in this client.
             long valortotal = ((long)(inValues[5]));
-            return ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).BeginWeb_Sunem_Campanias_Acuerdos_Insertar(campania, cuenta, documento, telefono, usuario, valortotal, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWeb_Sunem_Campanias_Acuerdos_Insertar(campania, cuenta, documento, telefono, usuario, valortotal, callback, asyncState);
         }
         
         private object[] OnEndWeb_Sunem_Campanias_Acuerdos_Insertar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).EndWeb_Sunem_Campanias_Acuerdos_Insertar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndWeb_Sunem_Campanias_Acuerdos_Insertar(result);
             return new object[] {
                     retVal};
         }
@@ -255,7 +255,7 @@ namespace BrasaRia.Services {
         /// </summary>
         private void OnWeb_Sunem_Campanias_Acuerdos_InsertarCompleted(object state) {
             if ((this.Web_Sunem_Campanias_Acuerdos_InsertarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Web_Sunem_Campanias_Acuerdos_InsertarCompleted(this, new Web_Sunem_Campanias_Acuerdos_InsertarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -270,10 +270,10 @@ namespace BrasaRia.Services {
         /// </summary>
         public void Web_Sunem_Campanias_Acuerdos_InsertarAsync(int campania, long cuenta, long documento, long telefono, long usuario, long valortotal, object userState) {
             if ((this.onBeginWeb_Sunem_Campanias_Acuerdos_InsertarDelegate == null)) {
-                this.onBeginWeb_Sunem_Campanias_Acuerdos_InsertarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWeb_Sunem_Campanias_Acuerdos_Insertar);
+                this.onBeginWeb_Sunem_Campanias_Acuerdos_InsertarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWeb_Sunem_Campanias_Acuerdos_Insertar);
             }
             if ((this.onEndWeb_Sunem_Campanias_Acuerdos_InsertarDelegate == null)) {
-                this.onEndWeb_Sunem_Campanias_Acuerdos_InsertarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWeb_Sunem_Campanias_Acuerdos_Insertar);
+                this.onEndWeb_Sunem_Campanias_Acuerdos_InsertarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWeb_Sunem_Campanias_Acuerdos_Insertar);
             }
             if ((this.onWeb_Sunem_Campanias_Acuerdos_InsertarCompletedDelegate == null)) {
                 this.onWeb_Sunem_Campanias_Acuerdos_InsertarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWeb_Sunem_Campanias_Acuerdos_InsertarCompleted);
@@ -290,23 +290,23 @@ namespace BrasaRia.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Services.IServicioWebBravibexGeneral.BeginWebCampanias_Acuerdo_Productos_Eliminartodo(long usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebCampanias_Acuerdo_Productos_Eliminartodo(long usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebCampanias_Acuerdo_Productos_Eliminartodo(usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.Services.IServicioWebBravibexGeneral.EndWebCampanias_Acuerdo_Productos_Eliminartodo(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWebCampanias_Acuerdo_Productos_Eliminartodo(System.IAsyncResult result) {
             return base.Channel.EndWebCampanias_Acuerdo_Productos_Eliminartodo(result);
         }
         
         private System.IAsyncResult OnBeginWebCampanias_Acuerdo_Productos_Eliminartodo(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // There is a single long argument at index 0.
             long usuario = ((long)(inValues[0]));
-            return ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Acuerdo_Productos_Eliminartodo(usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebCampanias_Acuerdo_Productos_Eliminartodo(usuario, callback, asyncState);
         }
         
         private object[] OnEndWebCampanias_Acuerdo_Productos_Eliminartodo(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).EndWebCampanias_Acuerdo_Productos_Eliminartodo(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndWebCampanias_Acuerdo_Productos_Eliminartodo(result);
             return new object[] {
                     retVal};
         }
@@ -316,7 +316,7 @@ namespace BrasaRia.Services {
         /// </summary>
         private void OnWebCampanias_Acuerdo_Productos_EliminartodoCompleted(object state) {
             if ((this.WebCampanias_Acuerdo_Productos_EliminartodoCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebCampanias_Acuerdo_Productos_EliminartodoCompleted(this, new WebCampanias_Acuerdo_Productos_EliminartodoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -330,10 +330,10 @@ namespace BrasaRia.Services {
         /// </summary>
         public void WebCampanias_Acuerdo_Productos_EliminartodoAsync(long usuario, object userState) {
             if ((this.onBeginWebCampanias_Acuerdo_Productos_EliminartodoDelegate == null)) {
-                this.onBeginWebCampanias_Acuerdo_Productos_EliminartodoDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Acuerdo_Productos_Eliminartodo);
+                this.onBeginWebCampanias_Acuerdo_Productos_EliminartodoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginWebCampanias_Acuerdo_Productos_Eliminartodo);
             }
             if ((this.onEndWebCampanias_Acuerdo_Productos_EliminartodoDelegate == null)) {
-                this.onEndWebCampanias_Acuerdo_Productos_EliminartodoDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Acuerdo_Productos_Eliminartodo);
+                this.onEndWebCampanias_Acuerdo_Productos_EliminartodoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndWebCampanias_Acuerdo_Productos_Eliminartodo);
             }
             if ((this.onWebCampanias_Acuerdo_Productos_EliminartodoCompletedDelegate == null)) {
                 this.onWebCampanias_Acuerdo_Productos_EliminartodoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebCampanias_Acuerdo_Productos_EliminartodoCompleted);
@@ -343,12 +343,12 @@ namespace BrasaRia.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Services.IServicioWebBravibexGeneral.BeginCrear_Acuerdo_Atrasos(long cuenta, long usuario, long valor, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCrear_Acuerdo_Atrasos(long cuenta, long usuario, long valor, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCrear_Acuerdo_Atrasos(cuenta, usuario, valor, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.Services.IServicioWebBravibexGeneral.EndCrear_Acuerdo_Atrasos(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndCrear_Acuerdo_Atrasos(System.IAsyncResult result) {
             return base.Channel.EndCrear_Acuerdo_Atrasos(result);
         }
         
@@ -360,12 +360,12 @@ namespace BrasaRia.Services {
             long cuenta = ((long)(inValues[0]));
             long usuario = ((long)(inValues[1]));
             long valor = ((long)(inValues[2]));
-            return ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).BeginCrear_Acuerdo_Atrasos(cuenta, usuario, valor, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCrear_Acuerdo_Atrasos(cuenta, usuario, valor, callback, asyncState);
         }
         
         private object[] OnEndCrear_Acuerdo_Atrasos(System.IAsyncResult result) {
             // The int reply is passed on unchanged as the single element of Results.
-            int retVal = ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).EndCrear_Acuerdo_Atrasos(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndCrear_Acuerdo_Atrasos(result);
             return new object[] {
                     retVal};
         }
@@ -375,7 +375,7 @@ namespace BrasaRia.Services {
         /// </summary>
         private void OnCrear_Acuerdo_AtrasosCompleted(object state) {
             if ((this.Crear_Acuerdo_AtrasosCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Crear_Acuerdo_AtrasosCompleted(this, new Crear_Acuerdo_AtrasosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -391,10 +391,10 @@ namespace BrasaRia.Services {
         /// </summary>
         public void Crear_Acuerdo_AtrasosAsync(long cuenta, long usuario, long valor, object userState) {
             if ((this.onBeginCrear_Acuerdo_AtrasosDelegate == null)) {
-                this.onBeginCrear_Acuerdo_AtrasosDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCrear_Acuerdo_Atrasos);
+                this.onBeginCrear_Acuerdo_AtrasosDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCrear_Acuerdo_Atrasos);
             }
             if ((this.onEndCrear_Acuerdo_AtrasosDelegate == null)) {
-                this.onEndCrear_Acuerdo_AtrasosDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCrear_Acuerdo_Atrasos);
+                this.onEndCrear_Acuerdo_AtrasosDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCrear_Acuerdo_Atrasos);
             }
             if ((this.onCrear_Acuerdo_AtrasosCompletedDelegate == null)) {
                 this.onCrear_Acuerdo_AtrasosCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCrear_Acuerdo_AtrasosCompleted);
@@ -408,12 +408,12 @@ namespace BrasaRia.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Services.IServicioWebBravibexGeneral.BeginCrear_Acuerdo_Atrasos_Detalle(long cuenta, long valor, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCrear_Acuerdo_Atrasos_Detalle(long cuenta, long valor, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCrear_Acuerdo_Atrasos_Detalle(cuenta, valor, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.Services.IServicioWebBravibexGeneral.EndCrear_Acuerdo_Atrasos_Detalle(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndCrear_Acuerdo_Atrasos_Detalle(System.IAsyncResult result) {
             return base.Channel.EndCrear_Acuerdo_Atrasos_Detalle(result);
         }
         
@@ -424,11 +424,11 @@ namespace BrasaRia.Services {
         private System.IAsyncResult OnBeginCrear_Acuerdo_Atrasos_Detalle(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long cuenta = ((long)(inValues[0]));
             long valor = ((long)(inValues[1]));
-            return ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).BeginCrear_Acuerdo_Atrasos_Detalle(cuenta, valor, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCrear_Acuerdo_Atrasos_Detalle(cuenta, valor, callback, asyncState);
         }
         
         private object[] OnEndCrear_Acuerdo_Atrasos_Detalle(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).EndCrear_Acuerdo_Atrasos_Detalle(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndCrear_Acuerdo_Atrasos_Detalle(result);
             return new object[] {
                     retVal};
         }
@@ -438,7 +438,7 @@ namespace BrasaRia.Services {
         /// </summary>
         private void OnCrear_Acuerdo_Atrasos_DetalleCompleted(object state) {
             if ((this.Crear_Acuerdo_Atrasos_DetalleCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Crear_Acuerdo_Atrasos_DetalleCompleted(this, new Crear_Acuerdo_Atrasos_DetalleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -453,10 +453,10 @@ namespace BrasaRia.Services {
         /// </summary>
         public void Crear_Acuerdo_Atrasos_DetalleAsync(long cuenta, long valor, object userState) {
             if ((this.onBeginCrear_Acuerdo_Atrasos_DetalleDelegate == null)) {
-                this.onBeginCrear_Acuerdo_Atrasos_DetalleDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCrear_Acuerdo_Atrasos_Detalle);
+                this.onBeginCrear_Acuerdo_Atrasos_DetalleDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCrear_Acuerdo_Atrasos_Detalle);
             }
             if ((this.onEndCrear_Acuerdo_Atrasos_DetalleDelegate == null)) {
-                this.onEndCrear_Acuerdo_Atrasos_DetalleDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCrear_Acuerdo_Atrasos_Detalle);
+                this.onEndCrear_Acuerdo_Atrasos_DetalleDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCrear_Acuerdo_Atrasos_Detalle);
             }
             if ((this.onCrear_Acuerdo_Atrasos_DetalleCompletedDelegate == null)) {
                 this.onCrear_Acuerdo_Atrasos_DetalleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCrear_Acuerdo_Atrasos_DetalleCompleted);
@@ -468,12 +468,12 @@ namespace BrasaRia.Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Services.IServicioWebBravibexGeneral.BeginBorrar_Acuerdo_Atrasos_Detalle(long cuenta, long IdAcuerdo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginBorrar_Acuerdo_Atrasos_Detalle(long cuenta, long IdAcuerdo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginBorrar_Acuerdo_Atrasos_Detalle(cuenta, IdAcuerdo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.Services.IServicioWebBravibexGeneral.EndBorrar_Acuerdo_Atrasos_Detalle(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndBorrar_Acuerdo_Atrasos_Detalle(System.IAsyncResult result) {
             return base.Channel.EndBorrar_Acuerdo_Atrasos_Detalle(result);
         }
         
@@ -484,11 +484,11 @@ namespace BrasaRia.Services {
         private System.IAsyncResult OnBeginBorrar_Acuerdo_Atrasos_Detalle(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long cuenta = ((long)(inValues[0]));
             long IdAcuerdo = ((long)(inValues[1]));
-            return ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).BeginBorrar_Acuerdo_Atrasos_Detalle(cuenta, IdAcuerdo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginBorrar_Acuerdo_Atrasos_Detalle(cuenta, IdAcuerdo, callback, asyncState);
         }
         
         private object[] OnEndBorrar_Acuerdo_Atrasos_Detalle(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.Services.IServicioWebBravibexGeneral)(this)).EndBorrar_Acuerdo_Atrasos_Detalle(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndBorrar_Acuerdo_Atrasos_Detalle(result);
             return new object[] {
                     retVal};
         }
@@ -498,7 +498,7 @@ namespace BrasaRia.Services {
         /// </summary>
         private void OnBorrar_Acuerdo_Atrasos_DetalleCompleted(object state) {
             if ((this.Borrar_Acuerdo_Atrasos_DetalleCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Borrar_Acuerdo_Atrasos_DetalleCompleted(this, new Borrar_Acuerdo_Atrasos_DetalleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -513,10 +513,10 @@ namespace BrasaRia.Services {
         /// </summary>
         public void Borrar_Acuerdo_Atrasos_DetalleAsync(long cuenta, long IdAcuerdo, object userState) {
             if ((this.onBeginBorrar_Acuerdo_Atrasos_DetalleDelegate == null)) {
-                this.onBeginBorrar_Acuerdo_Atrasos_DetalleDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginBorrar_Acuerdo_Atrasos_Detalle);
+                this.onBeginBorrar_Acuerdo_Atrasos_DetalleDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginBorrar_Acuerdo_Atrasos_Detalle);
             }
             if ((this.onEndBorrar_Acuerdo_Atrasos_DetalleDelegate == null)) {
-                this.onEndBorrar_Acuerdo_Atrasos_DetalleDelegate = new System.ServiceModel.ClientBase<BrasaRia.Services.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndBorrar_Acuerdo_Atrasos_Detalle);
+                this.onEndBorrar_Acuerdo_Atrasos_DetalleDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndBorrar_Acuerdo_Atrasos_Detalle);
             }
             if ((this.onBorrar_Acuerdo_Atrasos_DetalleCompletedDelegate == null)) {
                 this.onBorrar_Acuerdo_Atrasos_DetalleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnBorrar_Acuerdo_Atrasos_DetalleCompleted);

@@ -1,4 +1,4 @@
-namespace BrasaRia.ServicioBravibexApp {
+namespace ServicioWebBravibexGeneral {
     
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         

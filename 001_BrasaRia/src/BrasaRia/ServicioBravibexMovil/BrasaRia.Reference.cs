@@ -1,7 +1,7 @@
-namespace BrasaRia.ServicioBravibexMovil {
+namespace ServicioWebBravibexGeneral {
     using System;
 
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral>, BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         /// <summary>
         /// Starts the pending-accounts query without blocking. ClientBase posts the completion
@@ -33,12 +33,12 @@ namespace BrasaRia.ServicioBravibexMovil {
         /// with no checks, so callers go through the event-based Async methods.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(long Cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(Cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Ofdb_AsigancionALBEVEL_DireccionConfrimadaDTO[] BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(System.IAsyncResult result) {
+        Entidades.Ofdb_AsigancionALBEVEL_DireccionConfrimadaDTO[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(result);
         }
         
@@ -51,7 +51,7 @@ namespace BrasaRia.ServicioBravibexMovil {
             long Cuenta = ((long)(inValues[0]));
             // The cast to the interface is required because explicit implementations can only be
             // called through the interface type.
-            return ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(Cuenta, callback, asyncState);
         }
         
         /// <summary>
@@ -61,7 +61,7 @@ namespace BrasaRia.ServicioBravibexMovil {
         private object[] OnEndOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(System.IAsyncResult result) {
             // A fault or communication error thrown by End is caught by ClientBase and delivered
             // through Error on the completed event, not thrown to the code that started the call.
-            Entidades.Ofdb_AsigancionALBEVEL_DireccionConfrimadaDTO[] retVal = ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(result);
+            Entidades.Ofdb_AsigancionALBEVEL_DireccionConfrimadaDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerDireccionEntrega(result);
             return new object[] {
                     retVal};
         }
@@ -105,12 +105,12 @@ namespace BrasaRia.ServicioBravibexMovil {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerObservaciones(long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerObservaciones(long Cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ObtenerObservaciones(Cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Ofdb_AsignacionALBEVEL_ObservacionesDTO[] BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerObservaciones(System.IAsyncResult result) {
+        Entidades.Ofdb_AsignacionALBEVEL_ObservacionesDTO[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerObservaciones(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerObservaciones(result);
         }
         
@@ -118,11 +118,11 @@ namespace BrasaRia.ServicioBravibexMovil {
             // Index 0 must hold a boxed long, matching the array built in
             // ObtenerObservacionesAsync.
             long Cuenta = ((long)(inValues[0]));
-            return ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerObservaciones(Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerObservaciones(Cuenta, callback, asyncState);
         }
         
         private object[] OnEndOfdb_AsignacionALBEVEL_ObtenerObservaciones(System.IAsyncResult result) {
-            Entidades.Ofdb_AsignacionALBEVEL_ObservacionesDTO[] retVal = ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerObservaciones(result);
+            Entidades.Ofdb_AsignacionALBEVEL_ObservacionesDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerObservaciones(result);
             return new object[] {
                     retVal};
         }
@@ -159,12 +159,12 @@ namespace BrasaRia.ServicioBravibexMovil {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(Usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(result);
         }
         
@@ -172,11 +172,11 @@ namespace BrasaRia.ServicioBravibexMovil {
             // Index 0 must hold a boxed long, matching the array built in
             // ObtenerPrincipalAsignadaALBEVELAsync.
             long Usuario = ((long)(inValues[0]));
-            return ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(Usuario, callback, asyncState);
         }
         
         private object[] OnEndOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerPrincipalAsignadaALBEVEL(result);
             return new object[] {
                     retVal};
         }
@@ -213,12 +213,12 @@ namespace BrasaRia.ServicioBravibexMovil {
         /// wrong values.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(long Usuario, long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(long Usuario, long Cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(Usuario, Cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(result);
         }
         
@@ -227,11 +227,11 @@ namespace BrasaRia.ServicioBravibexMovil {
             // would not fail the casts and would reach the service silently.
             long Usuario = ((long)(inValues[0]));
             long Cuenta = ((long)(inValues[1]));
-            return ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(Usuario, Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(Usuario, Cuenta, callback, asyncState);
         }
         
         private object[] OnEndOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerTCOporAsignarCuenta(result);
             return new object[] {
                     retVal};
         }
@@ -268,12 +268,12 @@ namespace BrasaRia.ServicioBravibexMovil {
         /// Mixed argument types: Principal is int, while Usuario and Cuenta are long.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(int Principal, long Usuario, long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(int Principal, long Usuario, long Cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(Principal, Usuario, Cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(result);
         }
         
@@ -283,11 +283,11 @@ namespace BrasaRia.ServicioBravibexMovil {
             int Principal = ((int)(inValues[0]));
             long Usuario = ((long)(inValues[1]));
             long Cuenta = ((long)(inValues[2]));
-            return ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(Principal, Usuario, Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(Principal, Usuario, Cuenta, callback, asyncState);
         }
         
         private object[] OnEndOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ValidarYObtenerBonosMillonarios(result);
             return new object[] {
                     retVal};
         }
@@ -326,12 +326,12 @@ namespace BrasaRia.ServicioBravibexMovil {
         /// principal or page.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(int Principal, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(int Principal, int Pagina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(Principal, Pagina, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(System.IAsyncResult result) {
+        Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(result);
         }
         
@@ -340,11 +340,11 @@ namespace BrasaRia.ServicioBravibexMovil {
             // and which as Pagina.
             int Principal = ((int)(inValues[0]));
             int Pagina = ((int)(inValues[1]));
-            return ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(Principal, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(Principal, Pagina, callback, asyncState);
         }
         
         private object[] OnEndOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(System.IAsyncResult result) {
-            Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] retVal = ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(result);
+            Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerCuentasCertificadasPrincipal(result);
             return new object[] {
                     retVal};
         }
@@ -381,12 +381,12 @@ namespace BrasaRia.ServicioBravibexMovil {
         /// Takes only Usuario, which is passed as long through every layer.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(Usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(result);
         }
         
@@ -396,11 +396,11 @@ namespace BrasaRia.ServicioBravibexMovil {
         /// </summary>
         private System.IAsyncResult OnBeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Usuario = ((long)(inValues[0]));
-            return ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(Usuario, callback, asyncState);
         }
         
         private object[] OnEndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((BrasaRia.ServicioBravibexMovil.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerPrincipalesGuias(result);
             return new object[] {
                     retVal};
         }

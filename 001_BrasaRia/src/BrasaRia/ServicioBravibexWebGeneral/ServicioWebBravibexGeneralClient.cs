@@ -1,4 +1,4 @@
-namespace BrasaRia.ServicioBravibexWebGeneral {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     

@@ -1,9 +1,9 @@
 #pragma warning disable 1591
 
-namespace BrasaRia.ServicioLocal {
+namespace ServicioWebBravibexGeneral {
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>, BrasaRia.ServicioLocal.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         /// <summary>
         /// Runs when the channel call finishes and wraps the typed array as the single element of
@@ -11,7 +11,7 @@ namespace BrasaRia.ServicioLocal {
         /// array from the service is passed on as null, and an empty one as empty.
         /// </summary>
         private object[] OnEndCreditos_ObteberCreditoAutorizadoFolio(System.IAsyncResult result) {
-            Entidades.CreditosAutorizadosFolioDatosDTO[] retVal = ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).EndCreditos_ObteberCreditoAutorizadoFolio(result);
+            Entidades.CreditosAutorizadosFolioDatosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCreditos_ObteberCreditoAutorizadoFolio(result);
             return new object[] {
                     retVal};
         }
@@ -23,7 +23,7 @@ namespace BrasaRia.ServicioLocal {
             if ((this.Creditos_ObteberCreditoAutorizadoFolioCompleted != null)) {
                 // state is the InvokeAsyncCompletedEventArgs that ClientBase posts for this
                 // operation. The cast would throw if this callback were posted with anything else.
-                System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is the one-element array built by
                 // OnEndCreditos_ObteberCreditoAutorizadoFolio. It is null when e.Error is set, so
                 // handlers need to check Error and Cancelled before reading the result.
@@ -45,10 +45,10 @@ namespace BrasaRia.ServicioLocal {
             // this client instance. If two threads make a first call together, each may create
             // one. Either way the field ends up pointing at the same method.
             if ((this.onBeginCreditos_ObteberCreditoAutorizadoFolioDelegate == null)) {
-                this.onBeginCreditos_ObteberCreditoAutorizadoFolioDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_ObteberCreditoAutorizadoFolio);
+                this.onBeginCreditos_ObteberCreditoAutorizadoFolioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_ObteberCreditoAutorizadoFolio);
             }
             if ((this.onEndCreditos_ObteberCreditoAutorizadoFolioDelegate == null)) {
-                this.onEndCreditos_ObteberCreditoAutorizadoFolioDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_ObteberCreditoAutorizadoFolio);
+                this.onEndCreditos_ObteberCreditoAutorizadoFolioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_ObteberCreditoAutorizadoFolio);
             }
             if ((this.onCreditos_ObteberCreditoAutorizadoFolioCompletedDelegate == null)) {
                 this.onCreditos_ObteberCreditoAutorizadoFolioCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreditos_ObteberCreditoAutorizadoFolioCompleted);
@@ -69,7 +69,7 @@ namespace BrasaRia.ServicioLocal {
         /// event instead.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.BeginCreditos_ContultarSeguimientoCredito(long ServicioFolioId, long CreditoAutorizadoId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCreditos_ContultarSeguimientoCredito(long ServicioFolioId, long CreditoAutorizadoId, System.AsyncCallback callback, object asyncState) {
             // base.Channel creates the channel on first access. The two ids are sent in this
             // order; callback and asyncState belong to the asynchronous pattern and are not sent
             // to the service.
@@ -77,7 +77,7 @@ namespace BrasaRia.ServicioLocal {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.CreditosSeguimientoDetalleDTO[] BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.EndCreditos_ContultarSeguimientoCredito(System.IAsyncResult result) {
+        Entidades.CreditosSeguimientoDetalleDTO[] IServicioWebBravibexGeneral.EndCreditos_ContultarSeguimientoCredito(System.IAsyncResult result) {
             return base.Channel.EndCreditos_ContultarSeguimientoCredito(result);
         }
         
@@ -87,18 +87,18 @@ namespace BrasaRia.ServicioLocal {
             // would go unnoticed here.
             long ServicioFolioId = ((long)(inValues[0]));
             long CreditoAutorizadoId = ((long)(inValues[1]));
-            return ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).BeginCreditos_ContultarSeguimientoCredito(ServicioFolioId, CreditoAutorizadoId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCreditos_ContultarSeguimientoCredito(ServicioFolioId, CreditoAutorizadoId, callback, asyncState);
         }
         
         private object[] OnEndCreditos_ContultarSeguimientoCredito(System.IAsyncResult result) {
-            Entidades.CreditosSeguimientoDetalleDTO[] retVal = ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).EndCreditos_ContultarSeguimientoCredito(result);
+            Entidades.CreditosSeguimientoDetalleDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCreditos_ContultarSeguimientoCredito(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCreditos_ContultarSeguimientoCreditoCompleted(object state) {
             if ((this.Creditos_ContultarSeguimientoCreditoCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Creditos_ContultarSeguimientoCreditoCompleted(this, new Creditos_ContultarSeguimientoCreditoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -111,10 +111,10 @@ namespace BrasaRia.ServicioLocal {
         /// <remarks/>
         public void Creditos_ContultarSeguimientoCreditoAsync(long ServicioFolioId, long CreditoAutorizadoId, object userState) {
             if ((this.onBeginCreditos_ContultarSeguimientoCreditoDelegate == null)) {
-                this.onBeginCreditos_ContultarSeguimientoCreditoDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_ContultarSeguimientoCredito);
+                this.onBeginCreditos_ContultarSeguimientoCreditoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_ContultarSeguimientoCredito);
             }
             if ((this.onEndCreditos_ContultarSeguimientoCreditoDelegate == null)) {
-                this.onEndCreditos_ContultarSeguimientoCreditoDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_ContultarSeguimientoCredito);
+                this.onEndCreditos_ContultarSeguimientoCreditoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_ContultarSeguimientoCredito);
             }
             if ((this.onCreditos_ContultarSeguimientoCreditoCompletedDelegate == null)) {
                 this.onCreditos_ContultarSeguimientoCreditoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreditos_ContultarSeguimientoCreditoCompleted);
@@ -127,12 +127,12 @@ namespace BrasaRia.ServicioLocal {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.BeginCreditos_ObtenerRecibosCredito(long CreditoId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCreditos_ObtenerRecibosCredito(long CreditoId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreditos_ObtenerRecibosCredito(CreditoId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.CreditosDetalleReciboCreditoDTO[] BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.EndCreditos_ObtenerRecibosCredito(System.IAsyncResult result) {
+        Entidades.CreditosDetalleReciboCreditoDTO[] IServicioWebBravibexGeneral.EndCreditos_ObtenerRecibosCredito(System.IAsyncResult result) {
             return base.Channel.EndCreditos_ObtenerRecibosCredito(result);
         }
         
@@ -141,18 +141,18 @@ namespace BrasaRia.ServicioLocal {
             // Creditos_ObtenerRecibosCreditoAsync takes long, so the value it packs is always
             // boxed as long.
             long CreditoId = ((long)(inValues[0]));
-            return ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).BeginCreditos_ObtenerRecibosCredito(CreditoId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCreditos_ObtenerRecibosCredito(CreditoId, callback, asyncState);
         }
         
         private object[] OnEndCreditos_ObtenerRecibosCredito(System.IAsyncResult result) {
-            Entidades.CreditosDetalleReciboCreditoDTO[] retVal = ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).EndCreditos_ObtenerRecibosCredito(result);
+            Entidades.CreditosDetalleReciboCreditoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCreditos_ObtenerRecibosCredito(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCreditos_ObtenerRecibosCreditoCompleted(object state) {
             if ((this.Creditos_ObtenerRecibosCreditoCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Creditos_ObtenerRecibosCreditoCompleted(this, new Creditos_ObtenerRecibosCreditoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -165,10 +165,10 @@ namespace BrasaRia.ServicioLocal {
         /// <remarks/>
         public void Creditos_ObtenerRecibosCreditoAsync(long CreditoId, object userState) {
             if ((this.onBeginCreditos_ObtenerRecibosCreditoDelegate == null)) {
-                this.onBeginCreditos_ObtenerRecibosCreditoDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_ObtenerRecibosCredito);
+                this.onBeginCreditos_ObtenerRecibosCreditoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_ObtenerRecibosCredito);
             }
             if ((this.onEndCreditos_ObtenerRecibosCreditoDelegate == null)) {
-                this.onEndCreditos_ObtenerRecibosCreditoDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_ObtenerRecibosCredito);
+                this.onEndCreditos_ObtenerRecibosCreditoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_ObtenerRecibosCredito);
             }
             if ((this.onCreditos_ObtenerRecibosCreditoCompletedDelegate == null)) {
                 this.onCreditos_ObtenerRecibosCreditoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreditos_ObtenerRecibosCreditoCompleted);
@@ -185,12 +185,12 @@ namespace BrasaRia.ServicioLocal {
         /// requests should pass a userState that identifies the page.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.BeginCreditos_Cartera_Diaria(int Funeraria, long Usuario, int sede, int Pagina, bool Todos, bool TodosFun, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCreditos_Cartera_Diaria(int Funeraria, long Usuario, int sede, int Pagina, bool Todos, bool TodosFun, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreditos_Cartera_Diaria(Funeraria, Usuario, sede, Pagina, Todos, TodosFun, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.CreditosProcesoDTO[] BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.EndCreditos_Cartera_Diaria(System.IAsyncResult result) {
+        Entidades.CreditosProcesoDTO[] IServicioWebBravibexGeneral.EndCreditos_Cartera_Diaria(System.IAsyncResult result) {
             return base.Channel.EndCreditos_Cartera_Diaria(result);
         }
         
@@ -207,18 +207,18 @@ namespace BrasaRia.ServicioLocal {
             int Pagina = ((int)(inValues[3]));
             bool Todos = ((bool)(inValues[4]));
             bool TodosFun = ((bool)(inValues[5]));
-            return ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).BeginCreditos_Cartera_Diaria(Funeraria, Usuario, sede, Pagina, Todos, TodosFun, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCreditos_Cartera_Diaria(Funeraria, Usuario, sede, Pagina, Todos, TodosFun, callback, asyncState);
         }
         
         private object[] OnEndCreditos_Cartera_Diaria(System.IAsyncResult result) {
-            Entidades.CreditosProcesoDTO[] retVal = ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).EndCreditos_Cartera_Diaria(result);
+            Entidades.CreditosProcesoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCreditos_Cartera_Diaria(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCreditos_Cartera_DiariaCompleted(object state) {
             if ((this.Creditos_Cartera_DiariaCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 // Each raise delivers one page. Combining pages, and spotting the last one, is
                 // left to the handler.
                 this.Creditos_Cartera_DiariaCompleted(this, new Creditos_Cartera_DiariaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -235,10 +235,10 @@ namespace BrasaRia.ServicioLocal {
         /// <remarks/>
         public void Creditos_Cartera_DiariaAsync(int Funeraria, long Usuario, int sede, int Pagina, bool Todos, bool TodosFun, object userState) {
             if ((this.onBeginCreditos_Cartera_DiariaDelegate == null)) {
-                this.onBeginCreditos_Cartera_DiariaDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_Cartera_Diaria);
+                this.onBeginCreditos_Cartera_DiariaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_Cartera_Diaria);
             }
             if ((this.onEndCreditos_Cartera_DiariaDelegate == null)) {
-                this.onEndCreditos_Cartera_DiariaDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_Cartera_Diaria);
+                this.onEndCreditos_Cartera_DiariaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_Cartera_Diaria);
             }
             if ((this.onCreditos_Cartera_DiariaCompletedDelegate == null)) {
                 this.onCreditos_Cartera_DiariaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreditos_Cartera_DiariaCompleted);
@@ -257,29 +257,29 @@ namespace BrasaRia.ServicioLocal {
         /// credit id, not by a debtor id.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.BeginCreditos_ObtenerInformacionDeudorCredito(long CreditoId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCreditos_ObtenerInformacionDeudorCredito(long CreditoId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreditos_ObtenerInformacionDeudorCredito(CreditoId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.CreditosInformacionCarteraDTO[] BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.EndCreditos_ObtenerInformacionDeudorCredito(System.IAsyncResult result) {
+        Entidades.CreditosInformacionCarteraDTO[] IServicioWebBravibexGeneral.EndCreditos_ObtenerInformacionDeudorCredito(System.IAsyncResult result) {
             return base.Channel.EndCreditos_ObtenerInformacionDeudorCredito(result);
         }
         
         private System.IAsyncResult OnBeginCreditos_ObtenerInformacionDeudorCredito(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long CreditoId = ((long)(inValues[0]));
-            return ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).BeginCreditos_ObtenerInformacionDeudorCredito(CreditoId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCreditos_ObtenerInformacionDeudorCredito(CreditoId, callback, asyncState);
         }
         
         private object[] OnEndCreditos_ObtenerInformacionDeudorCredito(System.IAsyncResult result) {
-            Entidades.CreditosInformacionCarteraDTO[] retVal = ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).EndCreditos_ObtenerInformacionDeudorCredito(result);
+            Entidades.CreditosInformacionCarteraDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCreditos_ObtenerInformacionDeudorCredito(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCreditos_ObtenerInformacionDeudorCreditoCompleted(object state) {
             if ((this.Creditos_ObtenerInformacionDeudorCreditoCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Creditos_ObtenerInformacionDeudorCreditoCompleted(this, new Creditos_ObtenerInformacionDeudorCreditoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -294,10 +294,10 @@ namespace BrasaRia.ServicioLocal {
         /// <remarks/>
         public void Creditos_ObtenerInformacionDeudorCreditoAsync(long CreditoId, object userState) {
             if ((this.onBeginCreditos_ObtenerInformacionDeudorCreditoDelegate == null)) {
-                this.onBeginCreditos_ObtenerInformacionDeudorCreditoDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_ObtenerInformacionDeudorCredito);
+                this.onBeginCreditos_ObtenerInformacionDeudorCreditoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_ObtenerInformacionDeudorCredito);
             }
             if ((this.onEndCreditos_ObtenerInformacionDeudorCreditoDelegate == null)) {
-                this.onEndCreditos_ObtenerInformacionDeudorCreditoDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_ObtenerInformacionDeudorCredito);
+                this.onEndCreditos_ObtenerInformacionDeudorCreditoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_ObtenerInformacionDeudorCredito);
             }
             if ((this.onCreditos_ObtenerInformacionDeudorCreditoCompletedDelegate == null)) {
                 this.onCreditos_ObtenerInformacionDeudorCreditoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreditos_ObtenerInformacionDeudorCreditoCompleted);
@@ -309,18 +309,18 @@ namespace BrasaRia.ServicioLocal {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.BeginCreditos_ObtenerTelefonosDeudor(long CreditoId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCreditos_ObtenerTelefonosDeudor(long CreditoId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreditos_ObtenerTelefonosDeudor(CreditoId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.RecuperarTelefonosDigitacionDTO[] BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.EndCreditos_ObtenerTelefonosDeudor(System.IAsyncResult result) {
+        Entidades.RecuperarTelefonosDigitacionDTO[] IServicioWebBravibexGeneral.EndCreditos_ObtenerTelefonosDeudor(System.IAsyncResult result) {
             return base.Channel.EndCreditos_ObtenerTelefonosDeudor(result);
         }
         
         private System.IAsyncResult OnBeginCreditos_ObtenerTelefonosDeudor(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long CreditoId = ((long)(inValues[0]));
-            return ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).BeginCreditos_ObtenerTelefonosDeudor(CreditoId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCreditos_ObtenerTelefonosDeudor(CreditoId, callback, asyncState);
         }
         
         /// <summary>
@@ -328,14 +328,14 @@ namespace BrasaRia.ServicioLocal {
         /// reach the handler as they came from the service.
         /// </summary>
         private object[] OnEndCreditos_ObtenerTelefonosDeudor(System.IAsyncResult result) {
-            Entidades.RecuperarTelefonosDigitacionDTO[] retVal = ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).EndCreditos_ObtenerTelefonosDeudor(result);
+            Entidades.RecuperarTelefonosDigitacionDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCreditos_ObtenerTelefonosDeudor(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCreditos_ObtenerTelefonosDeudorCompleted(object state) {
             if ((this.Creditos_ObtenerTelefonosDeudorCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Creditos_ObtenerTelefonosDeudorCompleted(this, new Creditos_ObtenerTelefonosDeudorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -348,10 +348,10 @@ namespace BrasaRia.ServicioLocal {
         /// <remarks/>
         public void Creditos_ObtenerTelefonosDeudorAsync(long CreditoId, object userState) {
             if ((this.onBeginCreditos_ObtenerTelefonosDeudorDelegate == null)) {
-                this.onBeginCreditos_ObtenerTelefonosDeudorDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_ObtenerTelefonosDeudor);
+                this.onBeginCreditos_ObtenerTelefonosDeudorDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_ObtenerTelefonosDeudor);
             }
             if ((this.onEndCreditos_ObtenerTelefonosDeudorDelegate == null)) {
-                this.onEndCreditos_ObtenerTelefonosDeudorDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_ObtenerTelefonosDeudor);
+                this.onEndCreditos_ObtenerTelefonosDeudorDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_ObtenerTelefonosDeudor);
             }
             if ((this.onCreditos_ObtenerTelefonosDeudorCompletedDelegate == null)) {
                 this.onCreditos_ObtenerTelefonosDeudorCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreditos_ObtenerTelefonosDeudorCompleted);
@@ -363,7 +363,7 @@ namespace BrasaRia.ServicioLocal {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.BeginCreditos_Consultar_InformacionGeneral(long FNU, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCreditos_Consultar_InformacionGeneral(long FNU, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreditos_Consultar_InformacionGeneral(FNU, callback, asyncState);
         }
         
@@ -373,24 +373,24 @@ namespace BrasaRia.ServicioLocal {
         /// to tell them apart.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.CreditosSeguimientoDetalleDTO[] BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.EndCreditos_Consultar_InformacionGeneral(System.IAsyncResult result) {
+        Entidades.CreditosSeguimientoDetalleDTO[] IServicioWebBravibexGeneral.EndCreditos_Consultar_InformacionGeneral(System.IAsyncResult result) {
             return base.Channel.EndCreditos_Consultar_InformacionGeneral(result);
         }
         
         private System.IAsyncResult OnBeginCreditos_Consultar_InformacionGeneral(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long FNU = ((long)(inValues[0]));
-            return ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).BeginCreditos_Consultar_InformacionGeneral(FNU, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCreditos_Consultar_InformacionGeneral(FNU, callback, asyncState);
         }
         
         private object[] OnEndCreditos_Consultar_InformacionGeneral(System.IAsyncResult result) {
-            Entidades.CreditosSeguimientoDetalleDTO[] retVal = ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).EndCreditos_Consultar_InformacionGeneral(result);
+            Entidades.CreditosSeguimientoDetalleDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCreditos_Consultar_InformacionGeneral(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCreditos_Consultar_InformacionGeneralCompleted(object state) {
             if ((this.Creditos_Consultar_InformacionGeneralCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Creditos_Consultar_InformacionGeneralCompleted(this, new Creditos_Consultar_InformacionGeneralCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -403,10 +403,10 @@ namespace BrasaRia.ServicioLocal {
         /// <remarks/>
         public void Creditos_Consultar_InformacionGeneralAsync(long FNU, object userState) {
             if ((this.onBeginCreditos_Consultar_InformacionGeneralDelegate == null)) {
-                this.onBeginCreditos_Consultar_InformacionGeneralDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_Consultar_InformacionGeneral);
+                this.onBeginCreditos_Consultar_InformacionGeneralDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_Consultar_InformacionGeneral);
             }
             if ((this.onEndCreditos_Consultar_InformacionGeneralDelegate == null)) {
-                this.onEndCreditos_Consultar_InformacionGeneralDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_Consultar_InformacionGeneral);
+                this.onEndCreditos_Consultar_InformacionGeneralDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_Consultar_InformacionGeneral);
             }
             if ((this.onCreditos_Consultar_InformacionGeneralCompletedDelegate == null)) {
                 this.onCreditos_Consultar_InformacionGeneralCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreditos_Consultar_InformacionGeneralCompleted);
@@ -421,29 +421,29 @@ namespace BrasaRia.ServicioLocal {
         /// characters cannot be represented, so the caller must convert it before this call.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.BeginCreditos_Obtener_NumeroCredito(long Documento_Deudor, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCreditos_Obtener_NumeroCredito(long Documento_Deudor, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreditos_Obtener_NumeroCredito(Documento_Deudor, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.NumeroCreditoDTO[] BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.EndCreditos_Obtener_NumeroCredito(System.IAsyncResult result) {
+        Entidades.NumeroCreditoDTO[] IServicioWebBravibexGeneral.EndCreditos_Obtener_NumeroCredito(System.IAsyncResult result) {
             return base.Channel.EndCreditos_Obtener_NumeroCredito(result);
         }
         
         private System.IAsyncResult OnBeginCreditos_Obtener_NumeroCredito(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Documento_Deudor = ((long)(inValues[0]));
-            return ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).BeginCreditos_Obtener_NumeroCredito(Documento_Deudor, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCreditos_Obtener_NumeroCredito(Documento_Deudor, callback, asyncState);
         }
         
         private object[] OnEndCreditos_Obtener_NumeroCredito(System.IAsyncResult result) {
-            Entidades.NumeroCreditoDTO[] retVal = ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).EndCreditos_Obtener_NumeroCredito(result);
+            Entidades.NumeroCreditoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCreditos_Obtener_NumeroCredito(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCreditos_Obtener_NumeroCreditoCompleted(object state) {
             if ((this.Creditos_Obtener_NumeroCreditoCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Creditos_Obtener_NumeroCreditoCompleted(this, new Creditos_Obtener_NumeroCreditoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -458,10 +458,10 @@ namespace BrasaRia.ServicioLocal {
         /// <remarks/>
         public void Creditos_Obtener_NumeroCreditoAsync(long Documento_Deudor, object userState) {
             if ((this.onBeginCreditos_Obtener_NumeroCreditoDelegate == null)) {
-                this.onBeginCreditos_Obtener_NumeroCreditoDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_Obtener_NumeroCredito);
+                this.onBeginCreditos_Obtener_NumeroCreditoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginCreditos_Obtener_NumeroCredito);
             }
             if ((this.onEndCreditos_Obtener_NumeroCreditoDelegate == null)) {
-                this.onEndCreditos_Obtener_NumeroCreditoDelegate = new System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_Obtener_NumeroCredito);
+                this.onEndCreditos_Obtener_NumeroCreditoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndCreditos_Obtener_NumeroCredito);
             }
             if ((this.onCreditos_Obtener_NumeroCreditoCompletedDelegate == null)) {
                 this.onCreditos_Obtener_NumeroCreditoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreditos_Obtener_NumeroCreditoCompleted);
@@ -472,14 +472,14 @@ namespace BrasaRia.ServicioLocal {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.BeginCreditos_ResumenActividadEconomica(long DeudorId, long FolioId, int TipoEmpleado, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCreditos_ResumenActividadEconomica(long DeudorId, long FolioId, int TipoEmpleado, System.AsyncCallback callback, object asyncState) {
             // TipoEmpleado is forwarded without a range check, so any int value reaches the
             // service.
             return base.Channel.BeginCreditos_ResumenActividadEconomica(DeudorId, FolioId, TipoEmpleado, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.CreditosResumenActividadEconomicaDTO[] BrasaRia.ServicioLocal.IServicioWebBravibexGeneral.EndCreditos_ResumenActividadEconomica(System.IAsyncResult result) {
+        Entidades.CreditosResumenActividadEconomicaDTO[] IServicioWebBravibexGeneral.EndCreditos_ResumenActividadEconomica(System.IAsyncResult result) {
             return base.Channel.EndCreditos_ResumenActividadEconomica(result);
         }
         
@@ -490,11 +490,11 @@ namespace BrasaRia.ServicioLocal {
             long DeudorId = ((long)(inValues[0]));
             long FolioId = ((long)(inValues[1]));
             int TipoEmpleado = ((int)(inValues[2]));
-            return ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).BeginCreditos_ResumenActividadEconomica(DeudorId, FolioId, TipoEmpleado, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCreditos_ResumenActividadEconomica(DeudorId, FolioId, TipoEmpleado, callback, asyncState);
         }
         
         private object[] OnEndCreditos_ResumenActividadEconomica(System.IAsyncResult result) {
-            Entidades.CreditosResumenActividadEconomicaDTO[] retVal = ((BrasaRia.ServicioLocal.IServicioWebBravibexGeneral)(this)).EndCreditos_ResumenActividadEconomica(result);
+            Entidades.CreditosResumenActividadEconomicaDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCreditos_ResumenActividadEconomica(result);
             return new object[] {
                     retVal};
         }
@@ -505,7 +505,7 @@ namespace BrasaRia.ServicioLocal {
         /// </summary>
         private void OnCreditos_ResumenActividadEconomicaCompleted(object state) {
             if ((this.Creditos_ResumenActividadEconomicaCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioLocal.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Creditos_ResumenActividadEconomicaCompleted(this, new Creditos_ResumenActividadEconomicaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

@@ -1,4 +1,4 @@
-namespace BrasaRia.ServicioWebBravibex {
+namespace ServicioWebBravibexGeneral {
     using System;
     using System.ComponentModel;
 

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BrasaRia.ServicioWebBravibex {
+namespace ServicioWebBravibexGeneral {
     using System.Xml.Serialization;
     using System;
     using System.ServiceModel;

@@ -1,5 +1,5 @@
-namespace BrasaRia.ServicioWebBravibexGeneral {
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>, BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         private void OnAfiliadosBravibex_RetirarDireccionCompleted(object state) {
             // With no handler attached, the result and any error from the call are dropped without
@@ -50,14 +50,14 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         /// ...Async method and its Completed event.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginAfiliadosBravibex_RetirarTelefonoCuenta(long Cuenta, long Telefono_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAfiliadosBravibex_RetirarTelefonoCuenta(long Cuenta, long Telefono_Id, System.AsyncCallback callback, object asyncState) {
             // Reading Channel creates the underlying channel on first use. The call then goes
             // straight to the service contract with no extra handling.
             return base.Channel.BeginAfiliadosBravibex_RetirarTelefonoCuenta(Cuenta, Telefono_Id, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndAfiliadosBravibex_RetirarTelefonoCuenta(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndAfiliadosBravibex_RetirarTelefonoCuenta(System.IAsyncResult result) {
             // Calling End rethrows any fault or communication error from the call. When End runs
             // through OnEndAfiliadosBravibex_RetirarTelefonoCuenta, ClientBase catches that error
             // and passes it on as e.Error.
@@ -72,11 +72,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             long Telefono_Id = ((long)(inValues[1]));
             // Begin and End are explicit interface implementations, so they can be reached only
             // through a cast to IServicioWebBravibexGeneral.
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginAfiliadosBravibex_RetirarTelefonoCuenta(Cuenta, Telefono_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAfiliadosBravibex_RetirarTelefonoCuenta(Cuenta, Telefono_Id, callback, asyncState);
         }
         
         private object[] OnEndAfiliadosBravibex_RetirarTelefonoCuenta(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndAfiliadosBravibex_RetirarTelefonoCuenta(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndAfiliadosBravibex_RetirarTelefonoCuenta(result);
             // This one-element array becomes e.Results for the completed callback, so the int
             // returned by the service sits at index 0.
             return new object[] {
@@ -116,12 +116,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginCuentaAfiliadoValidar(string email, string contraseña, short tipo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCuentaAfiliadoValidar(string email, string contraseña, short tipo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCuentaAfiliadoValidar(email, contraseña, tipo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndCuentaAfiliadoValidar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndCuentaAfiliadoValidar(System.IAsyncResult result) {
             return base.Channel.EndCuentaAfiliadoValidar(result);
         }
         
@@ -134,11 +134,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             // as (object)1 would throw InvalidCastException here even though the number fits. The
             // short parameter of CuentaAfiliadoValidarAsync is what makes the box the right type.
             short tipo = ((short)(inValues[2]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginCuentaAfiliadoValidar(email, contraseña, tipo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCuentaAfiliadoValidar(email, contraseña, tipo, callback, asyncState);
         }
         
         private object[] OnEndCuentaAfiliadoValidar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndCuentaAfiliadoValidar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndCuentaAfiliadoValidar(result);
             return new object[] {
                     retVal};
         }
@@ -177,12 +177,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginRegistroAfiliado(long cedula, string nombre, string nombre2, string apellido, string apellido2, string email, string contraseña, long tarjeta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginRegistroAfiliado(long cedula, string nombre, string nombre2, string apellido, string apellido2, string email, string contraseña, long tarjeta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginRegistroAfiliado(cedula, nombre, nombre2, apellido, apellido2, email, contraseña, tarjeta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndRegistroAfiliado(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndRegistroAfiliado(System.IAsyncResult result) {
             return base.Channel.EndRegistroAfiliado(result);
         }
         
@@ -199,13 +199,13 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             string email = ((string)(inValues[5]));
             string contraseña = ((string)(inValues[6]));
             long tarjeta = ((long)(inValues[7]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginRegistroAfiliado(cedula, nombre, nombre2, apellido, apellido2, email, contraseña, tarjeta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginRegistroAfiliado(cedula, nombre, nombre2, apellido, apellido2, email, contraseña, tarjeta, callback, asyncState);
         }
         
         private object[] OnEndRegistroAfiliado(System.IAsyncResult result) {
             // The service returns a single int, which is carried to the event in a one-element
             // array.
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndRegistroAfiliado(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndRegistroAfiliado(result);
             return new object[] {
                     retVal};
         }
@@ -252,12 +252,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginAfiliado_CorreoElectronicoCambiar(long cuenta, string correoNuevo, bool correoUsuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAfiliado_CorreoElectronicoCambiar(long cuenta, string correoNuevo, bool correoUsuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAfiliado_CorreoElectronicoCambiar(cuenta, correoNuevo, correoUsuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndAfiliado_CorreoElectronicoCambiar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndAfiliado_CorreoElectronicoCambiar(System.IAsyncResult result) {
             return base.Channel.EndAfiliado_CorreoElectronicoCambiar(result);
         }
         
@@ -267,11 +267,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             long cuenta = ((long)(inValues[0]));
             string correoNuevo = ((string)(inValues[1]));
             bool correoUsuario = ((bool)(inValues[2]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginAfiliado_CorreoElectronicoCambiar(cuenta, correoNuevo, correoUsuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAfiliado_CorreoElectronicoCambiar(cuenta, correoNuevo, correoUsuario, callback, asyncState);
         }
         
         private object[] OnEndAfiliado_CorreoElectronicoCambiar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndAfiliado_CorreoElectronicoCambiar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndAfiliado_CorreoElectronicoCambiar(result);
             return new object[] {
                     retVal};
         }
@@ -308,12 +308,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.Beginafiliado_direccionAgregar(long cuenta, short departamento, int ciudad, long localidad, long barrio, short tipoDireccion, string direccion, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.Beginafiliado_direccionAgregar(long cuenta, short departamento, int ciudad, long localidad, long barrio, short tipoDireccion, string direccion, System.AsyncCallback callback, object asyncState) {
             return base.Channel.Beginafiliado_direccionAgregar(cuenta, departamento, ciudad, localidad, barrio, tipoDireccion, direccion, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.Endafiliado_direccionAgregar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.Endafiliado_direccionAgregar(System.IAsyncResult result) {
             return base.Channel.Endafiliado_direccionAgregar(result);
         }
         
@@ -329,11 +329,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             long barrio = ((long)(inValues[4]));
             short tipoDireccion = ((short)(inValues[5]));
             string direccion = ((string)(inValues[6]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).Beginafiliado_direccionAgregar(cuenta, departamento, ciudad, localidad, barrio, tipoDireccion, direccion, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).Beginafiliado_direccionAgregar(cuenta, departamento, ciudad, localidad, barrio, tipoDireccion, direccion, callback, asyncState);
         }
         
         private object[] OnEndafiliado_direccionAgregar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).Endafiliado_direccionAgregar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).Endafiliado_direccionAgregar(result);
             return new object[] {
                     retVal};
         }
@@ -377,12 +377,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.Beginafiliado_CelularAgregar(long cuenta, long celular, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.Beginafiliado_CelularAgregar(long cuenta, long celular, System.AsyncCallback callback, object asyncState) {
             return base.Channel.Beginafiliado_CelularAgregar(cuenta, celular, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.Endafiliado_CelularAgregar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.Endafiliado_CelularAgregar(System.IAsyncResult result) {
             return base.Channel.Endafiliado_CelularAgregar(result);
         }
         
@@ -391,11 +391,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             // cast.
             long cuenta = ((long)(inValues[0]));
             long celular = ((long)(inValues[1]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).Beginafiliado_CelularAgregar(cuenta, celular, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).Beginafiliado_CelularAgregar(cuenta, celular, callback, asyncState);
         }
         
         private object[] OnEndafiliado_CelularAgregar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).Endafiliado_CelularAgregar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).Endafiliado_CelularAgregar(result);
             return new object[] {
                     retVal};
         }
@@ -430,12 +430,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginComercial_Digitacion_Cotizacion_Finalizar(long DigitacionId, long UsuarioDigitacion, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginComercial_Digitacion_Cotizacion_Finalizar(long DigitacionId, long UsuarioDigitacion, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginComercial_Digitacion_Cotizacion_Finalizar(DigitacionId, UsuarioDigitacion, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndComercial_Digitacion_Cotizacion_Finalizar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndComercial_Digitacion_Cotizacion_Finalizar(System.IAsyncResult result) {
             return base.Channel.EndComercial_Digitacion_Cotizacion_Finalizar(result);
         }
         
@@ -444,11 +444,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             // order is kept only by matching Comercial_Digitacion_Cotizacion_FinalizarAsync.
             long DigitacionId = ((long)(inValues[0]));
             long UsuarioDigitacion = ((long)(inValues[1]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginComercial_Digitacion_Cotizacion_Finalizar(DigitacionId, UsuarioDigitacion, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginComercial_Digitacion_Cotizacion_Finalizar(DigitacionId, UsuarioDigitacion, callback, asyncState);
         }
         
         private object[] OnEndComercial_Digitacion_Cotizacion_Finalizar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndComercial_Digitacion_Cotizacion_Finalizar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndComercial_Digitacion_Cotizacion_Finalizar(result);
             return new object[] {
                     retVal};
         }
@@ -486,12 +486,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginAfiliadosBravibex_RegistroEncriptado(long NoDocumento, string Nombre1, string Nombre2, string Apellido1, string Apellido2, string Correo, string Contraseña, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAfiliadosBravibex_RegistroEncriptado(long NoDocumento, string Nombre1, string Nombre2, string Apellido1, string Apellido2, string Correo, string Contraseña, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAfiliadosBravibex_RegistroEncriptado(NoDocumento, Nombre1, Nombre2, Apellido1, Apellido2, Correo, Contraseña, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndAfiliadosBravibex_RegistroEncriptado(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndAfiliadosBravibex_RegistroEncriptado(System.IAsyncResult result) {
             return base.Channel.EndAfiliadosBravibex_RegistroEncriptado(result);
         }
         
@@ -506,11 +506,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             string Apellido2 = ((string)(inValues[4]));
             string Correo = ((string)(inValues[5]));
             string Contraseña = ((string)(inValues[6]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginAfiliadosBravibex_RegistroEncriptado(NoDocumento, Nombre1, Nombre2, Apellido1, Apellido2, Correo, Contraseña, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAfiliadosBravibex_RegistroEncriptado(NoDocumento, Nombre1, Nombre2, Apellido1, Apellido2, Correo, Contraseña, callback, asyncState);
         }
         
         private object[] OnEndAfiliadosBravibex_RegistroEncriptado(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndAfiliadosBravibex_RegistroEncriptado(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndAfiliadosBravibex_RegistroEncriptado(result);
             return new object[] {
                     retVal};
         }

@@ -1,9 +1,7 @@
-namespace BrasaRia.ServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         public void AdministrativoTelefonoSedeIngresarAsync(long sedeId, short tipoTelefono, string numeroTelefonoSede, object userState) {

@@ -1,7 +1,5 @@
-namespace BrasaRia.ServicioWebBravibexGeneral {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>, BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         public void SFFolioDravavanSolicitarAutorizacionAsync(long folioId, object userState) {
             if ((this.onBeginSFFolioDravavanSolicitarAutorizacionDelegate == null)) {
                 this.onBeginSFFolioDravavanSolicitarAutorizacionDelegate = new BeginOperationDelegate(this.OnBeginSFFolioDravavanSolicitarAutorizacion);
@@ -17,30 +15,30 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginSFFolioDravavanAprobarAutorizacion(long folioId, int tipoAprobacion, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginSFFolioDravavanAprobarAutorizacion(long folioId, int tipoAprobacion, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSFFolioDravavanAprobarAutorizacion(folioId, tipoAprobacion, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndSFFolioDravavanAprobarAutorizacion(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndSFFolioDravavanAprobarAutorizacion(System.IAsyncResult result) {
             return base.Channel.EndSFFolioDravavanAprobarAutorizacion(result);
         }
         
         private System.IAsyncResult OnBeginSFFolioDravavanAprobarAutorizacion(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long folioId = ((long)(inValues[0]));
             int tipoAprobacion = ((int)(inValues[1]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginSFFolioDravavanAprobarAutorizacion(folioId, tipoAprobacion, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginSFFolioDravavanAprobarAutorizacion(folioId, tipoAprobacion, callback, asyncState);
         }
         
         private object[] OnEndSFFolioDravavanAprobarAutorizacion(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndSFFolioDravavanAprobarAutorizacion(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndSFFolioDravavanAprobarAutorizacion(result);
             return new object[] {
                     retVal};
         }
 
         private void OnSFFolioDravavanAprobarAutorizacionCompleted(object state) {
             if ((this.SFFolioDravavanAprobarAutorizacionCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.SFFolioDravavanAprobarAutorizacionCompleted(this, new SFFolioDravavanAprobarAutorizacionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -65,30 +63,30 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(long documento, int pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(long documento, int pagina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(documento, pagina, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.AdministrativoDatosServiciosFolioFacturaDTO[] BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(System.IAsyncResult result) {
+        Entidades.AdministrativoDatosServiciosFolioFacturaDTO[] IServicioWebBravibexGeneral.EndSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(System.IAsyncResult result) {
             return base.Channel.EndSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(result);
         }
         
         private System.IAsyncResult OnBeginSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long documento = ((long)(inValues[0]));
             int pagina = ((int)(inValues[1]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(documento, pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(documento, pagina, callback, asyncState);
         }
         
         private object[] OnEndSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(System.IAsyncResult result) {
-            Entidades.AdministrativoDatosServiciosFolioFacturaDTO[] retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(result);
+            Entidades.AdministrativoDatosServiciosFolioFacturaDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndSFUsuarioServiciosFolioDravavanAutorizacionesConsultar(result);
             return new object[] {
                     retVal};
         }
 
         private void OnSFUsuarioServiciosFolioDravavanAutorizacionesConsultarCompleted(object state) {
             if ((this.SFUsuarioServiciosFolioDravavanAutorizacionesConsultarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.SFUsuarioServiciosFolioDravavanAutorizacionesConsultarCompleted(this, new SFUsuarioServiciosFolioDravavanAutorizacionesConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -113,29 +111,29 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginSFFoliosDravavanAutorizacionesConsultar(long servicio_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginSFFoliosDravavanAutorizacionesConsultar(long servicio_Id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSFFoliosDravavanAutorizacionesConsultar(servicio_Id, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.AdministrativoServiciosFoliosDTO[] BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndSFFoliosDravavanAutorizacionesConsultar(System.IAsyncResult result) {
+        Entidades.AdministrativoServiciosFoliosDTO[] IServicioWebBravibexGeneral.EndSFFoliosDravavanAutorizacionesConsultar(System.IAsyncResult result) {
             return base.Channel.EndSFFoliosDravavanAutorizacionesConsultar(result);
         }
         
         private System.IAsyncResult OnBeginSFFoliosDravavanAutorizacionesConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long servicio_Id = ((long)(inValues[0]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginSFFoliosDravavanAutorizacionesConsultar(servicio_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginSFFoliosDravavanAutorizacionesConsultar(servicio_Id, callback, asyncState);
         }
         
         private object[] OnEndSFFoliosDravavanAutorizacionesConsultar(System.IAsyncResult result) {
-            Entidades.AdministrativoServiciosFoliosDTO[] retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndSFFoliosDravavanAutorizacionesConsultar(result);
+            Entidades.AdministrativoServiciosFoliosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndSFFoliosDravavanAutorizacionesConsultar(result);
             return new object[] {
                     retVal};
         }
 
         private void OnSFFoliosDravavanAutorizacionesConsultarCompleted(object state) {
             if ((this.SFFoliosDravavanAutorizacionesConsultarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.SFFoliosDravavanAutorizacionesConsultarCompleted(this, new SFFoliosDravavanAutorizacionesConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -159,12 +157,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginWebAfiliado_Digitacion_Actualizar_Documento(long DigitacionId, int Afiliado_TipoDoc, long DigitacionUsuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliado_Digitacion_Actualizar_Documento(long DigitacionId, int Afiliado_TipoDoc, long DigitacionUsuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebAfiliado_Digitacion_Actualizar_Documento(DigitacionId, Afiliado_TipoDoc, DigitacionUsuario, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndWebAfiliado_Digitacion_Actualizar_Documento(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndWebAfiliado_Digitacion_Actualizar_Documento(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliado_Digitacion_Actualizar_Documento(result);
         }
         
@@ -172,18 +170,18 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             long DigitacionId = ((long)(inValues[0]));
             int Afiliado_TipoDoc = ((int)(inValues[1]));
             long DigitacionUsuario = ((long)(inValues[2]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginWebAfiliado_Digitacion_Actualizar_Documento(DigitacionId, Afiliado_TipoDoc, DigitacionUsuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliado_Digitacion_Actualizar_Documento(DigitacionId, Afiliado_TipoDoc, DigitacionUsuario, callback, asyncState);
         }
         
         private object[] OnEndWebAfiliado_Digitacion_Actualizar_Documento(System.IAsyncResult result) {
-            bool retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndWebAfiliado_Digitacion_Actualizar_Documento(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliado_Digitacion_Actualizar_Documento(result);
             return new object[] {
                     retVal};
         }
 
         private void OnWebAfiliado_Digitacion_Actualizar_DocumentoCompleted(object state) {
             if ((this.WebAfiliado_Digitacion_Actualizar_DocumentoCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebAfiliado_Digitacion_Actualizar_DocumentoCompleted(this, new WebAfiliado_Digitacion_Actualizar_DocumentoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -209,12 +207,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginWebAfiliacion_CambioPrincipalDigitacionWeb(long DigitacionId, bool Web, int Departamento_Id, int Ciudad_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliacion_CambioPrincipalDigitacionWeb(long DigitacionId, bool Web, int Departamento_Id, int Ciudad_Id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebAfiliacion_CambioPrincipalDigitacionWeb(DigitacionId, Web, Departamento_Id, Ciudad_Id, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndWebAfiliacion_CambioPrincipalDigitacionWeb(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndWebAfiliacion_CambioPrincipalDigitacionWeb(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliacion_CambioPrincipalDigitacionWeb(result);
         }
         
@@ -223,18 +221,18 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             bool Web = ((bool)(inValues[1]));
             int Departamento_Id = ((int)(inValues[2]));
             int Ciudad_Id = ((int)(inValues[3]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginWebAfiliacion_CambioPrincipalDigitacionWeb(DigitacionId, Web, Departamento_Id, Ciudad_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliacion_CambioPrincipalDigitacionWeb(DigitacionId, Web, Departamento_Id, Ciudad_Id, callback, asyncState);
         }
         
         private object[] OnEndWebAfiliacion_CambioPrincipalDigitacionWeb(System.IAsyncResult result) {
-            bool retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndWebAfiliacion_CambioPrincipalDigitacionWeb(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliacion_CambioPrincipalDigitacionWeb(result);
             return new object[] {
                     retVal};
         }
 
         private void OnWebAfiliacion_CambioPrincipalDigitacionWebCompleted(object state) {
             if ((this.WebAfiliacion_CambioPrincipalDigitacionWebCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebAfiliacion_CambioPrincipalDigitacionWebCompleted(this, new WebAfiliacion_CambioPrincipalDigitacionWebCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -261,29 +259,29 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginWebAfiliados_UsuarioContraseñaCambiarPredeterminada(long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliados_UsuarioContraseñaCambiarPredeterminada(long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebAfiliados_UsuarioContraseñaCambiarPredeterminada(Usuario, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndWebAfiliados_UsuarioContraseñaCambiarPredeterminada(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndWebAfiliados_UsuarioContraseñaCambiarPredeterminada(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliados_UsuarioContraseñaCambiarPredeterminada(result);
         }
         
         private System.IAsyncResult OnBeginWebAfiliados_UsuarioContraseñaCambiarPredeterminada(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Usuario = ((long)(inValues[0]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginWebAfiliados_UsuarioContraseñaCambiarPredeterminada(Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliados_UsuarioContraseñaCambiarPredeterminada(Usuario, callback, asyncState);
         }
         
         private object[] OnEndWebAfiliados_UsuarioContraseñaCambiarPredeterminada(System.IAsyncResult result) {
-            bool retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndWebAfiliados_UsuarioContraseñaCambiarPredeterminada(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliados_UsuarioContraseñaCambiarPredeterminada(result);
             return new object[] {
                     retVal};
         }
 
         private void OnWebAfiliados_UsuarioContraseñaCambiarPredeterminadaCompleted(object state) {
             if ((this.WebAfiliados_UsuarioContraseñaCambiarPredeterminadaCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebAfiliados_UsuarioContraseñaCambiarPredeterminadaCompleted(this, new WebAfiliados_UsuarioContraseñaCambiarPredeterminadaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -307,12 +305,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(long DigitacionId, long Usuario_Digitacion, bool Web, int Afil_TipoDoc, long Afili_Id, string Afil_Nombre1, string Afil_Nombre2, string Afil_Apelido1, string Afil_Apelido2, int AfilEdad, int Dpto_Id, int Ciudad_Id, int Localidad_Id, int Barrio_Id, string Direccion, string ObservacionDir, long Telefono, string Correo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(long DigitacionId, long Usuario_Digitacion, bool Web, int Afil_TipoDoc, long Afili_Id, string Afil_Nombre1, string Afil_Nombre2, string Afil_Apelido1, string Afil_Apelido2, int AfilEdad, int Dpto_Id, int Ciudad_Id, int Localidad_Id, int Barrio_Id, string Direccion, string ObservacionDir, long Telefono, string Correo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(DigitacionId, Usuario_Digitacion, Web, Afil_TipoDoc, Afili_Id, Afil_Nombre1, Afil_Nombre2, Afil_Apelido1, Afil_Apelido2, AfilEdad, Dpto_Id, Ciudad_Id, Localidad_Id, Barrio_Id, Direccion, ObservacionDir, Telefono, Correo, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(result);
         }
         
@@ -335,18 +333,18 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             string ObservacionDir = ((string)(inValues[15]));
             long Telefono = ((long)(inValues[16]));
             string Correo = ((string)(inValues[17]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(DigitacionId, Usuario_Digitacion, Web, Afil_TipoDoc, Afili_Id, Afil_Nombre1, Afil_Nombre2, Afil_Apelido1, Afil_Apelido2, AfilEdad, Dpto_Id, Ciudad_Id, Localidad_Id, Barrio_Id, Direccion, ObservacionDir, Telefono, Correo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(DigitacionId, Usuario_Digitacion, Web, Afil_TipoDoc, Afili_Id, Afil_Nombre1, Afil_Nombre2, Afil_Apelido1, Afil_Apelido2, AfilEdad, Dpto_Id, Ciudad_Id, Localidad_Id, Barrio_Id, Direccion, ObservacionDir, Telefono, Correo, callback, asyncState);
         }
         
         private object[] OnEndWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(System.IAsyncResult result) {
-            bool retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliacionProceso_ActualizarDatosDigitacionIdWeb(result);
             return new object[] {
                     retVal};
         }
 
         private void OnWebAfiliacionProceso_ActualizarDatosDigitacionIdWebCompleted(object state) {
             if ((this.WebAfiliacionProceso_ActualizarDatosDigitacionIdWebCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebAfiliacionProceso_ActualizarDatosDigitacionIdWebCompleted(this, new WebAfiliacionProceso_ActualizarDatosDigitacionIdWebCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

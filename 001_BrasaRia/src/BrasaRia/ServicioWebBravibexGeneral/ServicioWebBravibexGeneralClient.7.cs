@@ -1,13 +1,13 @@
-namespace BrasaRia.ServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>, BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         private object[] OnEndObtenerCuenta_DocumentoALBEVEL(System.IAsyncResult result) {
             // An exception thrown by this End call is not passed back to the code that started the
             // call. ClientBase reports it through Error in the completion arguments instead.
-            long retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndObtenerCuenta_DocumentoALBEVEL(result);
+            long retVal = ((IServicioWebBravibexGeneral)(this)).EndObtenerCuenta_DocumentoALBEVEL(result);
             // This one-element array becomes Results in the completion, which
             // OnObtenerCuenta_DocumentoALBEVELCompleted hands to the event args. The service returns a
             // long here.
@@ -21,7 +21,7 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             if ((this.ObtenerCuenta_DocumentoALBEVELCompleted != null)) {
                 // state is the InvokeAsyncCompletedEventArgs that ClientBase posts through the
                 // SendOrPostCallback, so this cast does not test the type first.
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are forwarded unchanged into the typed
                 // event arguments.
                 this.ObtenerCuenta_DocumentoALBEVELCompleted(this, new ObtenerCuenta_DocumentoALBEVELCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -67,14 +67,14 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         /// WebAfiliacion_IniciarCotizacionAsync instead.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginWebAfiliacion_IniciarCotizacion(long DigitacionUsuario, int Persona_TipoDoc, long Persona_Documento, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, long AsesorCod, long Telefono, int Dpto, int Ciudad_Id, bool Web, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebAfiliacion_IniciarCotizacion(long DigitacionUsuario, int Persona_TipoDoc, long Persona_Documento, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, int TipoDoc, long AsesorCod, long Telefono, int Dpto, int Ciudad_Id, bool Web, System.AsyncCallback callback, object asyncState) {
             // base.Channel is created by ClientBase on first access and is shared by every
             // operation of this client.
             return base.Channel.BeginWebAfiliacion_IniciarCotizacion(DigitacionUsuario, Persona_TipoDoc, Persona_Documento, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto, Ciudad_Id, Web, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        long BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndWebAfiliacion_IniciarCotizacion(System.IAsyncResult result) {
+        long IServicioWebBravibexGeneral.EndWebAfiliacion_IniciarCotizacion(System.IAsyncResult result) {
             return base.Channel.EndWebAfiliacion_IniciarCotizacion(result);
         }
         
@@ -100,13 +100,13 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             bool Web = ((bool)(inValues[13]));
             // The cast to the interface is required because the Begin method is an explicit
             // implementation and cannot be reached through this otherwise.
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginWebAfiliacion_IniciarCotizacion(DigitacionUsuario, Persona_TipoDoc, Persona_Documento, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto, Ciudad_Id, Web, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebAfiliacion_IniciarCotizacion(DigitacionUsuario, Persona_TipoDoc, Persona_Documento, Nombre1, Nombre2, Apellido1, Apellido2, Edad, TipoDoc, AsesorCod, Telefono, Dpto, Ciudad_Id, Web, callback, asyncState);
         }
         
         private object[] OnEndWebAfiliacion_IniciarCotizacion(System.IAsyncResult result) {
             // The cast to the interface is required for the same reason:
             // EndWebAfiliacion_IniciarCotizacion is implemented explicitly.
-            long retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndWebAfiliacion_IniciarCotizacion(result);
+            long retVal = ((IServicioWebBravibexGeneral)(this)).EndWebAfiliacion_IniciarCotizacion(result);
             // The long quote result is wrapped in this array, and the array reaches
             // WebAfiliacion_IniciarCotizacionCompletedEventArgs as Results. A failure in the End
             // call reaches the handler as Error instead.
@@ -117,7 +117,7 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         private void OnWebAfiliacion_IniciarCotizacionCompleted(object state) {
             // With no subscriber, both the quote result and any error are dropped without notice.
             if ((this.WebAfiliacion_IniciarCotizacionCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.WebAfiliacion_IniciarCotizacionCompleted(this, new WebAfiliacion_IniciarCotizacionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -163,12 +163,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         /// Digitacion_Temporal_Beneficiario_InsertarAsync is the public path to it.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginDigitacion_Temporal_Beneficiario_Insertar(long UsuarioDigitacion, long DigitacionId, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, long IdPersona, int Parentesco, int PorcentajeBono, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginDigitacion_Temporal_Beneficiario_Insertar(long UsuarioDigitacion, long DigitacionId, string Nombre1, string Nombre2, string Apellido1, string Apellido2, int Edad, long IdPersona, int Parentesco, int PorcentajeBono, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDigitacion_Temporal_Beneficiario_Insertar(UsuarioDigitacion, DigitacionId, Nombre1, Nombre2, Apellido1, Apellido2, Edad, IdPersona, Parentesco, PorcentajeBono, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndDigitacion_Temporal_Beneficiario_Insertar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndDigitacion_Temporal_Beneficiario_Insertar(System.IAsyncResult result) {
             return base.Channel.EndDigitacion_Temporal_Beneficiario_Insertar(result);
         }
         
@@ -187,11 +187,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             long IdPersona = ((long)(inValues[7]));
             int Parentesco = ((int)(inValues[8]));
             int PorcentajeBono = ((int)(inValues[9]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginDigitacion_Temporal_Beneficiario_Insertar(UsuarioDigitacion, DigitacionId, Nombre1, Nombre2, Apellido1, Apellido2, Edad, IdPersona, Parentesco, PorcentajeBono, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginDigitacion_Temporal_Beneficiario_Insertar(UsuarioDigitacion, DigitacionId, Nombre1, Nombre2, Apellido1, Apellido2, Edad, IdPersona, Parentesco, PorcentajeBono, callback, asyncState);
         }
         
         private object[] OnEndDigitacion_Temporal_Beneficiario_Insertar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndDigitacion_Temporal_Beneficiario_Insertar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndDigitacion_Temporal_Beneficiario_Insertar(result);
             // The int result is wrapped in this array and reaches the event args as Results. If
             // the End call failed, Error is set instead, so handlers should check Error first.
             return new object[] {
@@ -201,7 +201,7 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         private void OnDigitacion_Temporal_Beneficiario_InsertarCompleted(object state) {
             // With no subscriber, both the insert result and any error are dropped without notice.
             if ((this.Digitacion_Temporal_Beneficiario_InsertarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Digitacion_Temporal_Beneficiario_InsertarCompleted(this, new Digitacion_Temporal_Beneficiario_InsertarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -242,12 +242,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         /// Digitacion_Temporal_Beneficiario_EliminarAsync is the public path to it.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginDigitacion_Temporal_Beneficiario_Eliminar(long UsuarioDigitacion, long DigitacionId, long Identificador, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginDigitacion_Temporal_Beneficiario_Eliminar(long UsuarioDigitacion, long DigitacionId, long Identificador, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDigitacion_Temporal_Beneficiario_Eliminar(UsuarioDigitacion, DigitacionId, Identificador, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndDigitacion_Temporal_Beneficiario_Eliminar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndDigitacion_Temporal_Beneficiario_Eliminar(System.IAsyncResult result) {
             return base.Channel.EndDigitacion_Temporal_Beneficiario_Eliminar(result);
         }
         
@@ -258,11 +258,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             long UsuarioDigitacion = ((long)(inValues[0]));
             long DigitacionId = ((long)(inValues[1]));
             long Identificador = ((long)(inValues[2]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginDigitacion_Temporal_Beneficiario_Eliminar(UsuarioDigitacion, DigitacionId, Identificador, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginDigitacion_Temporal_Beneficiario_Eliminar(UsuarioDigitacion, DigitacionId, Identificador, callback, asyncState);
         }
         
         private object[] OnEndDigitacion_Temporal_Beneficiario_Eliminar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndDigitacion_Temporal_Beneficiario_Eliminar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndDigitacion_Temporal_Beneficiario_Eliminar(result);
             // The int result is wrapped in this array and becomes Results in
             // Digitacion_Temporal_Beneficiario_EliminarCompletedEventArgs.
             return new object[] {
@@ -273,7 +273,7 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             // With no subscriber, both the removal result and any error are dropped without
             // notice.
             if ((this.Digitacion_Temporal_Beneficiario_EliminarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Digitacion_Temporal_Beneficiario_EliminarCompleted(this, new Digitacion_Temporal_Beneficiario_EliminarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -307,12 +307,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         /// Digitacion_Temporal_Correo_InsertarAsync is the public path to it.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginDigitacion_Temporal_Correo_Insertar(long UsuarioDigitacion, long DigitacionId, int TipoCorreo, string Correo, string Observacion, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginDigitacion_Temporal_Correo_Insertar(long UsuarioDigitacion, long DigitacionId, int TipoCorreo, string Correo, string Observacion, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDigitacion_Temporal_Correo_Insertar(UsuarioDigitacion, DigitacionId, TipoCorreo, Correo, Observacion, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndDigitacion_Temporal_Correo_Insertar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndDigitacion_Temporal_Correo_Insertar(System.IAsyncResult result) {
             return base.Channel.EndDigitacion_Temporal_Correo_Insertar(result);
         }
         
@@ -325,11 +325,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             int TipoCorreo = ((int)(inValues[2]));
             string Correo = ((string)(inValues[3]));
             string Observacion = ((string)(inValues[4]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginDigitacion_Temporal_Correo_Insertar(UsuarioDigitacion, DigitacionId, TipoCorreo, Correo, Observacion, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginDigitacion_Temporal_Correo_Insertar(UsuarioDigitacion, DigitacionId, TipoCorreo, Correo, Observacion, callback, asyncState);
         }
         
         private object[] OnEndDigitacion_Temporal_Correo_Insertar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndDigitacion_Temporal_Correo_Insertar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndDigitacion_Temporal_Correo_Insertar(result);
             // The int result is wrapped in this array and becomes Results in
             // Digitacion_Temporal_Correo_InsertarCompletedEventArgs.
             return new object[] {
@@ -340,7 +340,7 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             // With no subscriber, both the email insert result and any error are dropped without
             // notice.
             if ((this.Digitacion_Temporal_Correo_InsertarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Digitacion_Temporal_Correo_InsertarCompleted(this, new Digitacion_Temporal_Correo_InsertarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -374,12 +374,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         /// Digitacion_Temporal_Direccion_InsertarAsync is the public path to it.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginDigitacion_Temporal_Direccion_Insertar(long UsuarioDigitacion, long DigitacionId, int TipoDireccion, int Prioridad, int DptoId, int CiudadId, int LocalidadId, int BarrioId, string NombreBarrio, string DirecccionResidencia, string Observacion, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginDigitacion_Temporal_Direccion_Insertar(long UsuarioDigitacion, long DigitacionId, int TipoDireccion, int Prioridad, int DptoId, int CiudadId, int LocalidadId, int BarrioId, string NombreBarrio, string DirecccionResidencia, string Observacion, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDigitacion_Temporal_Direccion_Insertar(UsuarioDigitacion, DigitacionId, TipoDireccion, Prioridad, DptoId, CiudadId, LocalidadId, BarrioId, NombreBarrio, DirecccionResidencia, Observacion, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndDigitacion_Temporal_Direccion_Insertar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndDigitacion_Temporal_Direccion_Insertar(System.IAsyncResult result) {
             return base.Channel.EndDigitacion_Temporal_Direccion_Insertar(result);
         }
         
@@ -400,11 +400,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             string NombreBarrio = ((string)(inValues[8]));
             string DirecccionResidencia = ((string)(inValues[9]));
             string Observacion = ((string)(inValues[10]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginDigitacion_Temporal_Direccion_Insertar(UsuarioDigitacion, DigitacionId, TipoDireccion, Prioridad, DptoId, CiudadId, LocalidadId, BarrioId, NombreBarrio, DirecccionResidencia, Observacion, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginDigitacion_Temporal_Direccion_Insertar(UsuarioDigitacion, DigitacionId, TipoDireccion, Prioridad, DptoId, CiudadId, LocalidadId, BarrioId, NombreBarrio, DirecccionResidencia, Observacion, callback, asyncState);
         }
         
         private object[] OnEndDigitacion_Temporal_Direccion_Insertar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndDigitacion_Temporal_Direccion_Insertar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndDigitacion_Temporal_Direccion_Insertar(result);
             // The int result is wrapped in this array and becomes Results in
             // Digitacion_Temporal_Direccion_InsertarCompletedEventArgs.
             return new object[] {
@@ -415,7 +415,7 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             // With no subscriber, both the address insert result and any error are dropped without
             // notice.
             if ((this.Digitacion_Temporal_Direccion_InsertarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Digitacion_Temporal_Direccion_InsertarCompleted(this, new Digitacion_Temporal_Direccion_InsertarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -455,12 +455,12 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
         /// Digitacion_Temporal_Telefono_InsertarAsync is the public path to it.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginDigitacion_Temporal_Telefono_Insertar(long UsuarioDigitacion, long DigitacionId, int TipoTelefono, int Prioridad, int DptoId, int CiudadId, long Telefono, string Observacion, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginDigitacion_Temporal_Telefono_Insertar(long UsuarioDigitacion, long DigitacionId, int TipoTelefono, int Prioridad, int DptoId, int CiudadId, long Telefono, string Observacion, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDigitacion_Temporal_Telefono_Insertar(UsuarioDigitacion, DigitacionId, TipoTelefono, Prioridad, DptoId, CiudadId, Telefono, Observacion, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndDigitacion_Temporal_Telefono_Insertar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndDigitacion_Temporal_Telefono_Insertar(System.IAsyncResult result) {
             return base.Channel.EndDigitacion_Temporal_Telefono_Insertar(result);
         }
         
@@ -475,11 +475,11 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             int CiudadId = ((int)(inValues[5]));
             long Telefono = ((long)(inValues[6]));
             string Observacion = ((string)(inValues[7]));
-            return ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginDigitacion_Temporal_Telefono_Insertar(UsuarioDigitacion, DigitacionId, TipoTelefono, Prioridad, DptoId, CiudadId, Telefono, Observacion, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginDigitacion_Temporal_Telefono_Insertar(UsuarioDigitacion, DigitacionId, TipoTelefono, Prioridad, DptoId, CiudadId, Telefono, Observacion, callback, asyncState);
         }
         
         private object[] OnEndDigitacion_Temporal_Telefono_Insertar(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndDigitacion_Temporal_Telefono_Insertar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndDigitacion_Temporal_Telefono_Insertar(result);
             // The int result is wrapped in this array and becomes Results in
             // Digitacion_Temporal_Telefono_InsertarCompletedEventArgs.
             return new object[] {
@@ -490,7 +490,7 @@ namespace BrasaRia.ServicioWebBravibexGeneral {
             // With no subscriber, both the phone insert result and any error are dropped without
             // notice.
             if ((this.Digitacion_Temporal_Telefono_InsertarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Digitacion_Temporal_Telefono_InsertarCompleted(this, new Digitacion_Temporal_Telefono_InsertarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BrasaRia.Servicio_BravibexDB {
+namespace ServicioWebBravibexGeneral {
     
     
     /// <summary>

@@ -1,4 +1,4 @@
-namespace BrasaRia.WebBravibexService {
+namespace ServicioWebBravibexGeneral {
     
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         

@@ -1,9 +1,8 @@
-namespace BrasaRia.WebService_Bravibex001 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
+namespace ServicioWebBravibexGeneral {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public interface IServicioWebBravibexGeneral {
+    public partial interface IServicioWebBravibexGeneral {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IServicioWebBravibexGeneral/CarteraAnt_Talonarios_Asesor_C" +
             "onsultar", ReplyAction="http://tempuri.org/IServicioWebBravibexGeneral/CarteraAnt_Talonarios_Asesor_C" +

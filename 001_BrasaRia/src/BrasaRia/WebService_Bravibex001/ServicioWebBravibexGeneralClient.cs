@@ -3,9 +3,9 @@ using System;
 using System.ServiceModel;
 using System.ComponentModel;
 
-namespace BrasaRia.WebService_Bravibex001
+namespace ServicioWebBravibexGeneral
 {
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>, BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral
     {
 
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -42,7 +42,7 @@ namespace BrasaRia.WebService_Bravibex001
             // notice. Attach the handler before calling the Async method, because the completion
             // can be posted before a later subscription.
             if ((this.CarteraAnt_Talonarios_Asesor_ConsultarCompleted != null)) {
-                ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 // e.Results holds the array returned by
                 // OnEndCarteraAnt_Talonarios_Asesor_Consultar. The event args' Result first calls
                 // RaiseExceptionIfNecessary. That call throws a TargetInvocationException wrapping
@@ -114,7 +114,7 @@ namespace BrasaRia.WebService_Bravibex001
 
         private void OnCarteraAnt_Talonario_Detalle_Asesor_ConsultarCompleted(object state) {
             if ((this.CarteraAnt_Talonario_Detalle_Asesor_ConsultarCompleted != null)) {
-                ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.CarteraAnt_Talonario_Detalle_Asesor_ConsultarCompleted(this, new CarteraAnt_Talonario_Detalle_Asesor_ConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -193,7 +193,7 @@ namespace BrasaRia.WebService_Bravibex001
 
         private void OnOfdb_DigitacionPolizas_GestionarCuentaDravavanCompleted(object state) {
             if ((this.Ofdb_DigitacionPolizas_GestionarCuentaDravavanCompleted != null)) {
-                ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPolizas_GestionarCuentaDravavanCompleted(this, new Ofdb_DigitacionPolizas_GestionarCuentaDravavanCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -264,7 +264,7 @@ namespace BrasaRia.WebService_Bravibex001
 
         private void OnOfdb_DigitacionPolizas_CambiarEmpresaVentaCompleted(object state) {
             if ((this.Ofdb_DigitacionPolizas_CambiarEmpresaVentaCompleted != null)) {
-                ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPolizas_CambiarEmpresaVentaCompleted(this, new Ofdb_DigitacionPolizas_CambiarEmpresaVentaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -334,7 +334,7 @@ namespace BrasaRia.WebService_Bravibex001
 
         private void OnOfdb_DigitacionPolizas_GestionarCuentaCompleted(object state) {
             if ((this.Ofdb_DigitacionPolizas_GestionarCuentaCompleted != null)) {
-                ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPolizas_GestionarCuentaCompleted(this, new Ofdb_DigitacionPolizas_GestionarCuentaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -416,7 +416,7 @@ namespace BrasaRia.WebService_Bravibex001
 
         private void OnOfdb_DigitacionPolizas_GestionarCuenta_V2Completed(object state) {
             if ((this.Ofdb_DigitacionPolizas_GestionarCuenta_V2Completed != null)) {
-                ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebService_Bravibex001.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_DigitacionPolizas_GestionarCuenta_V2Completed(this, new Ofdb_DigitacionPolizas_GestionarCuenta_V2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

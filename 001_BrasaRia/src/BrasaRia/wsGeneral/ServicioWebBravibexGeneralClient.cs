@@ -1,11 +1,11 @@
-namespace BrasaRia.wsGeneral {
+namespace ServicioWebBravibexGeneral {
     using System.ServiceModel;
     using System;
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.wsGeneral.IServicioWebBravibexGeneral>, BrasaRia.wsGeneral.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
-        private partial class ServicioWebBravibexGeneralClientChannel : System.ServiceModel.ClientBase<BrasaRia.wsGeneral.IServicioWebBravibexGeneral>.ChannelBase<BrasaRia.wsGeneral.IServicioWebBravibexGeneral>, BrasaRia.wsGeneral.IServicioWebBravibexGeneral {
+        private partial class ServicioWebBravibexGeneralClientChannel : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.ChannelBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
             public Entidades.Generales32[] EndSedesServicioFunerarioConsultar(System.IAsyncResult result) {
                 // The array is empty because this operation returns nothing through out or ref
                 // parameters. It would need one slot for each such parameter if it had any.

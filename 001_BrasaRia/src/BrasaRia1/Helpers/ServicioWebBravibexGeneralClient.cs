@@ -1,4 +1,4 @@
-namespace BrasaRia1.Helpers
+namespace ServicioWebBravibexGeneral
 {
     using System;
     

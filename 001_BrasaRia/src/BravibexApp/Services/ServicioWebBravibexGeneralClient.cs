@@ -1,4 +1,4 @@
-namespace BravibexApp.Services {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     

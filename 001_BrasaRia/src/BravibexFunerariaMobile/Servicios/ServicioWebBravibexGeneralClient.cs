@@ -1,4 +1,4 @@
-namespace BravibexFunerariaMobile.Servicios {
+namespace ServicioWebBravibexGeneral {
     using System;
     using System.Diagnostics;
     using System.Xml.Serialization;
@@ -6,8 +6,6 @@ namespace BravibexFunerariaMobile.Servicios {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         public void Auditoria_Servicio_ConFacturasAsync(int Empresa, long Sede, long Usuario, int Pagina, object userState) {
             if ((this.onBeginAuditoria_Servicio_ConFacturasDelegate == null)) {
@@ -31,7 +29,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        BravibexFunerariaMobile.Entidades.AuditoriaFacturaFoliosDTO IServicioWebBravibexGeneral.EndAuditoria_Factura_Folio_Auditar(System.IAsyncResult result) {
+        Entidades.AuditoriaFacturaFoliosDTO IServicioWebBravibexGeneral.EndAuditoria_Factura_Folio_Auditar(System.IAsyncResult result) {
             return base.Channel.EndAuditoria_Factura_Folio_Auditar(result);
         }
         
@@ -41,7 +39,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         private object[] OnEndAuditoria_Factura_Folio_Auditar(System.IAsyncResult result) {
-            BravibexFunerariaMobile.Entidades.AuditoriaFacturaFoliosDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndAuditoria_Factura_Folio_Auditar(result);
+            Entidades.AuditoriaFacturaFoliosDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndAuditoria_Factura_Folio_Auditar(result);
             return new object[] {
                     retVal};
         }
@@ -77,7 +75,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        BravibexFunerariaMobile.Entidades.AuditoriaCalculoComisionesDTO IServicioWebBravibexGeneral.EndFuneraria_Auditorias_Facturas_CalculoComisiones(System.IAsyncResult result) {
+        Entidades.AuditoriaCalculoComisionesDTO IServicioWebBravibexGeneral.EndFuneraria_Auditorias_Facturas_CalculoComisiones(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Auditorias_Facturas_CalculoComisiones(result);
         }
         
@@ -87,7 +85,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         private object[] OnEndFuneraria_Auditorias_Facturas_CalculoComisiones(System.IAsyncResult result) {
-            BravibexFunerariaMobile.Entidades.AuditoriaCalculoComisionesDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Auditorias_Facturas_CalculoComisiones(result);
+            Entidades.AuditoriaCalculoComisionesDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Auditorias_Facturas_CalculoComisiones(result);
             return new object[] {
                     retVal};
         }
@@ -123,7 +121,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        BravibexFunerariaMobile.Entidades.AdministrativoServiciosFoliosDTO[] IServicioWebBravibexGeneral.EndFuneraria_Auditoria_Folios_Facturar(System.IAsyncResult result) {
+        Entidades.AdministrativoServiciosFoliosDTO[] IServicioWebBravibexGeneral.EndFuneraria_Auditoria_Folios_Facturar(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Auditoria_Folios_Facturar(result);
         }
         
@@ -134,7 +132,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         private object[] OnEndFuneraria_Auditoria_Folios_Facturar(System.IAsyncResult result) {
-            BravibexFunerariaMobile.Entidades.AdministrativoServiciosFoliosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Auditoria_Folios_Facturar(result);
+            Entidades.AdministrativoServiciosFoliosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Auditoria_Folios_Facturar(result);
             return new object[] {
                     retVal};
         }
@@ -171,7 +169,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        BravibexFunerariaMobile.Entidades.ServiciosFunerariosAuditoriaDTO[] IServicioWebBravibexGeneral.EndFuneraria_Auditoria_Servicio_SinFacturas(System.IAsyncResult result) {
+        Entidades.ServiciosFunerariosAuditoriaDTO[] IServicioWebBravibexGeneral.EndFuneraria_Auditoria_Servicio_SinFacturas(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Auditoria_Servicio_SinFacturas(result);
         }
         
@@ -184,7 +182,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         private object[] OnEndFuneraria_Auditoria_Servicio_SinFacturas(System.IAsyncResult result) {
-            BravibexFunerariaMobile.Entidades.ServiciosFunerariosAuditoriaDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Auditoria_Servicio_SinFacturas(result);
+            Entidades.ServiciosFunerariosAuditoriaDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Auditoria_Servicio_SinFacturas(result);
             return new object[] {
                     retVal};
         }
@@ -223,7 +221,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        BravibexFunerariaMobile.Entidades.AdministrativoServiciosFoliosDTO[] IServicioWebBravibexGeneral.EndFuneraria_Servicio_FoliosSinFacturar_Consultar(System.IAsyncResult result) {
+        Entidades.AdministrativoServiciosFoliosDTO[] IServicioWebBravibexGeneral.EndFuneraria_Servicio_FoliosSinFacturar_Consultar(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Servicio_FoliosSinFacturar_Consultar(result);
         }
         
@@ -233,7 +231,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         private object[] OnEndFuneraria_Servicio_FoliosSinFacturar_Consultar(System.IAsyncResult result) {
-            BravibexFunerariaMobile.Entidades.AdministrativoServiciosFoliosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicio_FoliosSinFacturar_Consultar(result);
+            Entidades.AdministrativoServiciosFoliosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicio_FoliosSinFacturar_Consultar(result);
             return new object[] {
                     retVal};
         }
@@ -269,7 +267,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        BravibexFunerariaMobile.Entidades.AuditoriaComosionesCofreDTO IServicioWebBravibexGeneral.EndFuneraria_Auditoria_Servicios_ComisionesporCofre(System.IAsyncResult result) {
+        Entidades.AuditoriaComosionesCofreDTO IServicioWebBravibexGeneral.EndFuneraria_Auditoria_Servicios_ComisionesporCofre(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Auditoria_Servicios_ComisionesporCofre(result);
         }
         
@@ -279,7 +277,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         private object[] OnEndFuneraria_Auditoria_Servicios_ComisionesporCofre(System.IAsyncResult result) {
-            BravibexFunerariaMobile.Entidades.AuditoriaComosionesCofreDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Auditoria_Servicios_ComisionesporCofre(result);
+            Entidades.AuditoriaComosionesCofreDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Auditoria_Servicios_ComisionesporCofre(result);
             return new object[] {
                     retVal};
         }
@@ -358,7 +356,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IServicioWebBravibexGeneral.BeginCuenta_DocumentosDigitalizadosIngresar(BravibexFunerariaMobile.Entidades.DocumentosDigitalizadosDTO objeto, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCuenta_DocumentosDigitalizadosIngresar(Entidades.DocumentosDigitalizadosDTO objeto, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCuenta_DocumentosDigitalizadosIngresar(objeto, callback, asyncState);
         }
         
@@ -368,7 +366,7 @@ namespace BravibexFunerariaMobile.Servicios {
         }
         
         private System.IAsyncResult OnBeginCuenta_DocumentosDigitalizadosIngresar(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BravibexFunerariaMobile.Entidades.DocumentosDigitalizadosDTO value = ((BravibexFunerariaMobile.Entidades.DocumentosDigitalizadosDTO)(inValues[0]));
+            Entidades.DocumentosDigitalizadosDTO value = ((Entidades.DocumentosDigitalizadosDTO)(inValues[0]));
             return ((IServicioWebBravibexGeneral)(this)).BeginCuenta_DocumentosDigitalizadosIngresar(value, callback, asyncState);
         }
         

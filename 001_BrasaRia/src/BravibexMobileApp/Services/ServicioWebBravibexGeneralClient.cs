@@ -1,13 +1,11 @@
-namespace BravibexMobileApp.Services
+namespace ServicioWebBravibexGeneral
 {
     using System.Diagnostics;
     using System.ComponentModel;
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BravibexMobileApp.Services.IServicioWebBravibexGeneral>, BravibexMobileApp.Services.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         private void OnServicioCliente_ConsultarFallecidosCompleted(object state) {
             if ((this.ServicioCliente_ConsultarFallecidosCompleted != null)) {
@@ -39,22 +37,22 @@ namespace BravibexMobileApp.Services
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BravibexMobileApp.Services.IServicioWebBravibexGeneral.BeginCalculadora_IngresoModulo(long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCalculadora_IngresoModulo(long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCalculadora_IngresoModulo(Usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64 BravibexMobileApp.Services.IServicioWebBravibexGeneral.EndCalculadora_IngresoModulo(System.IAsyncResult result) {
+        Entidades.Generales64 IServicioWebBravibexGeneral.EndCalculadora_IngresoModulo(System.IAsyncResult result) {
             return base.Channel.EndCalculadora_IngresoModulo(result);
         }
         
         private System.IAsyncResult OnBeginCalculadora_IngresoModulo(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Usuario = ((long)(inValues[0]));
-            return ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).BeginCalculadora_IngresoModulo(Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCalculadora_IngresoModulo(Usuario, callback, asyncState);
         }
         
         private object[] OnEndCalculadora_IngresoModulo(System.IAsyncResult result) {
-            Entidades.Generales64 retVal = ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).EndCalculadora_IngresoModulo(result);
+            Entidades.Generales64 retVal = ((IServicioWebBravibexGeneral)(this)).EndCalculadora_IngresoModulo(result);
             return new object[] {
                     retVal};
         }
@@ -85,12 +83,12 @@ namespace BravibexMobileApp.Services
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BravibexMobileApp.Services.IServicioWebBravibexGeneral.BeginCalculadora_Calcular(int Calculadora_Id, long Calculadora_Detalle, int Parentesco, int Edad, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCalculadora_Calcular(int Calculadora_Id, long Calculadora_Detalle, int Parentesco, int Edad, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCalculadora_Calcular(Calculadora_Id, Calculadora_Detalle, Parentesco, Edad, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ContenedorCalculadoraDTO BravibexMobileApp.Services.IServicioWebBravibexGeneral.EndCalculadora_Calcular(System.IAsyncResult result) {
+        Entidades.ContenedorCalculadoraDTO IServicioWebBravibexGeneral.EndCalculadora_Calcular(System.IAsyncResult result) {
             return base.Channel.EndCalculadora_Calcular(result);
         }
         
@@ -99,11 +97,11 @@ namespace BravibexMobileApp.Services
             long Calculadora_Detalle = ((long)(inValues[1]));
             int Parentesco = ((int)(inValues[2]));
             int Edad = ((int)(inValues[3]));
-            return ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).BeginCalculadora_Calcular(Calculadora_Id, Calculadora_Detalle, Parentesco, Edad, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCalculadora_Calcular(Calculadora_Id, Calculadora_Detalle, Parentesco, Edad, callback, asyncState);
         }
         
         private object[] OnEndCalculadora_Calcular(System.IAsyncResult result) {
-            Entidades.ContenedorCalculadoraDTO retVal = ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).EndCalculadora_Calcular(result);
+            Entidades.ContenedorCalculadoraDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndCalculadora_Calcular(result);
             return new object[] {
                     retVal};
         }
@@ -137,22 +135,22 @@ namespace BravibexMobileApp.Services
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BravibexMobileApp.Services.IServicioWebBravibexGeneral.BeginFuneraria_PagosServiciosFoliosPagar(Entidades.AdministrativoPagosVariosFoliosDTO oAdministrativoPagosVariosFoliosDTO, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_PagosServiciosFoliosPagar(Entidades.AdministrativoPagosVariosFoliosDTO oAdministrativoPagosVariosFoliosDTO, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_PagosServiciosFoliosPagar(oAdministrativoPagosVariosFoliosDTO, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BravibexMobileApp.Services.IServicioWebBravibexGeneral.EndFuneraria_PagosServiciosFoliosPagar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndFuneraria_PagosServiciosFoliosPagar(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_PagosServiciosFoliosPagar(result);
         }
         
         private System.IAsyncResult OnBeginFuneraria_PagosServiciosFoliosPagar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Entidades.AdministrativoPagosVariosFoliosDTO oAdministrativoPagosVariosFoliosDTO = ((Entidades.AdministrativoPagosVariosFoliosDTO)(inValues[0]));
-            return ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).BeginFuneraria_PagosServiciosFoliosPagar(oAdministrativoPagosVariosFoliosDTO, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_PagosServiciosFoliosPagar(oAdministrativoPagosVariosFoliosDTO, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_PagosServiciosFoliosPagar(System.IAsyncResult result) {
-            int retVal = ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).EndFuneraria_PagosServiciosFoliosPagar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_PagosServiciosFoliosPagar(result);
             return new object[] {
                     retVal};
         }
@@ -183,22 +181,22 @@ namespace BravibexMobileApp.Services
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BravibexMobileApp.Services.IServicioWebBravibexGeneral.BeginFuneraria_PagosServiciosCooperativasUsuarioConsultar(long documento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_PagosServiciosCooperativasUsuarioConsultar(long documento, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_PagosServiciosCooperativasUsuarioConsultar(documento, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BravibexMobileApp.Services.IServicioWebBravibexGeneral.EndFuneraria_PagosServiciosCooperativasUsuarioConsultar(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndFuneraria_PagosServiciosCooperativasUsuarioConsultar(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_PagosServiciosCooperativasUsuarioConsultar(result);
         }
         
         private System.IAsyncResult OnBeginFuneraria_PagosServiciosCooperativasUsuarioConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long documento = ((long)(inValues[0]));
-            return ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).BeginFuneraria_PagosServiciosCooperativasUsuarioConsultar(documento, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_PagosServiciosCooperativasUsuarioConsultar(documento, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_PagosServiciosCooperativasUsuarioConsultar(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).EndFuneraria_PagosServiciosCooperativasUsuarioConsultar(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_PagosServiciosCooperativasUsuarioConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -229,23 +227,23 @@ namespace BravibexMobileApp.Services
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BravibexMobileApp.Services.IServicioWebBravibexGeneral.BeginFuneraria_PagosServiciosSedesConsultar(long documento, int empresaId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_PagosServiciosSedesConsultar(long documento, int empresaId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_PagosServiciosSedesConsultar(documento, empresaId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BravibexMobileApp.Services.IServicioWebBravibexGeneral.EndFuneraria_PagosServiciosSedesConsultar(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndFuneraria_PagosServiciosSedesConsultar(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_PagosServiciosSedesConsultar(result);
         }
         
         private System.IAsyncResult OnBeginFuneraria_PagosServiciosSedesConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long documento = ((long)(inValues[0]));
             int empresaId = ((int)(inValues[1]));
-            return ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).BeginFuneraria_PagosServiciosSedesConsultar(documento, empresaId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_PagosServiciosSedesConsultar(documento, empresaId, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_PagosServiciosSedesConsultar(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).EndFuneraria_PagosServiciosSedesConsultar(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_PagosServiciosSedesConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -277,23 +275,23 @@ namespace BravibexMobileApp.Services
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BravibexMobileApp.Services.IServicioWebBravibexGeneral.BeginFuneraria_PagosServiciosFoliosConsultar(int cooperativa, int empresaId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_PagosServiciosFoliosConsultar(int cooperativa, int empresaId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_PagosServiciosFoliosConsultar(cooperativa, empresaId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.AdministrativoPagosVariosFoliosDTO[] BravibexMobileApp.Services.IServicioWebBravibexGeneral.EndFuneraria_PagosServiciosFoliosConsultar(System.IAsyncResult result) {
+        Entidades.AdministrativoPagosVariosFoliosDTO[] IServicioWebBravibexGeneral.EndFuneraria_PagosServiciosFoliosConsultar(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_PagosServiciosFoliosConsultar(result);
         }
         
         private System.IAsyncResult OnBeginFuneraria_PagosServiciosFoliosConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int cooperativa = ((int)(inValues[0]));
             int empresaId = ((int)(inValues[1]));
-            return ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).BeginFuneraria_PagosServiciosFoliosConsultar(cooperativa, empresaId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_PagosServiciosFoliosConsultar(cooperativa, empresaId, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_PagosServiciosFoliosConsultar(System.IAsyncResult result) {
-            Entidades.AdministrativoPagosVariosFoliosDTO[] retVal = ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).EndFuneraria_PagosServiciosFoliosConsultar(result);
+            Entidades.AdministrativoPagosVariosFoliosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_PagosServiciosFoliosConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -325,22 +323,22 @@ namespace BravibexMobileApp.Services
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BravibexMobileApp.Services.IServicioWebBravibexGeneral.BeginFuneraria_PagosServiciosEmpresasConsultar(long documento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_PagosServiciosEmpresasConsultar(long documento, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_PagosServiciosEmpresasConsultar(documento, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BravibexMobileApp.Services.IServicioWebBravibexGeneral.EndFuneraria_PagosServiciosEmpresasConsultar(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndFuneraria_PagosServiciosEmpresasConsultar(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_PagosServiciosEmpresasConsultar(result);
         }
         
         private System.IAsyncResult OnBeginFuneraria_PagosServiciosEmpresasConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long documento = ((long)(inValues[0]));
-            return ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).BeginFuneraria_PagosServiciosEmpresasConsultar(documento, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_PagosServiciosEmpresasConsultar(documento, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_PagosServiciosEmpresasConsultar(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).EndFuneraria_PagosServiciosEmpresasConsultar(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_PagosServiciosEmpresasConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -371,21 +369,21 @@ namespace BravibexMobileApp.Services
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BravibexMobileApp.Services.IServicioWebBravibexGeneral.BeginWebEvalCampania_CampaniasConsultar(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebEvalCampania_CampaniasConsultar(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebEvalCampania_CampaniasConsultar(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BravibexMobileApp.Services.IServicioWebBravibexGeneral.EndWebEvalCampania_CampaniasConsultar(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndWebEvalCampania_CampaniasConsultar(System.IAsyncResult result) {
             return base.Channel.EndWebEvalCampania_CampaniasConsultar(result);
         }
         
         private System.IAsyncResult OnBeginWebEvalCampania_CampaniasConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).BeginWebEvalCampania_CampaniasConsultar(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebEvalCampania_CampaniasConsultar(callback, asyncState);
         }
         
         private object[] OnEndWebEvalCampania_CampaniasConsultar(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BravibexMobileApp.Services.IServicioWebBravibexGeneral)(this)).EndWebEvalCampania_CampaniasConsultar(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWebEvalCampania_CampaniasConsultar(result);
             return new object[] {
                     retVal};
         }

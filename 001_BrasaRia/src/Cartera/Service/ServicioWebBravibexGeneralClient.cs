@@ -1,13 +1,13 @@
 #pragma warning disable 1591
 
-namespace Cartera.Service {
+namespace ServicioWebBravibexGeneral {
     using System;
     using System.ServiceModel;
     using System.ComponentModel;
     using Entidades;
     
 
-public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>, Cartera.Service.IServicioWebBravibexGeneral {
+public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
     
     /// <summary>
     /// Each service operation has an explicit Begin and End implementation that forwards to the
@@ -16,7 +16,7 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     /// stay callable through the interface.
     /// </summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    int Cartera.Service.IServicioWebBravibexGeneral.EndAdministrativoSFFolioIngresarFactura(System.IAsyncResult result) {
+    int IServicioWebBravibexGeneral.EndAdministrativoSFFolioIngresarFactura(System.IAsyncResult result) {
         // End must receive the IAsyncResult returned by the matching Begin on this channel. A
         // fault or communication error from the service surfaces here as an exception.
         return base.Channel.EndAdministrativoSFFolioIngresarFactura(result);
@@ -33,7 +33,7 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         // The call goes through the interface cast of this rather than straight to base.Channel.
         // That keeps the explicit implementation the single route to the channel for this
         // operation.
-        return ((Cartera.Service.IServicioWebBravibexGeneral)(this)).BeginAdministrativoSFFolioIngresarFactura(numeroFolio, numeroFactura, callback, asyncState);
+        return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoSFFolioIngresarFactura(numeroFolio, numeroFactura, callback, asyncState);
     }
     
     /// <summary>
@@ -41,7 +41,7 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     /// and reports it as the completed event's Error, with no Results.
     /// </summary>
     private object[] OnEndAdministrativoSFFolioIngresarFactura(System.IAsyncResult result) {
-        int retVal = ((Cartera.Service.IServicioWebBravibexGeneral)(this)).EndAdministrativoSFFolioIngresarFactura(result);
+        int retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoSFFolioIngresarFactura(result);
         // This single-element array becomes e.Results for the completed event args, so the return
         // value must stay at index 0.
         return new object[] {
@@ -58,8 +58,8 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         if ((this.AdministrativoSFFolioIngresarFacturaCompleted != null)) {
             // The state is the completion object ClientBase builds for this call, which is why the
             // cast to InvokeAsyncCompletedEventArgs holds.
-            System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
-            this.AdministrativoSFFolioIngresarFacturaCompleted(this, new Cartera.Service.AdministrativoSFFolioIngresarFacturaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+            this.AdministrativoSFFolioIngresarFacturaCompleted(this, new AdministrativoSFFolioIngresarFacturaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -79,10 +79,10 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         // The three delegates are created on the first call and kept in fields. Later calls of
         // this operation reuse them instead of allocating new ones.
         if ((this.onBeginAdministrativoSFFolioIngresarFacturaDelegate == null)) {
-            this.onBeginAdministrativoSFFolioIngresarFacturaDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoSFFolioIngresarFactura);
+            this.onBeginAdministrativoSFFolioIngresarFacturaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoSFFolioIngresarFactura);
         }
         if ((this.onEndAdministrativoSFFolioIngresarFacturaDelegate == null)) {
-            this.onEndAdministrativoSFFolioIngresarFacturaDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoSFFolioIngresarFactura);
+            this.onEndAdministrativoSFFolioIngresarFacturaDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoSFFolioIngresarFactura);
         }
         if ((this.onAdministrativoSFFolioIngresarFacturaCompletedDelegate == null)) {
             this.onAdministrativoSFFolioIngresarFacturaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAdministrativoSFFolioIngresarFacturaCompleted);
@@ -95,12 +95,12 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    System.IAsyncResult Cartera.Service.IServicioWebBravibexGeneral.BeginAdministrativoSAFFolioFacturaConsultar(long numeroFolio, System.AsyncCallback callback, object asyncState) {
+    System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoSAFFolioFacturaConsultar(long numeroFolio, System.AsyncCallback callback, object asyncState) {
         return base.Channel.BeginAdministrativoSAFFolioFacturaConsultar(numeroFolio, callback, asyncState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    Entidades.AdministrativoFolioDatosFacturaDTO Cartera.Service.IServicioWebBravibexGeneral.EndAdministrativoSAFFolioFacturaConsultar(System.IAsyncResult result) {
+    Entidades.AdministrativoFolioDatosFacturaDTO IServicioWebBravibexGeneral.EndAdministrativoSAFFolioFacturaConsultar(System.IAsyncResult result) {
         return base.Channel.EndAdministrativoSAFFolioFacturaConsultar(result);
     }
     
@@ -110,21 +110,21 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     /// </summary>
     private System.IAsyncResult OnBeginAdministrativoSAFFolioFacturaConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
         long numeroFolio = ((long)(inValues[0]));
-        return ((Cartera.Service.IServicioWebBravibexGeneral)(this)).BeginAdministrativoSAFFolioFacturaConsultar(numeroFolio, callback, asyncState);
+        return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoSAFFolioFacturaConsultar(numeroFolio, callback, asyncState);
     }
     
     private object[] OnEndAdministrativoSAFFolioFacturaConsultar(System.IAsyncResult result) {
         // Handlers should check e.Error before reading the DTO, since a failed call leaves no
         // Results to read.
-        Entidades.AdministrativoFolioDatosFacturaDTO retVal = ((Cartera.Service.IServicioWebBravibexGeneral)(this)).EndAdministrativoSAFFolioFacturaConsultar(result);
+        Entidades.AdministrativoFolioDatosFacturaDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoSAFFolioFacturaConsultar(result);
         return new object[] {
                 retVal};
     }
     
     private void OnAdministrativoSAFFolioFacturaConsultarCompleted(object state) {
         if ((this.AdministrativoSAFFolioFacturaConsultarCompleted != null)) {
-            System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
-            this.AdministrativoSAFFolioFacturaConsultarCompleted(this, new Cartera.Service.AdministrativoSAFFolioFacturaConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+            this.AdministrativoSAFFolioFacturaConsultarCompleted(this, new AdministrativoSAFFolioFacturaConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -134,10 +134,10 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     
     public void AdministrativoSAFFolioFacturaConsultarAsync(long numeroFolio, object userState) {
         if ((this.onBeginAdministrativoSAFFolioFacturaConsultarDelegate == null)) {
-            this.onBeginAdministrativoSAFFolioFacturaConsultarDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoSAFFolioFacturaConsultar);
+            this.onBeginAdministrativoSAFFolioFacturaConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoSAFFolioFacturaConsultar);
         }
         if ((this.onEndAdministrativoSAFFolioFacturaConsultarDelegate == null)) {
-            this.onEndAdministrativoSAFFolioFacturaConsultarDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoSAFFolioFacturaConsultar);
+            this.onEndAdministrativoSAFFolioFacturaConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoSAFFolioFacturaConsultar);
         }
         if ((this.onAdministrativoSAFFolioFacturaConsultarCompletedDelegate == null)) {
             this.onAdministrativoSAFFolioFacturaConsultarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAdministrativoSAFFolioFacturaConsultarCompleted);
@@ -149,12 +149,12 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    System.IAsyncResult Cartera.Service.IServicioWebBravibexGeneral.BeginSorteoWeb_ValidarCodigo(string Codigo, System.AsyncCallback callback, object asyncState) {
+    System.IAsyncResult IServicioWebBravibexGeneral.BeginSorteoWeb_ValidarCodigo(string Codigo, System.AsyncCallback callback, object asyncState) {
         return base.Channel.BeginSorteoWeb_ValidarCodigo(Codigo, callback, asyncState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    int Cartera.Service.IServicioWebBravibexGeneral.EndSorteoWeb_ValidarCodigo(System.IAsyncResult result) {
+    int IServicioWebBravibexGeneral.EndSorteoWeb_ValidarCodigo(System.IAsyncResult result) {
         return base.Channel.EndSorteoWeb_ValidarCodigo(result);
     }
     
@@ -162,21 +162,21 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         // No null or empty check is made on Codigo here; the string goes to the channel exactly as
         // given.
         string Codigo = ((string)(inValues[0]));
-        return ((Cartera.Service.IServicioWebBravibexGeneral)(this)).BeginSorteoWeb_ValidarCodigo(Codigo, callback, asyncState);
+        return ((IServicioWebBravibexGeneral)(this)).BeginSorteoWeb_ValidarCodigo(Codigo, callback, asyncState);
     }
     
     private object[] OnEndSorteoWeb_ValidarCodigo(System.IAsyncResult result) {
         // The int comes back unchanged from the service. This client gives the value no meaning of
         // its own.
-        int retVal = ((Cartera.Service.IServicioWebBravibexGeneral)(this)).EndSorteoWeb_ValidarCodigo(result);
+        int retVal = ((IServicioWebBravibexGeneral)(this)).EndSorteoWeb_ValidarCodigo(result);
         return new object[] {
                 retVal};
     }
     
     private void OnSorteoWeb_ValidarCodigoCompleted(object state) {
         if ((this.SorteoWeb_ValidarCodigoCompleted != null)) {
-            System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
-            this.SorteoWeb_ValidarCodigoCompleted(this, new Cartera.Service.SorteoWeb_ValidarCodigoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+            this.SorteoWeb_ValidarCodigoCompleted(this, new SorteoWeb_ValidarCodigoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -186,10 +186,10 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     
     public void SorteoWeb_ValidarCodigoAsync(string Codigo, object userState) {
         if ((this.onBeginSorteoWeb_ValidarCodigoDelegate == null)) {
-            this.onBeginSorteoWeb_ValidarCodigoDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSorteoWeb_ValidarCodigo);
+            this.onBeginSorteoWeb_ValidarCodigoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSorteoWeb_ValidarCodigo);
         }
         if ((this.onEndSorteoWeb_ValidarCodigoDelegate == null)) {
-            this.onEndSorteoWeb_ValidarCodigoDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSorteoWeb_ValidarCodigo);
+            this.onEndSorteoWeb_ValidarCodigoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSorteoWeb_ValidarCodigo);
         }
         if ((this.onSorteoWeb_ValidarCodigoCompletedDelegate == null)) {
             this.onSorteoWeb_ValidarCodigoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSorteoWeb_ValidarCodigoCompleted);
@@ -201,12 +201,12 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    System.IAsyncResult Cartera.Service.IServicioWebBravibexGeneral.BeginSorteoWeb_InscripcionParticipante(string Codigo, int TipoDocumento, long Documento, string Nombre1, string Nombre2, string Apellido1, string Apellido2, long Telefono, string Correo, int Ciudad, string Instragram, System.AsyncCallback callback, object asyncState) {
+    System.IAsyncResult IServicioWebBravibexGeneral.BeginSorteoWeb_InscripcionParticipante(string Codigo, int TipoDocumento, long Documento, string Nombre1, string Nombre2, string Apellido1, string Apellido2, long Telefono, string Correo, int Ciudad, string Instragram, System.AsyncCallback callback, object asyncState) {
         return base.Channel.BeginSorteoWeb_InscripcionParticipante(Codigo, TipoDocumento, Documento, Nombre1, Nombre2, Apellido1, Apellido2, Telefono, Correo, Ciudad, Instragram, callback, asyncState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    Entidades.SorteoWebInscripcionParticipanteDTO[] Cartera.Service.IServicioWebBravibexGeneral.EndSorteoWeb_InscripcionParticipante(System.IAsyncResult result) {
+    Entidades.SorteoWebInscripcionParticipanteDTO[] IServicioWebBravibexGeneral.EndSorteoWeb_InscripcionParticipante(System.IAsyncResult result) {
         return base.Channel.EndSorteoWeb_InscripcionParticipante(result);
     }
     
@@ -229,21 +229,21 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         // Instragram is read from the last slot, index 10, and is passed on under that same
         // parameter name.
         string Instragram = ((string)(inValues[10]));
-        return ((Cartera.Service.IServicioWebBravibexGeneral)(this)).BeginSorteoWeb_InscripcionParticipante(Codigo, TipoDocumento, Documento, Nombre1, Nombre2, Apellido1, Apellido2, Telefono, Correo, Ciudad, Instragram, callback, asyncState);
+        return ((IServicioWebBravibexGeneral)(this)).BeginSorteoWeb_InscripcionParticipante(Codigo, TipoDocumento, Documento, Nombre1, Nombre2, Apellido1, Apellido2, Telefono, Correo, Ciudad, Instragram, callback, asyncState);
     }
     
     private object[] OnEndSorteoWeb_InscripcionParticipante(System.IAsyncResult result) {
         // The whole array of DTOs from the service is wrapped as one element, so e.Results holds
         // the array itself at index 0, not its items.
-        Entidades.SorteoWebInscripcionParticipanteDTO[] retVal = ((Cartera.Service.IServicioWebBravibexGeneral)(this)).EndSorteoWeb_InscripcionParticipante(result);
+        Entidades.SorteoWebInscripcionParticipanteDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndSorteoWeb_InscripcionParticipante(result);
         return new object[] {
                 retVal};
     }
     
     private void OnSorteoWeb_InscripcionParticipanteCompleted(object state) {
         if ((this.SorteoWeb_InscripcionParticipanteCompleted != null)) {
-            System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
-            this.SorteoWeb_InscripcionParticipanteCompleted(this, new Cartera.Service.SorteoWeb_InscripcionParticipanteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+            this.SorteoWeb_InscripcionParticipanteCompleted(this, new SorteoWeb_InscripcionParticipanteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -253,10 +253,10 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     
     public void SorteoWeb_InscripcionParticipanteAsync(string Codigo, int TipoDocumento, long Documento, string Nombre1, string Nombre2, string Apellido1, string Apellido2, long Telefono, string Correo, int Ciudad, string Instragram, object userState) {
         if ((this.onBeginSorteoWeb_InscripcionParticipanteDelegate == null)) {
-            this.onBeginSorteoWeb_InscripcionParticipanteDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSorteoWeb_InscripcionParticipante);
+            this.onBeginSorteoWeb_InscripcionParticipanteDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSorteoWeb_InscripcionParticipante);
         }
         if ((this.onEndSorteoWeb_InscripcionParticipanteDelegate == null)) {
-            this.onEndSorteoWeb_InscripcionParticipanteDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSorteoWeb_InscripcionParticipante);
+            this.onEndSorteoWeb_InscripcionParticipanteDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSorteoWeb_InscripcionParticipante);
         }
         if ((this.onSorteoWeb_InscripcionParticipanteCompletedDelegate == null)) {
             this.onSorteoWeb_InscripcionParticipanteCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSorteoWeb_InscripcionParticipanteCompleted);
@@ -280,12 +280,12 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    System.IAsyncResult Cartera.Service.IServicioWebBravibexGeneral.BeginSorteoWeb_ObtenerFechaSorteo(System.AsyncCallback callback, object asyncState) {
+    System.IAsyncResult IServicioWebBravibexGeneral.BeginSorteoWeb_ObtenerFechaSorteo(System.AsyncCallback callback, object asyncState) {
         return base.Channel.BeginSorteoWeb_ObtenerFechaSorteo(callback, asyncState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    Entidades.Generales32[] Cartera.Service.IServicioWebBravibexGeneral.EndSorteoWeb_ObtenerFechaSorteo(System.IAsyncResult result) {
+    Entidades.Generales32[] IServicioWebBravibexGeneral.EndSorteoWeb_ObtenerFechaSorteo(System.IAsyncResult result) {
         return base.Channel.EndSorteoWeb_ObtenerFechaSorteo(result);
     }
     
@@ -294,20 +294,20 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     /// passes null for it.
     /// </summary>
     private System.IAsyncResult OnBeginSorteoWeb_ObtenerFechaSorteo(object[] inValues, System.AsyncCallback callback, object asyncState) {
-        return ((Cartera.Service.IServicioWebBravibexGeneral)(this)).BeginSorteoWeb_ObtenerFechaSorteo(callback, asyncState);
+        return ((IServicioWebBravibexGeneral)(this)).BeginSorteoWeb_ObtenerFechaSorteo(callback, asyncState);
     }
     
     private object[] OnEndSorteoWeb_ObtenerFechaSorteo(System.IAsyncResult result) {
         // The Generales32 array is wrapped whole, in the same way as the participant array above.
-        Entidades.Generales32[] retVal = ((Cartera.Service.IServicioWebBravibexGeneral)(this)).EndSorteoWeb_ObtenerFechaSorteo(result);
+        Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndSorteoWeb_ObtenerFechaSorteo(result);
         return new object[] {
                 retVal};
     }
     
     private void OnSorteoWeb_ObtenerFechaSorteoCompleted(object state) {
         if ((this.SorteoWeb_ObtenerFechaSorteoCompleted != null)) {
-            System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
-            this.SorteoWeb_ObtenerFechaSorteoCompleted(this, new Cartera.Service.SorteoWeb_ObtenerFechaSorteoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+            this.SorteoWeb_ObtenerFechaSorteoCompleted(this, new SorteoWeb_ObtenerFechaSorteoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -317,10 +317,10 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     
     public void SorteoWeb_ObtenerFechaSorteoAsync(object userState) {
         if ((this.onBeginSorteoWeb_ObtenerFechaSorteoDelegate == null)) {
-            this.onBeginSorteoWeb_ObtenerFechaSorteoDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSorteoWeb_ObtenerFechaSorteo);
+            this.onBeginSorteoWeb_ObtenerFechaSorteoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSorteoWeb_ObtenerFechaSorteo);
         }
         if ((this.onEndSorteoWeb_ObtenerFechaSorteoDelegate == null)) {
-            this.onEndSorteoWeb_ObtenerFechaSorteoDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSorteoWeb_ObtenerFechaSorteo);
+            this.onEndSorteoWeb_ObtenerFechaSorteoDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSorteoWeb_ObtenerFechaSorteo);
         }
         if ((this.onSorteoWeb_ObtenerFechaSorteoCompletedDelegate == null)) {
             this.onSorteoWeb_ObtenerFechaSorteoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSorteoWeb_ObtenerFechaSorteoCompleted);
@@ -332,12 +332,12 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    System.IAsyncResult Cartera.Service.IServicioWebBravibexGeneral.BeginSorteoWeb_Empleados_AgregarParticipante(long NoDocumentoEmpleado, string NombreEmpleado, long NoDocumentoParticipante, int Parentesco, string Nombre1, string Nombre2, string Apellido1, string Apellido2, string Instagram, short Empresa, short Dpto_Id, int Ciudad_Id, string Sede, long Telefono, int Participante_TipoDoc, System.AsyncCallback callback, object asyncState) {
+    System.IAsyncResult IServicioWebBravibexGeneral.BeginSorteoWeb_Empleados_AgregarParticipante(long NoDocumentoEmpleado, string NombreEmpleado, long NoDocumentoParticipante, int Parentesco, string Nombre1, string Nombre2, string Apellido1, string Apellido2, string Instagram, short Empresa, short Dpto_Id, int Ciudad_Id, string Sede, long Telefono, int Participante_TipoDoc, System.AsyncCallback callback, object asyncState) {
         return base.Channel.BeginSorteoWeb_Empleados_AgregarParticipante(NoDocumentoEmpleado, NombreEmpleado, NoDocumentoParticipante, Parentesco, Nombre1, Nombre2, Apellido1, Apellido2, Instagram, Empresa, Dpto_Id, Ciudad_Id, Sede, Telefono, Participante_TipoDoc, callback, asyncState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    int Cartera.Service.IServicioWebBravibexGeneral.EndSorteoWeb_Empleados_AgregarParticipante(System.IAsyncResult result) {
+    int IServicioWebBravibexGeneral.EndSorteoWeb_Empleados_AgregarParticipante(System.IAsyncResult result) {
         return base.Channel.EndSorteoWeb_Empleados_AgregarParticipante(result);
     }
     
@@ -365,19 +365,19 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         long Telefono = ((long)(inValues[13]));
         // Participante_TipoDoc sits last, at index 14, and must be a boxed int.
         int Participante_TipoDoc = ((int)(inValues[14]));
-        return ((Cartera.Service.IServicioWebBravibexGeneral)(this)).BeginSorteoWeb_Empleados_AgregarParticipante(NoDocumentoEmpleado, NombreEmpleado, NoDocumentoParticipante, Parentesco, Nombre1, Nombre2, Apellido1, Apellido2, Instagram, Empresa, Dpto_Id, Ciudad_Id, Sede, Telefono, Participante_TipoDoc, callback, asyncState);
+        return ((IServicioWebBravibexGeneral)(this)).BeginSorteoWeb_Empleados_AgregarParticipante(NoDocumentoEmpleado, NombreEmpleado, NoDocumentoParticipante, Parentesco, Nombre1, Nombre2, Apellido1, Apellido2, Instagram, Empresa, Dpto_Id, Ciudad_Id, Sede, Telefono, Participante_TipoDoc, callback, asyncState);
     }
     
     private object[] OnEndSorteoWeb_Empleados_AgregarParticipante(System.IAsyncResult result) {
-        int retVal = ((Cartera.Service.IServicioWebBravibexGeneral)(this)).EndSorteoWeb_Empleados_AgregarParticipante(result);
+        int retVal = ((IServicioWebBravibexGeneral)(this)).EndSorteoWeb_Empleados_AgregarParticipante(result);
         return new object[] {
                 retVal};
     }
     
     private void OnSorteoWeb_Empleados_AgregarParticipanteCompleted(object state) {
         if ((this.SorteoWeb_Empleados_AgregarParticipanteCompleted != null)) {
-            System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
-            this.SorteoWeb_Empleados_AgregarParticipanteCompleted(this, new Cartera.Service.SorteoWeb_Empleados_AgregarParticipanteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+            this.SorteoWeb_Empleados_AgregarParticipanteCompleted(this, new SorteoWeb_Empleados_AgregarParticipanteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -387,10 +387,10 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     
     public void SorteoWeb_Empleados_AgregarParticipanteAsync(long NoDocumentoEmpleado, string NombreEmpleado, long NoDocumentoParticipante, int Parentesco, string Nombre1, string Nombre2, string Apellido1, string Apellido2, string Instagram, short Empresa, short Dpto_Id, int Ciudad_Id, string Sede, long Telefono, int Participante_TipoDoc, object userState) {
         if ((this.onBeginSorteoWeb_Empleados_AgregarParticipanteDelegate == null)) {
-            this.onBeginSorteoWeb_Empleados_AgregarParticipanteDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSorteoWeb_Empleados_AgregarParticipante);
+            this.onBeginSorteoWeb_Empleados_AgregarParticipanteDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSorteoWeb_Empleados_AgregarParticipante);
         }
         if ((this.onEndSorteoWeb_Empleados_AgregarParticipanteDelegate == null)) {
-            this.onEndSorteoWeb_Empleados_AgregarParticipanteDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSorteoWeb_Empleados_AgregarParticipante);
+            this.onEndSorteoWeb_Empleados_AgregarParticipanteDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSorteoWeb_Empleados_AgregarParticipante);
         }
         if ((this.onSorteoWeb_Empleados_AgregarParticipanteCompletedDelegate == null)) {
             this.onSorteoWeb_Empleados_AgregarParticipanteCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSorteoWeb_Empleados_AgregarParticipanteCompleted);
@@ -418,31 +418,31 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    System.IAsyncResult Cartera.Service.IServicioWebBravibexGeneral.BeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(long Cuenta, System.AsyncCallback callback, object asyncState) {
+    System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(long Cuenta, System.AsyncCallback callback, object asyncState) {
         return base.Channel.BeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(Cuenta, callback, asyncState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    Entidades.Ofdb_ValorTCOyEnvioDTO Cartera.Service.IServicioWebBravibexGeneral.EndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(System.IAsyncResult result) {
+    Entidades.Ofdb_ValorTCOyEnvioDTO IServicioWebBravibexGeneral.EndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(System.IAsyncResult result) {
         return base.Channel.EndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(result);
     }
     
     private System.IAsyncResult OnBeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(object[] inValues, System.AsyncCallback callback, object asyncState) {
         // Cuenta must arrive as a boxed long at index 0.
         long Cuenta = ((long)(inValues[0]));
-        return ((Cartera.Service.IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(Cuenta, callback, asyncState);
+        return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(Cuenta, callback, asyncState);
     }
     
     private object[] OnEndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(System.IAsyncResult result) {
-        Entidades.Ofdb_ValorTCOyEnvioDTO retVal = ((Cartera.Service.IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(result);
+        Entidades.Ofdb_ValorTCOyEnvioDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio(result);
         return new object[] {
                 retVal};
     }
     
     private void OnOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioCompleted(object state) {
         if ((this.Ofdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioCompleted != null)) {
-            System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
-            this.Ofdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioCompleted(this, new Cartera.Service.Ofdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+            this.Ofdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioCompleted(this, new Ofdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -452,10 +452,10 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     
     public void Ofdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioAsync(long Cuenta, object userState) {
         if ((this.onBeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioDelegate == null)) {
-            this.onBeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio);
+            this.onBeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio);
         }
         if ((this.onEndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioDelegate == null)) {
-            this.onEndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioDelegate = new System.ServiceModel.ClientBase<Cartera.Service.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio);
+            this.onEndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_Envio);
         }
         if ((this.onOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioCompletedDelegate == null)) {
             this.onOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfdb_Cartera_Seguimiento_ObtenerValorALBEVEL_EnvioCompleted);
@@ -467,12 +467,12 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    System.IAsyncResult Cartera.Service.IServicioWebBravibexGeneral.BeginWebdb_Sorteo_ValidarAfiliado(long Cedula, System.AsyncCallback callback, object asyncState) {
+    System.IAsyncResult IServicioWebBravibexGeneral.BeginWebdb_Sorteo_ValidarAfiliado(long Cedula, System.AsyncCallback callback, object asyncState) {
         return base.Channel.BeginWebdb_Sorteo_ValidarAfiliado(Cedula, callback, asyncState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    Entidades.Generales64 Cartera.Service.IServicioWebBravibexGeneral.EndWebdb_Sorteo_ValidarAfiliado(System.IAsyncResult result) {
+    Entidades.Generales64 IServicioWebBravibexGeneral.EndWebdb_Sorteo_ValidarAfiliado(System.IAsyncResult result) {
         return base.Channel.EndWebdb_Sorteo_ValidarAfiliado(result);
     }
     
@@ -480,13 +480,13 @@ public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.Clie
         // Cedula must arrive as a boxed long at index 0, like the other single-key lookups in this
         // class.
         long Cedula = ((long)(inValues[0]));
-        return ((Cartera.Service.IServicioWebBravibexGeneral)(this)).BeginWebdb_Sorteo_ValidarAfiliado(Cedula, callback, asyncState);
+        return ((IServicioWebBravibexGeneral)(this)).BeginWebdb_Sorteo_ValidarAfiliado(Cedula, callback, asyncState);
     }
     
     private object[] OnEndWebdb_Sorteo_ValidarAfiliado(System.IAsyncResult result) {
         // The Generales64 result is returned as the only element of the array, as in every other
         // operation here.
-        Entidades.Generales64 retVal = ((Cartera.Service.IServicioWebBravibexGeneral)(this)).EndWebdb_Sorteo_ValidarAfiliado(result);
+        Entidades.Generales64 retVal = ((IServicioWebBravibexGeneral)(this)).EndWebdb_Sorteo_ValidarAfiliado(result);
         return new object[] {
                 retVal};
     }

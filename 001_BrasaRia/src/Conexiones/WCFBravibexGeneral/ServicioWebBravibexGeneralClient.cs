@@ -1,4 +1,4 @@
-namespace Conexiones.WCFBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
     
     
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
@@ -72,7 +72,7 @@ namespace Conexiones.WCFBravibexGeneral {
         /// Pairs with the begin call above and must receive the IAsyncResult that call returned.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Conexiones.WCFBravibexGeneral.Entidades.InformacionGeneral[] IServicioWebBravibexGeneral.EndConsultar_CuentaInformacionGeneral(System.IAsyncResult result) {
+        Entidades.InformacionGeneral[] IServicioWebBravibexGeneral.EndConsultar_CuentaInformacionGeneral(System.IAsyncResult result) {
             // Throws the fault or communication error of the call. When it is reached through
             // OnEnd, ClientBase catches that exception and passes it to the completion handler as
             // Error instead.
@@ -95,7 +95,7 @@ namespace Conexiones.WCFBravibexGeneral {
         /// Runs inside ClientBase once the reply arrives, before the completion callback is posted.
         /// </summary>
         private object[] OnEndConsultar_CuentaInformacionGeneral(System.IAsyncResult result) {
-            Conexiones.WCFBravibexGeneral.Entidades.InformacionGeneral[] retVal = ((IServicioWebBravibexGeneral)(this)).EndConsultar_CuentaInformacionGeneral(result);
+            Entidades.InformacionGeneral[] retVal = ((IServicioWebBravibexGeneral)(this)).EndConsultar_CuentaInformacionGeneral(result);
             // EndOperationDelegate must return object[], so the typed array is wrapped as the
             // single element at index 0. This is the e.Results that the completion handler
             // receives.
@@ -144,7 +144,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Conexiones.WCFBravibexGeneral.Entidades.Beneficiarios[] IServicioWebBravibexGeneral.EndConsultar_BeneficiariosCuenta(System.IAsyncResult result) {
+        Entidades.Beneficiarios[] IServicioWebBravibexGeneral.EndConsultar_BeneficiariosCuenta(System.IAsyncResult result) {
             return base.Channel.EndConsultar_BeneficiariosCuenta(result);
         }
         
@@ -154,7 +154,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         private object[] OnEndConsultar_BeneficiariosCuenta(System.IAsyncResult result) {
-            Conexiones.WCFBravibexGeneral.Entidades.Beneficiarios[] retVal = ((IServicioWebBravibexGeneral)(this)).EndConsultar_BeneficiariosCuenta(result);
+            Entidades.Beneficiarios[] retVal = ((IServicioWebBravibexGeneral)(this)).EndConsultar_BeneficiariosCuenta(result);
             return new object[] {
                     retVal};
         }
@@ -203,7 +203,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Conexiones.WCFBravibexGeneral.Entidades.CuentaMovimientosPagos[] IServicioWebBravibexGeneral.EndConsultar_CuentaMovimientosPagos(System.IAsyncResult result) {
+        Entidades.CuentaMovimientosPagos[] IServicioWebBravibexGeneral.EndConsultar_CuentaMovimientosPagos(System.IAsyncResult result) {
             return base.Channel.EndConsultar_CuentaMovimientosPagos(result);
         }
         
@@ -216,7 +216,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         private object[] OnEndConsultar_CuentaMovimientosPagos(System.IAsyncResult result) {
-            Conexiones.WCFBravibexGeneral.Entidades.CuentaMovimientosPagos[] retVal = ((IServicioWebBravibexGeneral)(this)).EndConsultar_CuentaMovimientosPagos(result);
+            Entidades.CuentaMovimientosPagos[] retVal = ((IServicioWebBravibexGeneral)(this)).EndConsultar_CuentaMovimientosPagos(result);
             return new object[] {
                     retVal};
         }
@@ -264,7 +264,7 @@ namespace Conexiones.WCFBravibexGeneral {
         /// ordering done here.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Conexiones.WCFBravibexGeneral.Entidades.CuentaDetallePayU[] IServicioWebBravibexGeneral.EndcuentaDetallesPayU(System.IAsyncResult result) {
+        Entidades.CuentaDetallePayU[] IServicioWebBravibexGeneral.EndcuentaDetallesPayU(System.IAsyncResult result) {
             return base.Channel.EndcuentaDetallesPayU(result);
         }
         
@@ -276,7 +276,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         private object[] OnEndcuentaDetallesPayU(System.IAsyncResult result) {
-            Conexiones.WCFBravibexGeneral.Entidades.CuentaDetallePayU[] retVal = ((IServicioWebBravibexGeneral)(this)).EndcuentaDetallesPayU(result);
+            Entidades.CuentaDetallePayU[] retVal = ((IServicioWebBravibexGeneral)(this)).EndcuentaDetallesPayU(result);
             return new object[] {
                     retVal};
         }
@@ -325,7 +325,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Conexiones.WCFBravibexGeneral.Entidades.CuentaNumeroCelular[] IServicioWebBravibexGeneral.EndCuentaNumeroCelularConsultar(System.IAsyncResult result) {
+        Entidades.CuentaNumeroCelular[] IServicioWebBravibexGeneral.EndCuentaNumeroCelularConsultar(System.IAsyncResult result) {
             return base.Channel.EndCuentaNumeroCelularConsultar(result);
         }
         
@@ -339,7 +339,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         private object[] OnEndCuentaNumeroCelularConsultar(System.IAsyncResult result) {
-            Conexiones.WCFBravibexGeneral.Entidades.CuentaNumeroCelular[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCuentaNumeroCelularConsultar(result);
+            Entidades.CuentaNumeroCelular[] retVal = ((IServicioWebBravibexGeneral)(this)).EndCuentaNumeroCelularConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -384,7 +384,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Conexiones.WCFBravibexGeneral.Entidades.CuentaDireccionUbicacion[] IServicioWebBravibexGeneral.EndcuentaDireccionConsultar(System.IAsyncResult result) {
+        Entidades.CuentaDireccionUbicacion[] IServicioWebBravibexGeneral.EndcuentaDireccionConsultar(System.IAsyncResult result) {
             return base.Channel.EndcuentaDireccionConsultar(result);
         }
         
@@ -394,7 +394,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         private object[] OnEndcuentaDireccionConsultar(System.IAsyncResult result) {
-            Conexiones.WCFBravibexGeneral.Entidades.CuentaDireccionUbicacion[] retVal = ((IServicioWebBravibexGeneral)(this)).EndcuentaDireccionConsultar(result);
+            Entidades.CuentaDireccionUbicacion[] retVal = ((IServicioWebBravibexGeneral)(this)).EndcuentaDireccionConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -446,7 +446,7 @@ namespace Conexiones.WCFBravibexGeneral {
         /// tell the two results apart by which event fired.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Conexiones.WCFBravibexGeneral.Entidades.InformacionGeneral[] IServicioWebBravibexGeneral.EndAfiliadosBravibex_CuentaDatosPayU(System.IAsyncResult result) {
+        Entidades.InformacionGeneral[] IServicioWebBravibexGeneral.EndAfiliadosBravibex_CuentaDatosPayU(System.IAsyncResult result) {
             return base.Channel.EndAfiliadosBravibex_CuentaDatosPayU(result);
         }
         
@@ -456,7 +456,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         private object[] OnEndAfiliadosBravibex_CuentaDatosPayU(System.IAsyncResult result) {
-            Conexiones.WCFBravibexGeneral.Entidades.InformacionGeneral[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAfiliadosBravibex_CuentaDatosPayU(result);
+            Entidades.InformacionGeneral[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAfiliadosBravibex_CuentaDatosPayU(result);
             return new object[] {
                     retVal};
         }
@@ -508,7 +508,7 @@ namespace Conexiones.WCFBravibexGeneral {
         /// result type. Keep the handlers for the three events separate.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Conexiones.WCFBravibexGeneral.Entidades.InformacionGeneral[] IServicioWebBravibexGeneral.EndAfiliadosBravibex_CuentaInformacionGeneral(System.IAsyncResult result) {
+        Entidades.InformacionGeneral[] IServicioWebBravibexGeneral.EndAfiliadosBravibex_CuentaInformacionGeneral(System.IAsyncResult result) {
             return base.Channel.EndAfiliadosBravibex_CuentaInformacionGeneral(result);
         }
         
@@ -518,7 +518,7 @@ namespace Conexiones.WCFBravibexGeneral {
         }
         
         private object[] OnEndAfiliadosBravibex_CuentaInformacionGeneral(System.IAsyncResult result) {
-            Conexiones.WCFBravibexGeneral.Entidades.InformacionGeneral[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAfiliadosBravibex_CuentaInformacionGeneral(result);
+            Entidades.InformacionGeneral[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAfiliadosBravibex_CuentaInformacionGeneral(result);
             return new object[] {
                     retVal};
         }
@@ -573,7 +573,7 @@ namespace Conexiones.WCFBravibexGeneral {
         /// lookups.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Conexiones.WCFBravibexGeneral.Entidades.Generales64[] IServicioWebBravibexGeneral.EndAfiliadosBravibex_CuentasxCedula(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndAfiliadosBravibex_CuentasxCedula(System.IAsyncResult result) {
             return base.Channel.EndAfiliadosBravibex_CuentasxCedula(result);
         }
         

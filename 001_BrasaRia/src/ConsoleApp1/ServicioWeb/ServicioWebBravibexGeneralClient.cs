@@ -1,4 +1,4 @@
-namespace ConsoleApp1.ServicioWeb 
+namespace ServicioWebBravibexGeneral 
 { 
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         

@@ -1,4 +1,4 @@
-namespace FenroNix.ServiceReference1 {
+namespace ServicioWebBravibexGeneral {
     using System;
 
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {

@@ -1,4 +1,4 @@
-namespace FenroNix_Servicios.Servicios {
+namespace ServicioWebBravibexGeneral {
     
     
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
@@ -61,7 +61,7 @@ namespace FenroNix_Servicios.Servicios {
         /// IServicioWebBravibexGeneral reference.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.BeginWeb_EmpresaOficina_PlanillaDetalle_Insertar(long Planilla, long ValorPlanilla, long UsuarioGraba, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWeb_EmpresaOficina_PlanillaDetalle_Insertar(long Planilla, long ValorPlanilla, long UsuarioGraba, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWeb_EmpresaOficina_PlanillaDetalle_Insertar(Planilla, ValorPlanilla, UsuarioGraba, callback, asyncState);
         }
         
@@ -70,7 +70,7 @@ namespace FenroNix_Servicios.Servicios {
         /// the int result is defined by the service.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.EndWeb_EmpresaOficina_PlanillaDetalle_Insertar(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWeb_EmpresaOficina_PlanillaDetalle_Insertar(System.IAsyncResult result) {
             return base.Channel.EndWeb_EmpresaOficina_PlanillaDetalle_Insertar(result);
         }
         
@@ -85,7 +85,7 @@ namespace FenroNix_Servicios.Servicios {
             long Planilla = ((long)(inValues[0]));
             long ValorPlanilla = ((long)(inValues[1]));
             long UsuarioGraba = ((long)(inValues[2]));
-            return ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).BeginWeb_EmpresaOficina_PlanillaDetalle_Insertar(Planilla, ValorPlanilla, UsuarioGraba, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWeb_EmpresaOficina_PlanillaDetalle_Insertar(Planilla, ValorPlanilla, UsuarioGraba, callback, asyncState);
         }
         
         /// <summary>
@@ -94,7 +94,7 @@ namespace FenroNix_Servicios.Servicios {
         /// instead.
         /// </summary>
         private object[] OnEndWeb_EmpresaOficina_PlanillaDetalle_Insertar(System.IAsyncResult result) {
-            int retVal = ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).EndWeb_EmpresaOficina_PlanillaDetalle_Insertar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndWeb_EmpresaOficina_PlanillaDetalle_Insertar(result);
             return new object[] {
                     retVal};
         }
@@ -140,12 +140,12 @@ namespace FenroNix_Servicios.Servicios {
         /// them, including cuentaNumero and the amounts.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.BeginWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(long planilla, int tipoPago, short codigoBanco, string cuentaNumero, long numeroPago, System.DateTime pagoFecha, long valorPago, long usuario, long oficina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(long planilla, int tipoPago, short codigoBanco, string cuentaNumero, long numeroPago, System.DateTime pagoFecha, long valorPago, long usuario, long oficina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(planilla, tipoPago, codigoBanco, cuentaNumero, numeroPago, pagoFecha, valorPago, usuario, oficina, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.EndWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(System.IAsyncResult result) {
             return base.Channel.EndWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(result);
         }
         
@@ -171,14 +171,14 @@ namespace FenroNix_Servicios.Servicios {
             long valorPago = ((long)(inValues[6]));
             long usuario = ((long)(inValues[7]));
             long oficina = ((long)(inValues[8]));
-            return ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).BeginWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(planilla, tipoPago, codigoBanco, cuentaNumero, numeroPago, pagoFecha, valorPago, usuario, oficina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(planilla, tipoPago, codigoBanco, cuentaNumero, numeroPago, pagoFecha, valorPago, usuario, oficina, callback, asyncState);
         }
         
         /// <summary>
         /// The single int from the service becomes element 0 of Results.
         /// </summary>
         private object[] OnEndWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(System.IAsyncResult result) {
-            int retVal = ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).EndWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndWebEmpresas_OficinasPlanillas_Insertar_OtrosDocumentosPagos(result);
             return new object[] {
                     retVal};
         }
@@ -228,12 +228,12 @@ namespace FenroNix_Servicios.Servicios {
         /// requested.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.BeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(long Planilla, long Usuario_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(long Planilla, long Usuario_Id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(Planilla, Usuario_Id, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.EndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(System.IAsyncResult result) {
             return base.Channel.EndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(result);
         }
         
@@ -244,11 +244,11 @@ namespace FenroNix_Servicios.Servicios {
         private System.IAsyncResult OnBeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Planilla = ((long)(inValues[0]));
             long Usuario_Id = ((long)(inValues[1]));
-            return ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).BeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(Planilla, Usuario_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(Planilla, Usuario_Id, callback, asyncState);
         }
         
         private object[] OnEndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(System.IAsyncResult result) {
-            int retVal = ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).EndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago(result);
             return new object[] {
                     retVal};
         }
@@ -292,12 +292,12 @@ namespace FenroNix_Servicios.Servicios {
         /// the service. Keep the two pairs distinct when editing.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.BeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(long Planilla, long Usuario_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(long Planilla, long Usuario_Id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(Planilla, Usuario_Id, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.EndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(System.IAsyncResult result) {
             return base.Channel.EndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(result);
         }
         
@@ -308,11 +308,11 @@ namespace FenroNix_Servicios.Servicios {
         private System.IAsyncResult OnBeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Planilla = ((long)(inValues[0]));
             long Usuario_Id = ((long)(inValues[1]));
-            return ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).BeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(Planilla, Usuario_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(Planilla, Usuario_Id, callback, asyncState);
         }
         
         private object[] OnEndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(System.IAsyncResult result) {
-            int retVal = ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).EndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndWebEmpresas_OficinasPlanillas_ActualizarEstadoPago_NoAprobado(result);
             return new object[] {
                     retVal};
         }
@@ -354,26 +354,26 @@ namespace FenroNix_Servicios.Servicios {
         /// without them.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.BeginEmpresaConsultarReferenciaPayU(long planillaNumero, long cedula, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginEmpresaConsultarReferenciaPayU(long planillaNumero, long cedula, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginEmpresaConsultarReferenciaPayU(planillaNumero, cedula, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.PayU_ReferenciaDTO[] FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.EndEmpresaConsultarReferenciaPayU(System.IAsyncResult result) {
+        Entidades.PayU_ReferenciaDTO[] IServicioWebBravibexGeneral.EndEmpresaConsultarReferenciaPayU(System.IAsyncResult result) {
             return base.Channel.EndEmpresaConsultarReferenciaPayU(result);
         }
         
         private System.IAsyncResult OnBeginEmpresaConsultarReferenciaPayU(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long planillaNumero = ((long)(inValues[0]));
             long cedula = ((long)(inValues[1]));
-            return ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).BeginEmpresaConsultarReferenciaPayU(planillaNumero, cedula, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginEmpresaConsultarReferenciaPayU(planillaNumero, cedula, callback, asyncState);
         }
         
         /// <summary>
         /// The whole array is stored as the single element of Results, not spread into it.
         /// </summary>
         private object[] OnEndEmpresaConsultarReferenciaPayU(System.IAsyncResult result) {
-            Entidades.PayU_ReferenciaDTO[] retVal = ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).EndEmpresaConsultarReferenciaPayU(result);
+            Entidades.PayU_ReferenciaDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndEmpresaConsultarReferenciaPayU(result);
             return new object[] {
                     retVal};
         }
@@ -413,12 +413,12 @@ namespace FenroNix_Servicios.Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.BeginWebEmpresas_login(long PersonaDocumento, string Pass, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWebEmpresas_login(long PersonaDocumento, string Pass, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWebEmpresas_login(PersonaDocumento, Pass, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.UsuarioDTO FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.EndWebEmpresas_login(System.IAsyncResult result) {
+        Entidades.UsuarioDTO IServicioWebBravibexGeneral.EndWebEmpresas_login(System.IAsyncResult result) {
             return base.Channel.EndWebEmpresas_login(result);
         }
         
@@ -428,11 +428,11 @@ namespace FenroNix_Servicios.Servicios {
             long PersonaDocumento = ((long)(inValues[0]));
             // The password is passed through unchanged and sent as given.
             string Pass = ((string)(inValues[1]));
-            return ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).BeginWebEmpresas_login(PersonaDocumento, Pass, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWebEmpresas_login(PersonaDocumento, Pass, callback, asyncState);
         }
         
         private object[] OnEndWebEmpresas_login(System.IAsyncResult result) {
-            Entidades.UsuarioDTO retVal = ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).EndWebEmpresas_login(result);
+            Entidades.UsuarioDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndWebEmpresas_login(result);
             return new object[] {
                     retVal};
         }
@@ -474,12 +474,12 @@ namespace FenroNix_Servicios.Servicios {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.BeginWeb_Empresas_ConsultaBancos(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginWeb_Empresas_ConsultaBancos(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginWeb_Empresas_ConsultaBancos(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.BancosDTO[] FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral.EndWeb_Empresas_ConsultaBancos(System.IAsyncResult result) {
+        Entidades.BancosDTO[] IServicioWebBravibexGeneral.EndWeb_Empresas_ConsultaBancos(System.IAsyncResult result) {
             return base.Channel.EndWeb_Empresas_ConsultaBancos(result);
         }
         
@@ -487,14 +487,14 @@ namespace FenroNix_Servicios.Servicios {
         /// inValues is ignored because this operation takes no arguments.
         /// </summary>
         private System.IAsyncResult OnBeginWeb_Empresas_ConsultaBancos(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).BeginWeb_Empresas_ConsultaBancos(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginWeb_Empresas_ConsultaBancos(callback, asyncState);
         }
         
         /// <summary>
         /// The bank list becomes element 0 of Results and is handed on unchanged.
         /// </summary>
         private object[] OnEndWeb_Empresas_ConsultaBancos(System.IAsyncResult result) {
-            Entidades.BancosDTO[] retVal = ((FenroNix_Servicios.Servicios.IServicioWebBravibexGeneral)(this)).EndWeb_Empresas_ConsultaBancos(result);
+            Entidades.BancosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndWeb_Empresas_ConsultaBancos(result);
             return new object[] {
                     retVal};
         }

@@ -1,8 +1,6 @@
-namespace Service.BrasaRia {
+namespace ServicioWebBravibexGeneral {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         public void Cartera_Alistamiento_ModificarReciboAsync(long Recibo, int Tipo, long NvaCuenta, int NvoValor, long Usuario) {

@@ -1,7 +1,7 @@
-namespace Servicios.ServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>, Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         /// <summary>
         /// Forwards with a null userState. Completed events from overlapping calls made this way
@@ -36,7 +36,7 @@ namespace Servicios.ServicioWebBravibexGeneral {
         /// straight to the channel, so the event-based Async methods are the usual entry point.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        global::System.IAsyncResult Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginAPPFunerariaServicioNoTomar(long servicio_Id, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult IServicioWebBravibexGeneral.BeginAPPFunerariaServicioNoTomar(long servicio_Id, global::System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAPPFunerariaServicioNoTomar(servicio_Id, callback, asyncState);
         }
         
@@ -45,7 +45,7 @@ namespace Servicios.ServicioWebBravibexGeneral {
         /// service surface here as exceptions, which the async wrapper turns into Error.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        short Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndAPPFunerariaServicioNoTomar(global::System.IAsyncResult result) {
+        short IServicioWebBravibexGeneral.EndAPPFunerariaServicioNoTomar(global::System.IAsyncResult result) {
             return base.Channel.EndAPPFunerariaServicioNoTomar(result);
         }
         
@@ -57,7 +57,7 @@ namespace Servicios.ServicioWebBravibexGeneral {
             long servicio_Id = ((long)(inValues[0]));
             // The cast to the interface is needed because Begin and End are implemented
             // explicitly; without it this call would not compile against this class.
-            return ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginAPPFunerariaServicioNoTomar(servicio_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAPPFunerariaServicioNoTomar(servicio_Id, callback, asyncState);
         }
         
         /// <summary>
@@ -65,7 +65,7 @@ namespace Servicios.ServicioWebBravibexGeneral {
         /// array, which becomes e.Results for the completed event args.
         /// </summary>
         private object[] OnEndAPPFunerariaServicioNoTomar(global::System.IAsyncResult result) {
-            short retVal = ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndAPPFunerariaServicioNoTomar(result);
+            short retVal = ((IServicioWebBravibexGeneral)(this)).EndAPPFunerariaServicioNoTomar(result);
             return new object[] {
                     retVal};
         }
@@ -118,22 +118,22 @@ namespace Servicios.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        global::System.IAsyncResult Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginAdministrativoServiciosHomenajeFNUConsultar(long servicioId, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoServiciosHomenajeFNUConsultar(long servicioId, global::System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAdministrativoServiciosHomenajeFNUConsultar(servicioId, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndAdministrativoServiciosHomenajeFNUConsultar(global::System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndAdministrativoServiciosHomenajeFNUConsultar(global::System.IAsyncResult result) {
             return base.Channel.EndAdministrativoServiciosHomenajeFNUConsultar(result);
         }
         
         private global::System.IAsyncResult OnBeginAdministrativoServiciosHomenajeFNUConsultar(object[] inValues, global::System.AsyncCallback callback, object asyncState) {
             long servicioId = ((long)(inValues[0]));
-            return ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginAdministrativoServiciosHomenajeFNUConsultar(servicioId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoServiciosHomenajeFNUConsultar(servicioId, callback, asyncState);
         }
         
         private object[] OnEndAdministrativoServiciosHomenajeFNUConsultar(global::System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndAdministrativoServiciosHomenajeFNUConsultar(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoServiciosHomenajeFNUConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -166,12 +166,12 @@ namespace Servicios.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        global::System.IAsyncResult Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginAdministrativoServicioFolioHomenajeIngresar(long folioId, string ejecutor, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoServicioFolioHomenajeIngresar(long folioId, string ejecutor, global::System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAdministrativoServicioFolioHomenajeIngresar(folioId, ejecutor, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndAdministrativoServicioFolioHomenajeIngresar(global::System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndAdministrativoServicioFolioHomenajeIngresar(global::System.IAsyncResult result) {
             return base.Channel.EndAdministrativoServicioFolioHomenajeIngresar(result);
         }
         
@@ -179,11 +179,11 @@ namespace Servicios.ServicioWebBravibexGeneral {
             long folioId = ((long)(inValues[0]));
             // Casting null to string succeeds, so a null ejecutor reaches the channel as null.
             string ejecutor = ((string)(inValues[1]));
-            return ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginAdministrativoServicioFolioHomenajeIngresar(folioId, ejecutor, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoServicioFolioHomenajeIngresar(folioId, ejecutor, callback, asyncState);
         }
         
         private object[] OnEndAdministrativoServicioFolioHomenajeIngresar(global::System.IAsyncResult result) {
-            int retVal = ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndAdministrativoServicioFolioHomenajeIngresar(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoServicioFolioHomenajeIngresar(result);
             return new object[] {
                     retVal};
         }
@@ -226,22 +226,22 @@ namespace Servicios.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        global::System.IAsyncResult Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginAdministrativoSFHomenajeServicioDatosConsultar(long servicioId, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoSFHomenajeServicioDatosConsultar(long servicioId, global::System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAdministrativoSFHomenajeServicioDatosConsultar(servicioId, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndAdministrativoSFHomenajeServicioDatosConsultar(global::System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndAdministrativoSFHomenajeServicioDatosConsultar(global::System.IAsyncResult result) {
             return base.Channel.EndAdministrativoSFHomenajeServicioDatosConsultar(result);
         }
         
         private global::System.IAsyncResult OnBeginAdministrativoSFHomenajeServicioDatosConsultar(object[] inValues, global::System.AsyncCallback callback, object asyncState) {
             long servicioId = ((long)(inValues[0]));
-            return ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginAdministrativoSFHomenajeServicioDatosConsultar(servicioId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoSFHomenajeServicioDatosConsultar(servicioId, callback, asyncState);
         }
         
         private object[] OnEndAdministrativoSFHomenajeServicioDatosConsultar(global::System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndAdministrativoSFHomenajeServicioDatosConsultar(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoSFHomenajeServicioDatosConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -273,12 +273,12 @@ namespace Servicios.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        global::System.IAsyncResult Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginSFGrupoIPPConsultar(long nitEmpresa, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult IServicioWebBravibexGeneral.BeginSFGrupoIPPConsultar(long nitEmpresa, global::System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSFGrupoIPPConsultar(nitEmpresa, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndSFGrupoIPPConsultar(global::System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndSFGrupoIPPConsultar(global::System.IAsyncResult result) {
             return base.Channel.EndSFGrupoIPPConsultar(result);
         }
         
@@ -286,11 +286,11 @@ namespace Servicios.ServicioWebBravibexGeneral {
             // nitEmpresa is unboxed as long, matching the long parameter of
             // SFGrupoIPPConsultarAsync.
             long nitEmpresa = ((long)(inValues[0]));
-            return ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginSFGrupoIPPConsultar(nitEmpresa, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginSFGrupoIPPConsultar(nitEmpresa, callback, asyncState);
         }
         
         private object[] OnEndSFGrupoIPPConsultar(global::System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndSFGrupoIPPConsultar(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndSFGrupoIPPConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -322,12 +322,12 @@ namespace Servicios.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        global::System.IAsyncResult Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginCementarioVirtualDescargaPayUOrdenInsertar(int servicioId, long cedula, string nombresCompletos, string correoElectronico, long celular, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult IServicioWebBravibexGeneral.BeginCementarioVirtualDescargaPayUOrdenInsertar(int servicioId, long cedula, string nombresCompletos, string correoElectronico, long celular, global::System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCementarioVirtualDescargaPayUOrdenInsertar(servicioId, cedula, nombresCompletos, correoElectronico, celular, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        long Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndCementarioVirtualDescargaPayUOrdenInsertar(global::System.IAsyncResult result) {
+        long IServicioWebBravibexGeneral.EndCementarioVirtualDescargaPayUOrdenInsertar(global::System.IAsyncResult result) {
             return base.Channel.EndCementarioVirtualDescargaPayUOrdenInsertar(result);
         }
         
@@ -343,11 +343,11 @@ namespace Servicios.ServicioWebBravibexGeneral {
             // celular is read from index 4 as long, so the value placed in the array must stay a
             // boxed long.
             long celular = ((long)(inValues[4]));
-            return ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginCementarioVirtualDescargaPayUOrdenInsertar(servicioId, cedula, nombresCompletos, correoElectronico, celular, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCementarioVirtualDescargaPayUOrdenInsertar(servicioId, cedula, nombresCompletos, correoElectronico, celular, callback, asyncState);
         }
         
         private object[] OnEndCementarioVirtualDescargaPayUOrdenInsertar(global::System.IAsyncResult result) {
-            long retVal = ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndCementarioVirtualDescargaPayUOrdenInsertar(result);
+            long retVal = ((IServicioWebBravibexGeneral)(this)).EndCementarioVirtualDescargaPayUOrdenInsertar(result);
             return new object[] {
                     retVal};
         }
@@ -388,7 +388,7 @@ namespace Servicios.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        global::System.IAsyncResult Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginVelacionImagenPredeterminadoInsertar(long servicio_Id, string descripcionServicio, string rutaImagen, string mensajeImagen, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult IServicioWebBravibexGeneral.BeginVelacionImagenPredeterminadoInsertar(long servicio_Id, string descripcionServicio, string rutaImagen, string mensajeImagen, global::System.AsyncCallback callback, object asyncState) {
             // Parameter order on the channel is servicio_Id, descripcionServicio, rutaImagen,
             // mensajeImagen; the array built in VelacionImagenPredeterminadoInsertarAsync follows
             // the same order.
@@ -396,7 +396,7 @@ namespace Servicios.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        short Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndVelacionImagenPredeterminadoInsertar(global::System.IAsyncResult result) {
+        short IServicioWebBravibexGeneral.EndVelacionImagenPredeterminadoInsertar(global::System.IAsyncResult result) {
             return base.Channel.EndVelacionImagenPredeterminadoInsertar(result);
         }
         
@@ -405,11 +405,11 @@ namespace Servicios.ServicioWebBravibexGeneral {
             string descripcionServicio = ((string)(inValues[1]));
             string rutaImagen = ((string)(inValues[2]));
             string mensajeImagen = ((string)(inValues[3]));
-            return ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginVelacionImagenPredeterminadoInsertar(servicio_Id, descripcionServicio, rutaImagen, mensajeImagen, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginVelacionImagenPredeterminadoInsertar(servicio_Id, descripcionServicio, rutaImagen, mensajeImagen, callback, asyncState);
         }
         
         private object[] OnEndVelacionImagenPredeterminadoInsertar(global::System.IAsyncResult result) {
-            short retVal = ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndVelacionImagenPredeterminadoInsertar(result);
+            short retVal = ((IServicioWebBravibexGeneral)(this)).EndVelacionImagenPredeterminadoInsertar(result);
             return new object[] {
                     retVal};
         }
@@ -452,14 +452,14 @@ namespace Servicios.ServicioWebBravibexGeneral {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        global::System.IAsyncResult Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginImagenCementerioVirtualModificar(long imagen_Id, string rutaImagen, string descripcionServicio, string mensaje, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult IServicioWebBravibexGeneral.BeginImagenCementerioVirtualModificar(long imagen_Id, string rutaImagen, string descripcionServicio, string mensaje, global::System.AsyncCallback callback, object asyncState) {
             // rutaImagen precedes descripcionServicio on this channel call, matching the array
             // order in ImagenCementerioVirtualModificarAsync.
             return base.Channel.BeginImagenCementerioVirtualModificar(imagen_Id, rutaImagen, descripcionServicio, mensaje, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        short Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndImagenCementerioVirtualModificar(global::System.IAsyncResult result) {
+        short IServicioWebBravibexGeneral.EndImagenCementerioVirtualModificar(global::System.IAsyncResult result) {
             return base.Channel.EndImagenCementerioVirtualModificar(result);
         }
         
@@ -474,13 +474,13 @@ namespace Servicios.ServicioWebBravibexGeneral {
             string rutaImagen = ((string)(inValues[1]));
             string descripcionServicio = ((string)(inValues[2]));
             string mensaje = ((string)(inValues[3]));
-            return ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginImagenCementerioVirtualModificar(imagen_Id, rutaImagen, descripcionServicio, mensaje, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginImagenCementerioVirtualModificar(imagen_Id, rutaImagen, descripcionServicio, mensaje, callback, asyncState);
         }
         
         private object[] OnEndImagenCementerioVirtualModificar(global::System.IAsyncResult result) {
             // Returns short, boxed into the one-element Results array for
             // ImagenCementerioVirtualModificarCompletedEventArgs.
-            short retVal = ((Servicios.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndImagenCementerioVirtualModificar(result);
+            short retVal = ((IServicioWebBravibexGeneral)(this)).EndImagenCementerioVirtualModificar(result);
             return new object[] {
                     retVal};
         }

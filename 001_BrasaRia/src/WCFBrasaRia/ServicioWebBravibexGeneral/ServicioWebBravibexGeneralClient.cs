@@ -1,5 +1,5 @@
-namespace WCFBrasaRia.ServicioWebBravibexGeneral {
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral>, WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         /// <remarks/>
         public void Ofdb_Cartera_Seguimiento_Consulta_Zona_FiltrosAsync(int Filtro, long Usuario, int Zona, int Pagina, object userState) {
@@ -32,14 +32,14 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
         /// and its Completed event rather than this Begin/End pair.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginOfdb_Cartera_Zonas_Principal_Usuario(long Usuario, int Principal, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_Cartera_Zonas_Principal_Usuario(long Usuario, int Principal, System.AsyncCallback callback, object asyncState) {
             // base.Channel creates and opens the channel on first use. Connection or endpoint
             // errors can therefore surface here, inside the begin step.
             return base.Channel.BeginOfdb_Cartera_Zonas_Principal_Usuario(Usuario, Principal, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WCFBrasaRia.Entidades.Generales32[] WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndOfdb_Cartera_Zonas_Principal_Usuario(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndOfdb_Cartera_Zonas_Principal_Usuario(System.IAsyncResult result) {
             return base.Channel.EndOfdb_Cartera_Zonas_Principal_Usuario(result);
         }
         
@@ -51,13 +51,13 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
             int Principal = ((int)(inValues[1]));
             // The cast to the interface is needed because Begin is implemented explicitly, so it
             // is not reachable as a public member of this class.
-            return ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_Zonas_Principal_Usuario(Usuario, Principal, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_Zonas_Principal_Usuario(Usuario, Principal, callback, asyncState);
         }
         
         private object[] OnEndOfdb_Cartera_Zonas_Principal_Usuario(System.IAsyncResult result) {
             // Like the begin side, End is only reachable through the interface cast. It must get
             // the same IAsyncResult that the matching Begin returned.
-            WCFBrasaRia.Entidades.Generales32[] retVal = ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_Zonas_Principal_Usuario(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_Zonas_Principal_Usuario(result);
             // The single return value is wrapped in a one-element array. That array reaches the
             // completed handler as e.Results, and the event args are built from it.
             return new object[] {
@@ -104,25 +104,25 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginCartera_CantCuentas_ValorXZona(int Zona, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCartera_CantCuentas_ValorXZona(int Zona, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCartera_CantCuentas_ValorXZona(Zona, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WCFBrasaRia.Entidades.ResumenGeneralZonaDTO WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndCartera_CantCuentas_ValorXZona(System.IAsyncResult result) {
+        Entidades.ResumenGeneralZonaDTO IServicioWebBravibexGeneral.EndCartera_CantCuentas_ValorXZona(System.IAsyncResult result) {
             return base.Channel.EndCartera_CantCuentas_ValorXZona(result);
         }
         
         private System.IAsyncResult OnBeginCartera_CantCuentas_ValorXZona(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // Index 0 must be a boxed int, as built in Cartera_CantCuentas_ValorXZonaAsync.
             int Zona = ((int)(inValues[0]));
-            return ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginCartera_CantCuentas_ValorXZona(Zona, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCartera_CantCuentas_ValorXZona(Zona, callback, asyncState);
         }
         
         private object[] OnEndCartera_CantCuentas_ValorXZona(System.IAsyncResult result) {
             // This operation returns a single object rather than an array. The results array
             // therefore holds that object, or null if the service returns none.
-            WCFBrasaRia.Entidades.ResumenGeneralZonaDTO retVal = ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndCartera_CantCuentas_ValorXZona(result);
+            Entidades.ResumenGeneralZonaDTO retVal = ((IServicioWebBravibexGeneral)(this)).EndCartera_CantCuentas_ValorXZona(result);
             return new object[] {
                     retVal};
         }
@@ -159,12 +159,12 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginOfdb_Cartera_TourGeneral_Zona_Periodo(int Zona_Id, int Periodo, int Principal, long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_Cartera_TourGeneral_Zona_Periodo(int Zona_Id, int Periodo, int Principal, long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_Cartera_TourGeneral_Zona_Periodo(Zona_Id, Periodo, Principal, Usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WCFBrasaRia.Entidades.Cartera_TourGeneral_Zona_PeriodoDTO[] WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndOfdb_Cartera_TourGeneral_Zona_Periodo(System.IAsyncResult result) {
+        Entidades.Cartera_TourGeneral_Zona_PeriodoDTO[] IServicioWebBravibexGeneral.EndOfdb_Cartera_TourGeneral_Zona_Periodo(System.IAsyncResult result) {
             return base.Channel.EndOfdb_Cartera_TourGeneral_Zona_Periodo(result);
         }
         
@@ -175,13 +175,13 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
             int Periodo = ((int)(inValues[1]));
             int Principal = ((int)(inValues[2]));
             long Usuario = ((long)(inValues[3]));
-            return ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_TourGeneral_Zona_Periodo(Zona_Id, Periodo, Principal, Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_TourGeneral_Zona_Periodo(Zona_Id, Periodo, Principal, Usuario, callback, asyncState);
         }
         
         private object[] OnEndOfdb_Cartera_TourGeneral_Zona_Periodo(System.IAsyncResult result) {
             // The array returned by the service is kept as one element of the results array and is
             // not flattened into it.
-            WCFBrasaRia.Entidades.Cartera_TourGeneral_Zona_PeriodoDTO[] retVal = ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_TourGeneral_Zona_Periodo(result);
+            Entidades.Cartera_TourGeneral_Zona_PeriodoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_TourGeneral_Zona_Periodo(result);
             return new object[] {
                     retVal};
         }
@@ -222,12 +222,12 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginOfdb_Cartera_TourDetalle_Zona_Periodo(int Principal, int Periodo, int Zona_Id, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_Cartera_TourDetalle_Zona_Periodo(int Principal, int Periodo, int Zona_Id, int Pagina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_Cartera_TourDetalle_Zona_Periodo(Principal, Periodo, Zona_Id, Pagina, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WCFBrasaRia.Entidades.Cartera_TourDetalle_Zona_PeriodoDTO[] WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndOfdb_Cartera_TourDetalle_Zona_Periodo(System.IAsyncResult result) {
+        Entidades.Cartera_TourDetalle_Zona_PeriodoDTO[] IServicioWebBravibexGeneral.EndOfdb_Cartera_TourDetalle_Zona_Periodo(System.IAsyncResult result) {
             return base.Channel.EndOfdb_Cartera_TourDetalle_Zona_Periodo(result);
         }
         
@@ -238,11 +238,11 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
             int Periodo = ((int)(inValues[1]));
             int Zona_Id = ((int)(inValues[2]));
             int Pagina = ((int)(inValues[3]));
-            return ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_TourDetalle_Zona_Periodo(Principal, Periodo, Zona_Id, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_TourDetalle_Zona_Periodo(Principal, Periodo, Zona_Id, Pagina, callback, asyncState);
         }
         
         private object[] OnEndOfdb_Cartera_TourDetalle_Zona_Periodo(System.IAsyncResult result) {
-            WCFBrasaRia.Entidades.Cartera_TourDetalle_Zona_PeriodoDTO[] retVal = ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_TourDetalle_Zona_Periodo(result);
+            Entidades.Cartera_TourDetalle_Zona_PeriodoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_TourDetalle_Zona_Periodo(result);
             return new object[] {
                     retVal};
         }
@@ -283,12 +283,12 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginOfdb_Cartera_ObtenerPeriodos_Principal(int Principal, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_Cartera_ObtenerPeriodos_Principal(int Principal, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_Cartera_ObtenerPeriodos_Principal(Principal, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WCFBrasaRia.Entidades.Generales32[] WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndOfdb_Cartera_ObtenerPeriodos_Principal(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndOfdb_Cartera_ObtenerPeriodos_Principal(System.IAsyncResult result) {
             return base.Channel.EndOfdb_Cartera_ObtenerPeriodos_Principal(result);
         }
         
@@ -296,11 +296,11 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
             // The unboxing cast requires an int at index 0, matching the array built in
             // Ofdb_Cartera_ObtenerPeriodos_PrincipalAsync.
             int Principal = ((int)(inValues[0]));
-            return ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_ObtenerPeriodos_Principal(Principal, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_ObtenerPeriodos_Principal(Principal, callback, asyncState);
         }
         
         private object[] OnEndOfdb_Cartera_ObtenerPeriodos_Principal(System.IAsyncResult result) {
-            WCFBrasaRia.Entidades.Generales32[] retVal = ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_ObtenerPeriodos_Principal(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_ObtenerPeriodos_Principal(result);
             return new object[] {
                     retVal};
         }
@@ -335,14 +335,14 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginServicioCliente_ALBEVEL_Vender(long Cuenta, long ALBEVEL_Papeleria_Id, long ALBEVELContrato_Papeleria_Id, long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginServicioCliente_ALBEVEL_Vender(long Cuenta, long ALBEVEL_Papeleria_Id, long ALBEVELContrato_Papeleria_Id, long Usuario, System.AsyncCallback callback, object asyncState) {
             // The order of the four long identifiers passed to the channel must match the service
             // contract, since the compiler cannot catch a swap between values of the same type.
             return base.Channel.BeginServicioCliente_ALBEVEL_Vender(Cuenta, ALBEVEL_Papeleria_Id, ALBEVELContrato_Papeleria_Id, Usuario, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndServicioCliente_ALBEVEL_Vender(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndServicioCliente_ALBEVEL_Vender(System.IAsyncResult result) {
             return base.Channel.EndServicioCliente_ALBEVEL_Vender(result);
         }
         
@@ -353,13 +353,13 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
             long ALBEVEL_Papeleria_Id = ((long)(inValues[1]));
             long ALBEVELContrato_Papeleria_Id = ((long)(inValues[2]));
             long Usuario = ((long)(inValues[3]));
-            return ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginServicioCliente_ALBEVEL_Vender(Cuenta, ALBEVEL_Papeleria_Id, ALBEVELContrato_Papeleria_Id, Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginServicioCliente_ALBEVEL_Vender(Cuenta, ALBEVEL_Papeleria_Id, ALBEVELContrato_Papeleria_Id, Usuario, callback, asyncState);
         }
         
         private object[] OnEndServicioCliente_ALBEVEL_Vender(System.IAsyncResult result) {
             // The bool from the service becomes the only element of the results array, so the
             // completed event args carry it as their first result.
-            bool retVal = ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndServicioCliente_ALBEVEL_Vender(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndServicioCliente_ALBEVEL_Vender(result);
             return new object[] {
                     retVal};
         }
@@ -403,13 +403,13 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginCalculadora_Ingresar(int Calculadora_Id, long Calculadora_Detalle, int Parentesco, int Edad, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCalculadora_Ingresar(int Calculadora_Id, long Calculadora_Detalle, int Parentesco, int Edad, System.AsyncCallback callback, object asyncState) {
             // Arguments go to the channel in the same order the interface declares them.
             return base.Channel.BeginCalculadora_Ingresar(Calculadora_Id, Calculadora_Detalle, Parentesco, Edad, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndCalculadora_Ingresar(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndCalculadora_Ingresar(System.IAsyncResult result) {
             return base.Channel.EndCalculadora_Ingresar(result);
         }
         
@@ -420,11 +420,11 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
             long Calculadora_Detalle = ((long)(inValues[1]));
             int Parentesco = ((int)(inValues[2]));
             int Edad = ((int)(inValues[3]));
-            return ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginCalculadora_Ingresar(Calculadora_Id, Calculadora_Detalle, Parentesco, Edad, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCalculadora_Ingresar(Calculadora_Id, Calculadora_Detalle, Parentesco, Edad, callback, asyncState);
         }
         
         private object[] OnEndCalculadora_Ingresar(System.IAsyncResult result) {
-            bool retVal = ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndCalculadora_Ingresar(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndCalculadora_Ingresar(result);
             return new object[] {
                     retVal};
         }
@@ -467,12 +467,12 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.BeginCalculadora_CodigoActualiza(int Codigo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginCalculadora_CodigoActualiza(int Codigo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCalculadora_CodigoActualiza(Codigo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral.EndCalculadora_CodigoActualiza(System.IAsyncResult result) {
+        bool IServicioWebBravibexGeneral.EndCalculadora_CodigoActualiza(System.IAsyncResult result) {
             return base.Channel.EndCalculadora_CodigoActualiza(result);
         }
         
@@ -481,14 +481,14 @@ namespace WCFBrasaRia.ServicioWebBravibexGeneral {
         /// </summary>
         private System.IAsyncResult OnBeginCalculadora_CodigoActualiza(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int Codigo = ((int)(inValues[0]));
-            return ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).BeginCalculadora_CodigoActualiza(Codigo, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginCalculadora_CodigoActualiza(Codigo, callback, asyncState);
         }
         
         /// <summary>
         /// The bool from the service becomes the only element of the results array.
         /// </summary>
         private object[] OnEndCalculadora_CodigoActualiza(System.IAsyncResult result) {
-            bool retVal = ((WCFBrasaRia.ServicioWebBravibexGeneral.IServicioWebBravibexGeneral)(this)).EndCalculadora_CodigoActualiza(result);
+            bool retVal = ((IServicioWebBravibexGeneral)(this)).EndCalculadora_CodigoActualiza(result);
             return new object[] {
                     retVal};
         }

@@ -1,12 +1,10 @@
-namespace WeldeRoApp.BravibexWS {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<WeldeRoApp.BravibexWS.IServicioWebBravibexGeneral>, WeldeRoApp.BravibexWS.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
-        private partial class ServicioWebBravibexGeneralClientChannel : ChannelBase<WeldeRoApp.BravibexWS.IServicioWebBravibexGeneral>, WeldeRoApp.BravibexWS.IServicioWebBravibexGeneral {
+        private partial class ServicioWebBravibexGeneralClientChannel : ChannelBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
             
             public Entidades.ContenedorGenerales EndListaTiposEstados(System.IAsyncResult result) {
                 object[] _args = new object[0];

@@ -1,4 +1,4 @@
-namespace Alsara.Afiliados.ServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     
@@ -220,7 +220,7 @@ namespace Alsara.Afiliados.ServicioWebBravibexGeneral {
         
         public event System.EventHandler<BravibexApp_AsignarBonoMillonarioCompletedEventArgs> BravibexApp_AsignarBonoMillonarioCompleted;
         
-        public event System.EventHandler<AppFunerariosBELRANIX_LoginCompletedEventArgs> AppFunerariosBELRANIX_LoginCompleted;
+        public event System.EventHandler<AppFunerariosIPP_LoginCompletedEventArgs> AppFunerariosIPP_LoginCompleted;
         
         public event System.EventHandler<Funeraria_App_LoginCompletedEventArgs> Funeraria_App_LoginCompleted;
         

@@ -1,8 +1,8 @@
-namespace BrasaRia.Data.SOC {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>, BrasaRia.Data.SOC.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         /// <summary>
         /// The explicit interface members in this class only forward to the WCF channel. They are
@@ -10,7 +10,7 @@ namespace BrasaRia.Data.SOC {
         /// report results through the Completed events.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ContenedorGenerales BrasaRia.Data.SOC.IServicioWebBravibexGeneral.EndObtenerSedesFunerarias(System.IAsyncResult result) {
+        Entidades.ContenedorGenerales IServicioWebBravibexGeneral.EndObtenerSedesFunerarias(System.IAsyncResult result) {
             // Any service or transport fault is thrown here. When this is reached through
             // InvokeAsync, ClientBase catches the exception and hands it to the Completed event as
             // Error instead of throwing it to the caller.
@@ -27,7 +27,7 @@ namespace BrasaRia.Data.SOC {
             string Ciudad_Id = ((string)(inValues[1]));
             // The cast to the interface is required because Begin and End are explicit
             // implementations and cannot be called on this directly.
-            return ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).BeginObtenerSedesFunerarias(Dpto_Id, Ciudad_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginObtenerSedesFunerarias(Dpto_Id, Ciudad_Id, callback, asyncState);
         }
         
         /// <summary>
@@ -35,7 +35,7 @@ namespace BrasaRia.Data.SOC {
         /// Results to the completed event args, so its length and order must stay as they are.
         /// </summary>
         private object[] OnEndObtenerSedesFunerarias(System.IAsyncResult result) {
-            Entidades.ContenedorGenerales retVal = ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).EndObtenerSedesFunerarias(result);
+            Entidades.ContenedorGenerales retVal = ((IServicioWebBravibexGeneral)(this)).EndObtenerSedesFunerarias(result);
             return new object[] {
                     retVal};
         }
@@ -49,7 +49,7 @@ namespace BrasaRia.Data.SOC {
             // With no subscriber the outcome is dropped silently, and that includes a fault stored
             // in Error.
             if ((this.ObtenerSedesFunerariasCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 // Results is passed through as it came from OnEnd. Handlers should check Error and
                 // Cancelled before they use it.
                 this.ObtenerSedesFunerariasCompleted(this, new ObtenerSedesFunerariasCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -68,10 +68,10 @@ namespace BrasaRia.Data.SOC {
             // The begin, end and completed delegates are created on the first call and kept in
             // fields, so later calls reuse them instead of allocating new ones.
             if ((this.onBeginObtenerSedesFunerariasDelegate == null)) {
-                this.onBeginObtenerSedesFunerariasDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginObtenerSedesFunerarias);
+                this.onBeginObtenerSedesFunerariasDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginObtenerSedesFunerarias);
             }
             if ((this.onEndObtenerSedesFunerariasDelegate == null)) {
-                this.onEndObtenerSedesFunerariasDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndObtenerSedesFunerarias);
+                this.onEndObtenerSedesFunerariasDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndObtenerSedesFunerarias);
             }
             if ((this.onObtenerSedesFunerariasCompletedDelegate == null)) {
                 this.onObtenerSedesFunerariasCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnObtenerSedesFunerariasCompleted);
@@ -84,26 +84,26 @@ namespace BrasaRia.Data.SOC {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Data.SOC.IServicioWebBravibexGeneral.BeginObtenerTelefonosSede(string SedeId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginObtenerTelefonosSede(string SedeId, System.AsyncCallback callback, object asyncState) {
             // This operation takes the branch id as a string, while the administrative branch
             // operations take it as a long.
             return base.Channel.BeginObtenerTelefonosSede(SedeId, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ContenedorSedes BrasaRia.Data.SOC.IServicioWebBravibexGeneral.EndObtenerTelefonosSede(System.IAsyncResult result) {
+        Entidades.ContenedorSedes IServicioWebBravibexGeneral.EndObtenerTelefonosSede(System.IAsyncResult result) {
             return base.Channel.EndObtenerTelefonosSede(result);
         }
         
         private System.IAsyncResult OnBeginObtenerTelefonosSede(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // The only element is the string branch id placed there by ObtenerTelefonosSedeAsync.
             string SedeId = ((string)(inValues[0]));
-            return ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).BeginObtenerTelefonosSede(SedeId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginObtenerTelefonosSede(SedeId, callback, asyncState);
         }
         
         private object[] OnEndObtenerTelefonosSede(System.IAsyncResult result) {
             // The container is returned to the event as the single element of Results.
-            Entidades.ContenedorSedes retVal = ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).EndObtenerTelefonosSede(result);
+            Entidades.ContenedorSedes retVal = ((IServicioWebBravibexGeneral)(this)).EndObtenerTelefonosSede(result);
             return new object[] {
                     retVal};
         }
@@ -112,7 +112,7 @@ namespace BrasaRia.Data.SOC {
             // As with the other completion handlers, a missing subscriber means the result and any
             // error are discarded.
             if ((this.ObtenerTelefonosSedeCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.ObtenerTelefonosSedeCompleted(this, new ObtenerTelefonosSedeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -125,10 +125,10 @@ namespace BrasaRia.Data.SOC {
             // The delegates are cached on the first call in the same way as for the other
             // operations.
             if ((this.onBeginObtenerTelefonosSedeDelegate == null)) {
-                this.onBeginObtenerTelefonosSedeDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginObtenerTelefonosSede);
+                this.onBeginObtenerTelefonosSedeDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginObtenerTelefonosSede);
             }
             if ((this.onEndObtenerTelefonosSedeDelegate == null)) {
-                this.onEndObtenerTelefonosSedeDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndObtenerTelefonosSede);
+                this.onEndObtenerTelefonosSedeDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndObtenerTelefonosSede);
             }
             if ((this.onObtenerTelefonosSedeCompletedDelegate == null)) {
                 this.onObtenerTelefonosSedeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnObtenerTelefonosSedeCompleted);
@@ -139,12 +139,12 @@ namespace BrasaRia.Data.SOC {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Data.SOC.IServicioWebBravibexGeneral.BeginAdministrativoListaTelefonosPorSedeConsultar(long sedeId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoListaTelefonosPorSedeConsultar(long sedeId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAdministrativoListaTelefonosPorSedeConsultar(sedeId, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.AdministrativoSedeTelefonoDTO[] BrasaRia.Data.SOC.IServicioWebBravibexGeneral.EndAdministrativoListaTelefonosPorSedeConsultar(System.IAsyncResult result) {
+        Entidades.AdministrativoSedeTelefonoDTO[] IServicioWebBravibexGeneral.EndAdministrativoListaTelefonosPorSedeConsultar(System.IAsyncResult result) {
             return base.Channel.EndAdministrativoListaTelefonosPorSedeConsultar(result);
         }
         
@@ -153,12 +153,12 @@ namespace BrasaRia.Data.SOC {
             // InvalidCastException here. The array is built from the long parameter in the public
             // method, which keeps this true.
             long sedeId = ((long)(inValues[0]));
-            return ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).BeginAdministrativoListaTelefonosPorSedeConsultar(sedeId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoListaTelefonosPorSedeConsultar(sedeId, callback, asyncState);
         }
         
         private object[] OnEndAdministrativoListaTelefonosPorSedeConsultar(System.IAsyncResult result) {
             // The phone list arrives as an array of DTOs and is handed to the event unchanged.
-            Entidades.AdministrativoSedeTelefonoDTO[] retVal = ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).EndAdministrativoListaTelefonosPorSedeConsultar(result);
+            Entidades.AdministrativoSedeTelefonoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoListaTelefonosPorSedeConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -166,7 +166,7 @@ namespace BrasaRia.Data.SOC {
         private void OnAdministrativoListaTelefonosPorSedeConsultarCompleted(object state) {
             // With no subscriber the phone list is never delivered.
             if ((this.AdministrativoListaTelefonosPorSedeConsultarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.AdministrativoListaTelefonosPorSedeConsultarCompleted(this, new AdministrativoListaTelefonosPorSedeConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -178,10 +178,10 @@ namespace BrasaRia.Data.SOC {
         public void AdministrativoListaTelefonosPorSedeConsultarAsync(long sedeId, object userState) {
             // The cached delegates are reused across calls for this operation.
             if ((this.onBeginAdministrativoListaTelefonosPorSedeConsultarDelegate == null)) {
-                this.onBeginAdministrativoListaTelefonosPorSedeConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoListaTelefonosPorSedeConsultar);
+                this.onBeginAdministrativoListaTelefonosPorSedeConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoListaTelefonosPorSedeConsultar);
             }
             if ((this.onEndAdministrativoListaTelefonosPorSedeConsultarDelegate == null)) {
-                this.onEndAdministrativoListaTelefonosPorSedeConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoListaTelefonosPorSedeConsultar);
+                this.onEndAdministrativoListaTelefonosPorSedeConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoListaTelefonosPorSedeConsultar);
             }
             if ((this.onAdministrativoListaTelefonosPorSedeConsultarCompletedDelegate == null)) {
                 this.onAdministrativoListaTelefonosPorSedeConsultarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAdministrativoListaTelefonosPorSedeConsultarCompleted);
@@ -193,12 +193,12 @@ namespace BrasaRia.Data.SOC {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Data.SOC.IServicioWebBravibexGeneral.BeginSedes_ObtenerXUsuario(long Usuario, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginSedes_ObtenerXUsuario(long Usuario, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSedes_ObtenerXUsuario(Usuario, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] BrasaRia.Data.SOC.IServicioWebBravibexGeneral.EndSedes_ObtenerXUsuario(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndSedes_ObtenerXUsuario(System.IAsyncResult result) {
             return base.Channel.EndSedes_ObtenerXUsuario(result);
         }
         
@@ -206,12 +206,12 @@ namespace BrasaRia.Data.SOC {
             // The user id must be a boxed long for this unboxing to succeed. The long parameter of
             // Sedes_ObtenerXUsuarioAsync supplies that.
             long Usuario = ((long)(inValues[0]));
-            return ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).BeginSedes_ObtenerXUsuario(Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginSedes_ObtenerXUsuario(Usuario, callback, asyncState);
         }
         
         private object[] OnEndSedes_ObtenerXUsuario(System.IAsyncResult result) {
             // The branch list is returned as an array of Generales32 and passed on whole.
-            Entidades.Generales32[] retVal = ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).EndSedes_ObtenerXUsuario(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndSedes_ObtenerXUsuario(result);
             return new object[] {
                     retVal};
         }
@@ -219,7 +219,7 @@ namespace BrasaRia.Data.SOC {
         private void OnSedes_ObtenerXUsuarioCompleted(object state) {
             // Without a subscriber the list of branches for the user is dropped.
             if ((this.Sedes_ObtenerXUsuarioCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Sedes_ObtenerXUsuarioCompleted(this, new Sedes_ObtenerXUsuarioCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -230,10 +230,10 @@ namespace BrasaRia.Data.SOC {
         
         public void Sedes_ObtenerXUsuarioAsync(long Usuario, object userState) {
             if ((this.onBeginSedes_ObtenerXUsuarioDelegate == null)) {
-                this.onBeginSedes_ObtenerXUsuarioDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSedes_ObtenerXUsuario);
+                this.onBeginSedes_ObtenerXUsuarioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginSedes_ObtenerXUsuario);
             }
             if ((this.onEndSedes_ObtenerXUsuarioDelegate == null)) {
-                this.onEndSedes_ObtenerXUsuarioDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSedes_ObtenerXUsuario);
+                this.onEndSedes_ObtenerXUsuarioDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndSedes_ObtenerXUsuario);
             }
             if ((this.onSedes_ObtenerXUsuarioCompletedDelegate == null)) {
                 this.onSedes_ObtenerXUsuarioCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSedes_ObtenerXUsuarioCompleted);
@@ -244,14 +244,14 @@ namespace BrasaRia.Data.SOC {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Data.SOC.IServicioWebBravibexGeneral.BeginUbicacion_Ciudad_LocalidadesReales_Consultar(int Ciudad_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginUbicacion_Ciudad_LocalidadesReales_Consultar(int Ciudad_Id, System.AsyncCallback callback, object asyncState) {
             // The city id is an int here but a string in ObtenerSedesFunerarias, so a value taken
             // from one call needs converting before it is used in the other.
             return base.Channel.BeginUbicacion_Ciudad_LocalidadesReales_Consultar(Ciudad_Id, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.ContenedorGenerales BrasaRia.Data.SOC.IServicioWebBravibexGeneral.EndUbicacion_Ciudad_LocalidadesReales_Consultar(System.IAsyncResult result) {
+        Entidades.ContenedorGenerales IServicioWebBravibexGeneral.EndUbicacion_Ciudad_LocalidadesReales_Consultar(System.IAsyncResult result) {
             return base.Channel.EndUbicacion_Ciudad_LocalidadesReales_Consultar(result);
         }
         
@@ -259,12 +259,12 @@ namespace BrasaRia.Data.SOC {
             // Unboxing needs a boxed int. Putting a long into this array would throw
             // InvalidCastException.
             int Ciudad_Id = ((int)(inValues[0]));
-            return ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).BeginUbicacion_Ciudad_LocalidadesReales_Consultar(Ciudad_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginUbicacion_Ciudad_LocalidadesReales_Consultar(Ciudad_Id, callback, asyncState);
         }
         
         private object[] OnEndUbicacion_Ciudad_LocalidadesReales_Consultar(System.IAsyncResult result) {
             // The container is returned as the single element of Results.
-            Entidades.ContenedorGenerales retVal = ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).EndUbicacion_Ciudad_LocalidadesReales_Consultar(result);
+            Entidades.ContenedorGenerales retVal = ((IServicioWebBravibexGeneral)(this)).EndUbicacion_Ciudad_LocalidadesReales_Consultar(result);
             return new object[] {
                     retVal};
         }
@@ -272,7 +272,7 @@ namespace BrasaRia.Data.SOC {
         private void OnUbicacion_Ciudad_LocalidadesReales_ConsultarCompleted(object state) {
             // With no subscriber the localities and any error are discarded.
             if ((this.Ubicacion_Ciudad_LocalidadesReales_ConsultarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ubicacion_Ciudad_LocalidadesReales_ConsultarCompleted(this, new Ubicacion_Ciudad_LocalidadesReales_ConsultarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -283,10 +283,10 @@ namespace BrasaRia.Data.SOC {
         
         public void Ubicacion_Ciudad_LocalidadesReales_ConsultarAsync(int Ciudad_Id, object userState) {
             if ((this.onBeginUbicacion_Ciudad_LocalidadesReales_ConsultarDelegate == null)) {
-                this.onBeginUbicacion_Ciudad_LocalidadesReales_ConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginUbicacion_Ciudad_LocalidadesReales_Consultar);
+                this.onBeginUbicacion_Ciudad_LocalidadesReales_ConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginUbicacion_Ciudad_LocalidadesReales_Consultar);
             }
             if ((this.onEndUbicacion_Ciudad_LocalidadesReales_ConsultarDelegate == null)) {
-                this.onEndUbicacion_Ciudad_LocalidadesReales_ConsultarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndUbicacion_Ciudad_LocalidadesReales_Consultar);
+                this.onEndUbicacion_Ciudad_LocalidadesReales_ConsultarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndUbicacion_Ciudad_LocalidadesReales_Consultar);
             }
             if ((this.onUbicacion_Ciudad_LocalidadesReales_ConsultarCompletedDelegate == null)) {
                 this.onUbicacion_Ciudad_LocalidadesReales_ConsultarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUbicacion_Ciudad_LocalidadesReales_ConsultarCompleted);
@@ -298,14 +298,14 @@ namespace BrasaRia.Data.SOC {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Data.SOC.IServicioWebBravibexGeneral.BeginAdministrativoSedeTelefonoActualizar(long telefonoId, string sedeNumero, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoSedeTelefonoActualizar(long telefonoId, string sedeNumero, System.AsyncCallback callback, object asyncState) {
             // The first argument identifies the phone record and the second holds the new number
             // text.
             return base.Channel.BeginAdministrativoSedeTelefonoActualizar(telefonoId, sedeNumero, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        short BrasaRia.Data.SOC.IServicioWebBravibexGeneral.EndAdministrativoSedeTelefonoActualizar(System.IAsyncResult result) {
+        short IServicioWebBravibexGeneral.EndAdministrativoSedeTelefonoActualizar(System.IAsyncResult result) {
             // The service's answer to the update is a short status code. Its meaning is set by the
             // service and is passed on to the event unchanged.
             return base.Channel.EndAdministrativoSedeTelefonoActualizar(result);
@@ -316,13 +316,13 @@ namespace BrasaRia.Data.SOC {
             // the array built in AdministrativoSedeTelefonoActualizarAsync.
             long telefonoId = ((long)(inValues[0]));
             string sedeNumero = ((string)(inValues[1]));
-            return ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).BeginAdministrativoSedeTelefonoActualizar(telefonoId, sedeNumero, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoSedeTelefonoActualizar(telefonoId, sedeNumero, callback, asyncState);
         }
         
         private object[] OnEndAdministrativoSedeTelefonoActualizar(System.IAsyncResult result) {
             // The short is boxed into the one-element array, and handlers receive it back through
             // the event args.
-            short retVal = ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).EndAdministrativoSedeTelefonoActualizar(result);
+            short retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoSedeTelefonoActualizar(result);
             return new object[] {
                     retVal};
         }
@@ -330,7 +330,7 @@ namespace BrasaRia.Data.SOC {
         private void OnAdministrativoSedeTelefonoActualizarCompleted(object state) {
             if ((this.AdministrativoSedeTelefonoActualizarCompleted != null)) {
                 // If no handler is attached, the caller never learns whether the update succeeded.
-                System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.AdministrativoSedeTelefonoActualizarCompleted(this, new AdministrativoSedeTelefonoActualizarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -341,10 +341,10 @@ namespace BrasaRia.Data.SOC {
         
         public void AdministrativoSedeTelefonoActualizarAsync(long telefonoId, string sedeNumero, object userState) {
             if ((this.onBeginAdministrativoSedeTelefonoActualizarDelegate == null)) {
-                this.onBeginAdministrativoSedeTelefonoActualizarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoSedeTelefonoActualizar);
+                this.onBeginAdministrativoSedeTelefonoActualizarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoSedeTelefonoActualizar);
             }
             if ((this.onEndAdministrativoSedeTelefonoActualizarDelegate == null)) {
-                this.onEndAdministrativoSedeTelefonoActualizarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoSedeTelefonoActualizar);
+                this.onEndAdministrativoSedeTelefonoActualizarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoSedeTelefonoActualizar);
             }
             if ((this.onAdministrativoSedeTelefonoActualizarCompletedDelegate == null)) {
                 this.onAdministrativoSedeTelefonoActualizarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAdministrativoSedeTelefonoActualizarCompleted);
@@ -357,13 +357,13 @@ namespace BrasaRia.Data.SOC {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Data.SOC.IServicioWebBravibexGeneral.BeginAdministrativoSedeDireccionActualizar(long sedeId, string sedeDireccion, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoSedeDireccionActualizar(long sedeId, string sedeDireccion, System.AsyncCallback callback, object asyncState) {
             // Sends the branch id and the new address text to the channel.
             return base.Channel.BeginAdministrativoSedeDireccionActualizar(sedeId, sedeDireccion, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        short BrasaRia.Data.SOC.IServicioWebBravibexGeneral.EndAdministrativoSedeDireccionActualizar(System.IAsyncResult result) {
+        short IServicioWebBravibexGeneral.EndAdministrativoSedeDireccionActualizar(System.IAsyncResult result) {
             // Returns the service's short status code for the address update.
             return base.Channel.EndAdministrativoSedeDireccionActualizar(result);
         }
@@ -373,12 +373,12 @@ namespace BrasaRia.Data.SOC {
             // order in the array would fail the cast here instead of passing silently.
             long sedeId = ((long)(inValues[0]));
             string sedeDireccion = ((string)(inValues[1]));
-            return ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).BeginAdministrativoSedeDireccionActualizar(sedeId, sedeDireccion, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoSedeDireccionActualizar(sedeId, sedeDireccion, callback, asyncState);
         }
         
         private object[] OnEndAdministrativoSedeDireccionActualizar(System.IAsyncResult result) {
             // The status code is boxed into Results for the completed event.
-            short retVal = ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).EndAdministrativoSedeDireccionActualizar(result);
+            short retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoSedeDireccionActualizar(result);
             return new object[] {
                     retVal};
         }
@@ -387,7 +387,7 @@ namespace BrasaRia.Data.SOC {
             if ((this.AdministrativoSedeDireccionActualizarCompleted != null)) {
                 // The event is raised only when there is a subscriber. Otherwise the status code
                 // is lost.
-                System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.AdministrativoSedeDireccionActualizarCompleted(this, new AdministrativoSedeDireccionActualizarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -398,10 +398,10 @@ namespace BrasaRia.Data.SOC {
         
         public void AdministrativoSedeDireccionActualizarAsync(long sedeId, string sedeDireccion, object userState) {
             if ((this.onBeginAdministrativoSedeDireccionActualizarDelegate == null)) {
-                this.onBeginAdministrativoSedeDireccionActualizarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoSedeDireccionActualizar);
+                this.onBeginAdministrativoSedeDireccionActualizarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoSedeDireccionActualizar);
             }
             if ((this.onEndAdministrativoSedeDireccionActualizarDelegate == null)) {
-                this.onEndAdministrativoSedeDireccionActualizarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoSedeDireccionActualizar);
+                this.onEndAdministrativoSedeDireccionActualizarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoSedeDireccionActualizar);
             }
             if ((this.onAdministrativoSedeDireccionActualizarCompletedDelegate == null)) {
                 this.onAdministrativoSedeDireccionActualizarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAdministrativoSedeDireccionActualizarCompleted);
@@ -414,13 +414,13 @@ namespace BrasaRia.Data.SOC {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Data.SOC.IServicioWebBravibexGeneral.BeginAdministrativoSedeImagenActualizar(long sedeId, string imagenURL, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoSedeImagenActualizar(long sedeId, string imagenURL, System.AsyncCallback callback, object asyncState) {
             // The image is sent as a URL string, not as binary content.
             return base.Channel.BeginAdministrativoSedeImagenActualizar(sedeId, imagenURL, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        short BrasaRia.Data.SOC.IServicioWebBravibexGeneral.EndAdministrativoSedeImagenActualizar(System.IAsyncResult result) {
+        short IServicioWebBravibexGeneral.EndAdministrativoSedeImagenActualizar(System.IAsyncResult result) {
             // Returns the service's short status code for the image update.
             return base.Channel.EndAdministrativoSedeImagenActualizar(result);
         }
@@ -430,12 +430,12 @@ namespace BrasaRia.Data.SOC {
             // is changed.
             long sedeId = ((long)(inValues[0]));
             string imagenURL = ((string)(inValues[1]));
-            return ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).BeginAdministrativoSedeImagenActualizar(sedeId, imagenURL, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoSedeImagenActualizar(sedeId, imagenURL, callback, asyncState);
         }
         
         private object[] OnEndAdministrativoSedeImagenActualizar(System.IAsyncResult result) {
             // The status code becomes the single element of Results.
-            short retVal = ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).EndAdministrativoSedeImagenActualizar(result);
+            short retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoSedeImagenActualizar(result);
             return new object[] {
                     retVal};
         }
@@ -443,7 +443,7 @@ namespace BrasaRia.Data.SOC {
         private void OnAdministrativoSedeImagenActualizarCompleted(object state) {
             if ((this.AdministrativoSedeImagenActualizarCompleted != null)) {
                 // Without a subscriber the outcome of the image update is not reported.
-                System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.AdministrativoSedeImagenActualizarCompleted(this, new AdministrativoSedeImagenActualizarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -454,10 +454,10 @@ namespace BrasaRia.Data.SOC {
         
         public void AdministrativoSedeImagenActualizarAsync(long sedeId, string imagenURL, object userState) {
             if ((this.onBeginAdministrativoSedeImagenActualizarDelegate == null)) {
-                this.onBeginAdministrativoSedeImagenActualizarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoSedeImagenActualizar);
+                this.onBeginAdministrativoSedeImagenActualizarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.BeginOperationDelegate(this.OnBeginAdministrativoSedeImagenActualizar);
             }
             if ((this.onEndAdministrativoSedeImagenActualizarDelegate == null)) {
-                this.onEndAdministrativoSedeImagenActualizarDelegate = new System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoSedeImagenActualizar);
+                this.onEndAdministrativoSedeImagenActualizarDelegate = new System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.EndOperationDelegate(this.OnEndAdministrativoSedeImagenActualizar);
             }
             if ((this.onAdministrativoSedeImagenActualizarCompletedDelegate == null)) {
                 this.onAdministrativoSedeImagenActualizarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAdministrativoSedeImagenActualizarCompleted);
@@ -470,14 +470,14 @@ namespace BrasaRia.Data.SOC {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Data.SOC.IServicioWebBravibexGeneral.BeginAdministrativoTelefonoSedeIngresar(long sedeId, short tipoTelefono, string numeroTelefonoSede, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoTelefonoSedeIngresar(long sedeId, short tipoTelefono, string numeroTelefonoSede, System.AsyncCallback callback, object asyncState) {
             // Inserts a new phone for a branch. The short tipoTelefono carries the phone type as
             // the service defines it.
             return base.Channel.BeginAdministrativoTelefonoSedeIngresar(sedeId, tipoTelefono, numeroTelefonoSede, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        short BrasaRia.Data.SOC.IServicioWebBravibexGeneral.EndAdministrativoTelefonoSedeIngresar(System.IAsyncResult result) {
+        short IServicioWebBravibexGeneral.EndAdministrativoTelefonoSedeIngresar(System.IAsyncResult result) {
             // Returns the service's short status code for the insert.
             return base.Channel.EndAdministrativoTelefonoSedeIngresar(result);
         }
@@ -489,12 +489,12 @@ namespace BrasaRia.Data.SOC {
             long sedeId = ((long)(inValues[0]));
             short tipoTelefono = ((short)(inValues[1]));
             string numeroTelefonoSede = ((string)(inValues[2]));
-            return ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).BeginAdministrativoTelefonoSedeIngresar(sedeId, tipoTelefono, numeroTelefonoSede, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoTelefonoSedeIngresar(sedeId, tipoTelefono, numeroTelefonoSede, callback, asyncState);
         }
         
         private object[] OnEndAdministrativoTelefonoSedeIngresar(System.IAsyncResult result) {
             // The insert status is boxed into a one-element array for the completed event.
-            short retVal = ((BrasaRia.Data.SOC.IServicioWebBravibexGeneral)(this)).EndAdministrativoTelefonoSedeIngresar(result);
+            short retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoTelefonoSedeIngresar(result);
             return new object[] {
                     retVal};
         }
@@ -503,7 +503,7 @@ namespace BrasaRia.Data.SOC {
             // The event is raised only when a handler is attached. Otherwise the insert result,
             // including any error, is discarded.
             if ((this.AdministrativoTelefonoSedeIngresarCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.Data.SOC.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.AdministrativoTelefonoSedeIngresarCompleted(this, new AdministrativoTelefonoSedeIngresarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

@@ -1,6 +1,4 @@
-namespace BrasaRia.ServicesClient.ServicioWeb{
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
+namespace ServicioWebBravibexGeneral{
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IServicioWebBravibexGeneral.BeginUsuario_CambiarContraseña(long Usuario, string contraseña, string NvaContraseña, System.AsyncCallback callback, object asyncState) {

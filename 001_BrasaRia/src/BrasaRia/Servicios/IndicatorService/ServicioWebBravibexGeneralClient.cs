@@ -1,11 +1,11 @@
-namespace BrasaRia.Servicios.IndicatorService {
+namespace ServicioWebBravibexGeneral {
     using System;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using Entidades;
     
     
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral>, BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         /// <summary>
         /// Event-based entry point for fetching an account's e-mail addresses. It follows the same
         /// lazy-delegate and InvokeAsync pattern as the operations below. It returns at once, and
@@ -36,7 +36,7 @@ namespace BrasaRia.Servicios.IndicatorService {
         /// code completion and does not change how they are called.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.BeginOfdb_Cartera_Seguimiento_ObtenerSedesCuenta(long Usuario, long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_Cartera_Seguimiento_ObtenerSedesCuenta(long Usuario, long Cuenta, System.AsyncCallback callback, object asyncState) {
             // Every begin call goes through the same channel instance of this client. Callback and
             // asyncState are passed through unchanged so that InvokeAsync can pair this call with
             // its end step.
@@ -44,7 +44,7 @@ namespace BrasaRia.Servicios.IndicatorService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.EndOfdb_Cartera_Seguimiento_ObtenerSedesCuenta(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndOfdb_Cartera_Seguimiento_ObtenerSedesCuenta(System.IAsyncResult result) {
             return base.Channel.EndOfdb_Cartera_Seguimiento_ObtenerSedesCuenta(result);
         }
         
@@ -58,7 +58,7 @@ namespace BrasaRia.Servicios.IndicatorService {
             // matches.
             long Usuario = ((long)(inValues[0]));
             long Cuenta = ((long)(inValues[1]));
-            return ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_Seguimiento_ObtenerSedesCuenta(Usuario, Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_Seguimiento_ObtenerSedesCuenta(Usuario, Cuenta, callback, asyncState);
         }
         
         /// <summary>
@@ -66,7 +66,7 @@ namespace BrasaRia.Servicios.IndicatorService {
         /// caught by InvokeAsync and surfaces as Error on the completion args, not here.
         /// </summary>
         private object[] OnEndOfdb_Cartera_Seguimiento_ObtenerSedesCuenta(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_Seguimiento_ObtenerSedesCuenta(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_Seguimiento_ObtenerSedesCuenta(result);
             // The result is wrapped in a one-element array because InvokeAsync hands completion
             // results around as object[]. The event args are built from this array.
             return new object[] {
@@ -123,12 +123,12 @@ namespace BrasaRia.Servicios.IndicatorService {
         /// Generales64 whose meaning is decided by the service.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.BeginOfdb_Sorteo_ValidarAfiliado(long Afiliado_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_Sorteo_ValidarAfiliado(long Afiliado_Id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_Sorteo_ValidarAfiliado(Afiliado_Id, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.EndOfdb_Sorteo_ValidarAfiliado(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndOfdb_Sorteo_ValidarAfiliado(System.IAsyncResult result) {
             return base.Channel.EndOfdb_Sorteo_ValidarAfiliado(result);
         }
         
@@ -137,11 +137,11 @@ namespace BrasaRia.Servicios.IndicatorService {
         /// </summary>
         private System.IAsyncResult OnBeginOfdb_Sorteo_ValidarAfiliado(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Afiliado_Id = ((long)(inValues[0]));
-            return ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).BeginOfdb_Sorteo_ValidarAfiliado(Afiliado_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_Sorteo_ValidarAfiliado(Afiliado_Id, callback, asyncState);
         }
         
         private object[] OnEndOfdb_Sorteo_ValidarAfiliado(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).EndOfdb_Sorteo_ValidarAfiliado(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_Sorteo_ValidarAfiliado(result);
             return new object[] {
                     retVal};
         }
@@ -182,12 +182,12 @@ namespace BrasaRia.Servicios.IndicatorService {
         /// Adds an e-mail address to an account. The reply is a single int, not an array.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(long Cuenta, int TipoCorreo, string Correo, long Usuario, string Observacion, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(long Cuenta, int TipoCorreo, string Correo, long Usuario, string Observacion, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(Cuenta, TipoCorreo, Correo, Usuario, Observacion, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(result);
         }
         
@@ -202,7 +202,7 @@ namespace BrasaRia.Servicios.IndicatorService {
             string Correo = ((string)(inValues[2]));
             long Usuario = ((long)(inValues[3]));
             string Observacion = ((string)(inValues[4]));
-            return ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(Cuenta, TipoCorreo, Correo, Usuario, Observacion, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(Cuenta, TipoCorreo, Correo, Usuario, Observacion, callback, asyncState);
         }
         
         /// <summary>
@@ -210,7 +210,7 @@ namespace BrasaRia.Servicios.IndicatorService {
         /// array-returning operations.
         /// </summary>
         private object[] OnEndOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_AgregarCorreoElectronico(result);
             return new object[] {
                     retVal};
         }
@@ -264,22 +264,22 @@ namespace BrasaRia.Servicios.IndicatorService {
         /// items.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(long Cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(Cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales64[] BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(result);
         }
         
         private System.IAsyncResult OnBeginOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Cuenta = ((long)(inValues[0]));
-            return ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(Cuenta, callback, asyncState);
         }
         
         private object[] OnEndOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(System.IAsyncResult result) {
-            Entidades.Generales64[] retVal = ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerCorreoEnvio(result);
             return new object[] {
                     retVal};
         }
@@ -313,12 +313,12 @@ namespace BrasaRia.Servicios.IndicatorService {
         /// Filtered follow-up query paged by Pagina. Filtro and Pagina are int and Usuario is long.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.BeginOfdb_Cartera_Seguimiento_Consulta_Filtros(int Filtro, long Usuario, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_Cartera_Seguimiento_Consulta_Filtros(int Filtro, long Usuario, int Pagina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_Cartera_Seguimiento_Consulta_Filtros(Filtro, Usuario, Pagina, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Ofdb_Cartera_Seguimiento_FiltroDTO[] BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.EndOfdb_Cartera_Seguimiento_Consulta_Filtros(System.IAsyncResult result) {
+        Entidades.Ofdb_Cartera_Seguimiento_FiltroDTO[] IServicioWebBravibexGeneral.EndOfdb_Cartera_Seguimiento_Consulta_Filtros(System.IAsyncResult result) {
             return base.Channel.EndOfdb_Cartera_Seguimiento_Consulta_Filtros(result);
         }
         
@@ -332,11 +332,11 @@ namespace BrasaRia.Servicios.IndicatorService {
             int Filtro = ((int)(inValues[0]));
             long Usuario = ((long)(inValues[1]));
             int Pagina = ((int)(inValues[2]));
-            return ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_Seguimiento_Consulta_Filtros(Filtro, Usuario, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_Seguimiento_Consulta_Filtros(Filtro, Usuario, Pagina, callback, asyncState);
         }
         
         private object[] OnEndOfdb_Cartera_Seguimiento_Consulta_Filtros(System.IAsyncResult result) {
-            Entidades.Ofdb_Cartera_Seguimiento_FiltroDTO[] retVal = ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_Seguimiento_Consulta_Filtros(result);
+            Entidades.Ofdb_Cartera_Seguimiento_FiltroDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_Seguimiento_Consulta_Filtros(result);
             return new object[] {
                     retVal};
         }
@@ -383,22 +383,22 @@ namespace BrasaRia.Servicios.IndicatorService {
         /// PlantillaCorreoGuiaDTO.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.BeginAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(long Cuenta, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(long Cuenta, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(Cuenta, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.PlantillaCorreoGuiaDTO[] BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.EndAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(System.IAsyncResult result) {
+        Entidades.PlantillaCorreoGuiaDTO[] IServicioWebBravibexGeneral.EndAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(System.IAsyncResult result) {
             return base.Channel.EndAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(result);
         }
         
         private System.IAsyncResult OnBeginAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long Cuenta = ((long)(inValues[0]));
-            return ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).BeginAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(Cuenta, callback, asyncState);
         }
         
         private object[] OnEndAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(System.IAsyncResult result) {
-            Entidades.PlantillaCorreoGuiaDTO[] retVal = ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).EndAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(result);
+            Entidades.PlantillaCorreoGuiaDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAsignacionALBEVEL_EnviarPaquete_DatosPlantilla_Cuenta(result);
             return new object[] {
                     retVal};
         }
@@ -433,12 +433,12 @@ namespace BrasaRia.Servicios.IndicatorService {
         /// Pagina and returns the same DTO type.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.BeginOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(int Filtro, long Usuario, int Zona, int Pagina, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(int Filtro, long Usuario, int Zona, int Pagina, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(Filtro, Usuario, Zona, Pagina, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Ofdb_Cartera_Seguimiento_FiltroDTO[] BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral.EndOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(System.IAsyncResult result) {
+        Entidades.Ofdb_Cartera_Seguimiento_FiltroDTO[] IServicioWebBravibexGeneral.EndOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(System.IAsyncResult result) {
             return base.Channel.EndOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(result);
         }
         
@@ -451,11 +451,11 @@ namespace BrasaRia.Servicios.IndicatorService {
             long Usuario = ((long)(inValues[1]));
             int Zona = ((int)(inValues[2]));
             int Pagina = ((int)(inValues[3]));
-            return ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(Filtro, Usuario, Zona, Pagina, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(Filtro, Usuario, Zona, Pagina, callback, asyncState);
         }
         
         private object[] OnEndOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(System.IAsyncResult result) {
-            Entidades.Ofdb_Cartera_Seguimiento_FiltroDTO[] retVal = ((BrasaRia.Servicios.IndicatorService.IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(result);
+            Entidades.Ofdb_Cartera_Seguimiento_FiltroDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_Cartera_Seguimiento_Consulta_Zona_Filtros(result);
             return new object[] {
                     retVal};
         }

@@ -1,16 +1,14 @@
-namespace BrasaRia.WebServices.ServiceReferenceBravibex {
+namespace ServicioWebBravibexGeneral {
     using System;
     
     
     /// <summary>
-    /// Implementación de BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral
+    /// Implementación de IServicioWebBravibexGeneral
     ///</summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>, BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AgregarDireccion
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AgregarDireccion
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_AgregarDireccionAsync(long Cuenta, int TipoDireccion, int Dpto_Id, int Ciudad_Id, long Localidad_Id, int Barrio_Id, string BarrioChar, string Direccion, string Observacion, long Usuario, object? userState) {
             if ((this.onBeginOfdb_AsignacionALBEVEL_AgregarDireccionDelegate == null)) {
@@ -36,49 +34,49 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_CertificarDireccion
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_CertificarDireccion
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_CertificarDireccion(long Cuenta, long Usuario, System.AsyncCallback? callback, object? asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_CertificarDireccion(long Cuenta, long Usuario, System.AsyncCallback? callback, object? asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_CertificarDireccion(Cuenta, Usuario, callback, asyncState);
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_CertificarDireccion
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_CertificarDireccion
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_CertificarDireccion(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_CertificarDireccion(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_CertificarDireccion(result);
         }
         
         private System.IAsyncResult OnBeginOfdb_AsignacionALBEVEL_CertificarDireccion(object?[]? inValues, System.AsyncCallback? callback, object? asyncState) {
             long Cuenta = ((long)(inValues![0]));
             long Usuario = ((long)(inValues![1]));
-            return ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_CertificarDireccion(Cuenta, Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_CertificarDireccion(Cuenta, Usuario, callback, asyncState);
         }
         
         private object?[] OnEndOfdb_AsignacionALBEVEL_CertificarDireccion(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_CertificarDireccion(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_CertificarDireccion(result);
             return new object?[] {
                     retVal};
         }
         
         private void OnOfdb_AsignacionALBEVEL_CertificarDireccionCompleted(object state) {
             if ((this.Ofdb_AsignacionALBEVEL_CertificarDireccionCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_CertificarDireccionCompleted(this, new Ofdb_AsignacionALBEVEL_CertificarDireccionCompletedEventArgs(((object?[])(e.Results)), e.Error, e.Cancelled, e.UserState));
             }
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_CertificarDireccion
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_CertificarDireccion
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_CertificarDireccionAsync(long Cuenta, long Usuario) {
             this.Ofdb_AsignacionALBEVEL_CertificarDireccionAsync(Cuenta, Usuario, null);
         }
         
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_CertificarDireccion
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_CertificarDireccion
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_CertificarDireccionAsync(long Cuenta, long Usuario, object? userState) {
             if ((this.onBeginOfdb_AsignacionALBEVEL_CertificarDireccionDelegate == null)) {
@@ -96,18 +94,18 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(long Cuenta, long Papeleria_Id, long Sorteo_Id, string NombreRecibe, System.AsyncCallback? callback, object? asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(long Cuenta, long Papeleria_Id, long Sorteo_Id, string NombreRecibe, System.AsyncCallback? callback, object? asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(Cuenta, Papeleria_Id, Sorteo_Id, NombreRecibe, callback, asyncState);
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(result);
         }
         
@@ -116,31 +114,31 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
             long Papeleria_Id = ((long)(inValues![1]));
             long Sorteo_Id = ((long)(inValues![2]));
             string NombreRecibe = ((string)(inValues![3]));
-            return ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(Cuenta, Papeleria_Id, Sorteo_Id, NombreRecibe, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(Cuenta, Papeleria_Id, Sorteo_Id, NombreRecibe, callback, asyncState);
         }
         
         private object?[] OnEndOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono(result);
             return new object?[] {
                     retVal};
         }
         
         private void OnOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBonoCompleted(object state) {
             if ((this.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBonoCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBonoCompleted(this, new Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBonoCompletedEventArgs(((object?[])(e.Results)), e.Error, e.Cancelled, e.UserState));
             }
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBonoAsync(long Cuenta, long Papeleria_Id, long Sorteo_Id, string NombreRecibe) {
             this.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBonoAsync(Cuenta, Papeleria_Id, Sorteo_Id, NombreRecibe, null);
         }
         
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBono
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBonoAsync(long Cuenta, long Papeleria_Id, long Sorteo_Id, string NombreRecibe, object? userState) {
             if ((this.onBeginOfdb_AsignacionALBEVEL_AsignarPapeleriaTCOyBonoDelegate == null)) {
@@ -160,18 +158,18 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AgregarGuia
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AgregarGuia
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_AgregarGuia(long Cuenta, string Guia, bool Guia_Manual, bool NuevGuiaManual, int Empresa, int Principal_Manual, System.AsyncCallback? callback, object? asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_AgregarGuia(long Cuenta, string Guia, bool Guia_Manual, bool NuevGuiaManual, int Empresa, int Principal_Manual, System.AsyncCallback? callback, object? asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_AgregarGuia(Cuenta, Guia, Guia_Manual, NuevGuiaManual, Empresa, Principal_Manual, callback, asyncState);
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AgregarGuia
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AgregarGuia
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_AgregarGuia(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_AgregarGuia(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_AgregarGuia(result);
         }
         
@@ -182,31 +180,31 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
             bool NuevGuiaManual = ((bool)(inValues![3]));
             int Empresa = ((int)(inValues![4]));
             int Principal_Manual = ((int)(inValues![5]));
-            return ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_AgregarGuia(Cuenta, Guia, Guia_Manual, NuevGuiaManual, Empresa, Principal_Manual, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_AgregarGuia(Cuenta, Guia, Guia_Manual, NuevGuiaManual, Empresa, Principal_Manual, callback, asyncState);
         }
         
         private object?[] OnEndOfdb_AsignacionALBEVEL_AgregarGuia(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_AgregarGuia(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_AgregarGuia(result);
             return new object?[] {
                     retVal};
         }
         
         private void OnOfdb_AsignacionALBEVEL_AgregarGuiaCompleted(object state) {
             if ((this.Ofdb_AsignacionALBEVEL_AgregarGuiaCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_AgregarGuiaCompleted(this, new Ofdb_AsignacionALBEVEL_AgregarGuiaCompletedEventArgs(((object?[])(e.Results)), e.Error, e.Cancelled, e.UserState));
             }
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AgregarGuia
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AgregarGuia
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_AgregarGuiaAsync(long Cuenta, string Guia, bool Guia_Manual, bool NuevGuiaManual, int Empresa, int Principal_Manual) {
             this.Ofdb_AsignacionALBEVEL_AgregarGuiaAsync(Cuenta, Guia, Guia_Manual, NuevGuiaManual, Empresa, Principal_Manual, null);
         }
         
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AgregarGuia
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_AgregarGuia
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_AgregarGuiaAsync(long Cuenta, string Guia, bool Guia_Manual, bool NuevGuiaManual, int Empresa, int Principal_Manual, object? userState) {
             if ((this.onBeginOfdb_AsignacionALBEVEL_AgregarGuiaDelegate == null)) {
@@ -228,48 +226,48 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_EnviarPaquete
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_EnviarPaquete
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_EnviarPaquete(long Cuenta, System.AsyncCallback? callback, object? asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_EnviarPaquete(long Cuenta, System.AsyncCallback? callback, object? asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_EnviarPaquete(Cuenta, callback, asyncState);
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_EnviarPaquete
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_EnviarPaquete
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_EnviarPaquete(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_EnviarPaquete(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_EnviarPaquete(result);
         }
         
         private System.IAsyncResult OnBeginOfdb_AsignacionALBEVEL_EnviarPaquete(object?[]? inValues, System.AsyncCallback? callback, object? asyncState) {
             long Cuenta = ((long)(inValues![0]));
-            return ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_EnviarPaquete(Cuenta, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_EnviarPaquete(Cuenta, callback, asyncState);
         }
         
         private object?[] OnEndOfdb_AsignacionALBEVEL_EnviarPaquete(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_EnviarPaquete(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_EnviarPaquete(result);
             return new object?[] {
                     retVal};
         }
         
         private void OnOfdb_AsignacionALBEVEL_EnviarPaqueteCompleted(object state) {
             if ((this.Ofdb_AsignacionALBEVEL_EnviarPaqueteCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_EnviarPaqueteCompleted(this, new Ofdb_AsignacionALBEVEL_EnviarPaqueteCompletedEventArgs(((object?[])(e.Results)), e.Error, e.Cancelled, e.UserState));
             }
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_EnviarPaquete
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_EnviarPaquete
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_EnviarPaqueteAsync(long Cuenta) {
             this.Ofdb_AsignacionALBEVEL_EnviarPaqueteAsync(Cuenta, null);
         }
         
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_EnviarPaquete
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_EnviarPaquete
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_EnviarPaqueteAsync(long Cuenta, object? userState) {
             if ((this.onBeginOfdb_AsignacionALBEVEL_EnviarPaqueteDelegate == null)) {
@@ -286,18 +284,18 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDir
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDir
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(long Cuenta, string Observacion, long Usuario, System.AsyncCallback? callback, object? asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(long Cuenta, string Observacion, long Usuario, System.AsyncCallback? callback, object? asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(Cuenta, Observacion, Usuario, callback, asyncState);
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDir
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDir
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(result);
         }
         
@@ -305,31 +303,31 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
             long Cuenta = ((long)(inValues![0]));
             string Observacion = ((string)(inValues![1]));
             long Usuario = ((long)(inValues![2]));
-            return ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(Cuenta, Observacion, Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(Cuenta, Observacion, Usuario, callback, asyncState);
         }
         
         private object?[] OnEndOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDir(result);
             return new object?[] {
                     retVal};
         }
         
         private void OnOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDirCompleted(object state) {
             if ((this.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDirCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDirCompleted(this, new Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDirCompletedEventArgs(((object?[])(e.Results)), e.Error, e.Cancelled, e.UserState));
             }
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDir
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDir
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDirAsync(long Cuenta, string Observacion, long Usuario) {
             this.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDirAsync(Cuenta, Observacion, Usuario, null);
         }
         
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDir
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDir
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_Guia_VolverCertificacionDirAsync(long Cuenta, string Observacion, long Usuario, object? userState) {
             if ((this.onBeginOfdb_AsignacionALBEVEL_Guia_VolverCertificacionDirDelegate == null)) {
@@ -348,18 +346,18 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSede
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSede
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(long Cuenta, long Sede_Id, long Usuario, System.AsyncCallback? callback, object? asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(long Cuenta, long Sede_Id, long Usuario, System.AsyncCallback? callback, object? asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(Cuenta, Sede_Id, Usuario, callback, asyncState);
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSede
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSede
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        int BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(System.IAsyncResult result) {
+        int IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(result);
         }
         
@@ -367,31 +365,31 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
             long Cuenta = ((long)(inValues![0]));
             long Sede_Id = ((long)(inValues![1]));
             long Usuario = ((long)(inValues![2]));
-            return ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(Cuenta, Sede_Id, Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(Cuenta, Sede_Id, Usuario, callback, asyncState);
         }
         
         private object?[] OnEndOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(System.IAsyncResult result) {
-            int retVal = ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(result);
+            int retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_Cuenta_TCOenSede(result);
             return new object?[] {
                     retVal};
         }
         
         private void OnOfdb_AsignacionALBEVEL_Cuenta_TCOenSedeCompleted(object state) {
             if ((this.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSedeCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSedeCompleted(this, new Ofdb_AsignacionALBEVEL_Cuenta_TCOenSedeCompletedEventArgs(((object?[])(e.Results)), e.Error, e.Cancelled, e.UserState));
             }
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSede
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSede
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_Cuenta_TCOenSedeAsync(long Cuenta, long Sede_Id, long Usuario) {
             this.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSedeAsync(Cuenta, Sede_Id, Usuario, null);
         }
         
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSede
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_Cuenta_TCOenSede
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_Cuenta_TCOenSedeAsync(long Cuenta, long Sede_Id, long Usuario, object? userState) {
             if ((this.onBeginOfdb_AsignacionALBEVEL_Cuenta_TCOenSedeDelegate == null)) {
@@ -410,42 +408,42 @@ namespace BrasaRia.WebServices.ServiceReferenceBravibex {
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientes
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientes
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(int Pagina, long Usuario, System.AsyncCallback? callback, object? asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(int Pagina, long Usuario, System.AsyncCallback? callback, object? asyncState) {
             return base.Channel.BeginOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(Pagina, Usuario, callback, asyncState);
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientes
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientes
         ///</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(System.IAsyncResult result) {
+        Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] IServicioWebBravibexGeneral.EndOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(System.IAsyncResult result) {
             return base.Channel.EndOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(result);
         }
         
         private System.IAsyncResult OnBeginOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(object?[]? inValues, System.AsyncCallback? callback, object? asyncState) {
             int Pagina = ((int)(inValues![0]));
             long Usuario = ((long)(inValues![1]));
-            return ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(Pagina, Usuario, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(Pagina, Usuario, callback, asyncState);
         }
         
         private object?[] OnEndOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(System.IAsyncResult result) {
-            Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] retVal = ((BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(result);
+            Entidades.Ofdb_AsignacionALBEVEL_PendientesDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndOfdb_AsignacionALBEVEL_ObtenerCuentasPendientes(result);
             return new object?[] {
                     retVal};
         }
         
         private void OnOfdb_AsignacionALBEVEL_ObtenerCuentasPendientesCompleted(object state) {
             if ((this.Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientesCompleted != null)) {
-                System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>.InvokeAsyncCompletedEventArgs)(state));
                 this.Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientesCompleted(this, new Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientesCompletedEventArgs(((object?[])(e.Results)), e.Error, e.Cancelled, e.UserState));
             }
         }
 
         /// <summary>
-        /// Implementación del método BrasaRia.WebServices.ServiceReferenceBravibex.IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientes
+        /// Implementación del método IServicioWebBravibexGeneral.Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientes
         ///</summary>
         public void Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientesAsync(int Pagina, long Usuario) {
             this.Ofdb_AsignacionALBEVEL_ObtenerCuentasPendientesAsync(Pagina, Usuario, null);

@@ -1,5 +1,5 @@
-namespace Evmelix.Generales.Clientes {
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<Evmelix.Generales.Clientes.IServicioWebBravibexGeneral>, Evmelix.Generales.Clientes.IServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         /// <summary>
         /// userState is handed back unchanged in the completion args, letting a handler match a
         /// response to its request.
@@ -26,14 +26,14 @@ namespace Evmelix.Generales.Clientes {
         /// method through OnBeginAdministrativoServicioFunerarioModificar.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.BeginAdministrativoServicioFunerarioModificar(long servicioId, string servicioDescripcion, long sedeIdVelacion, int salaId, long servicioValor, System.DateTime exequiasFecha, int exequiasHora, bool exequiasHoraCerrada, string exequiasLugar, string destinoFinal, System.DateTime fechaNacimientoFallecido, System.DateTime fechaFallecimiento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoServicioFunerarioModificar(long servicioId, string servicioDescripcion, long sedeIdVelacion, int salaId, long servicioValor, System.DateTime exequiasFecha, int exequiasHora, bool exequiasHoraCerrada, string exequiasLugar, string destinoFinal, System.DateTime fechaNacimientoFallecido, System.DateTime fechaFallecimiento, System.AsyncCallback callback, object asyncState) {
             // Forwards to the channel with the arguments in contract order. The callback and
             // asyncState come from InvokeAsync and must be passed through untouched.
             return base.Channel.BeginAdministrativoServicioFunerarioModificar(servicioId, servicioDescripcion, sedeIdVelacion, salaId, servicioValor, exequiasFecha, exequiasHora, exequiasHoraCerrada, exequiasLugar, destinoFinal, fechaNacimientoFallecido, fechaFallecimiento, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        short Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.EndAdministrativoServicioFunerarioModificar(System.IAsyncResult result) {
+        short IServicioWebBravibexGeneral.EndAdministrativoServicioFunerarioModificar(System.IAsyncResult result) {
             return base.Channel.EndAdministrativoServicioFunerarioModificar(result);
         }
 
@@ -62,7 +62,7 @@ namespace Evmelix.Generales.Clientes {
             System.DateTime fechaFallecimiento = ((System.DateTime)(inValues[11]));
             // The cast to the interface is needed because Begin and End are implemented
             // explicitly, and explicit members are reachable only through the interface type.
-            return ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).BeginAdministrativoServicioFunerarioModificar(servicioId, servicioDescripcion, sedeIdVelacion, salaId, servicioValor, exequiasFecha, exequiasHora, exequiasHoraCerrada, exequiasLugar, destinoFinal, fechaNacimientoFallecido, fechaFallecimiento, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoServicioFunerarioModificar(servicioId, servicioDescripcion, sedeIdVelacion, salaId, servicioValor, exequiasFecha, exequiasHora, exequiasHoraCerrada, exequiasLugar, destinoFinal, fechaNacimientoFallecido, fechaFallecimiento, callback, asyncState);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace Evmelix.Generales.Clientes {
         /// index 0.
         /// </summary>
         private object[] OnEndAdministrativoServicioFunerarioModificar(System.IAsyncResult result) {
-            short retVal = ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).EndAdministrativoServicioFunerarioModificar(result);
+            short retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoServicioFunerarioModificar(result);
             return new object[] {
                     retVal};
         }
@@ -141,26 +141,26 @@ namespace Evmelix.Generales.Clientes {
         /// point callers use.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.BeginListaSalaPorSedeConsultar(int sede_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginListaSalaPorSedeConsultar(int sede_Id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginListaSalaPorSedeConsultar(sede_Id, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Evmelix.Generales.Entidades.Generales64[] Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.EndListaSalaPorSedeConsultar(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndListaSalaPorSedeConsultar(System.IAsyncResult result) {
             return base.Channel.EndListaSalaPorSedeConsultar(result);
         }
 
         private System.IAsyncResult OnBeginListaSalaPorSedeConsultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // Must be unboxed as int to match the int boxed by ListaSalaPorSedeConsultarAsync.
             int sede_Id = ((int)(inValues[0]));
-            return ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).BeginListaSalaPorSedeConsultar(sede_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginListaSalaPorSedeConsultar(sede_Id, callback, asyncState);
         }
 
         /// <summary>
         /// The Generales64 array from the service becomes element 0 of Results.
         /// </summary>
         private object[] OnEndListaSalaPorSedeConsultar(System.IAsyncResult result) {
-            Evmelix.Generales.Entidades.Generales64[] retVal = ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).EndListaSalaPorSedeConsultar(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndListaSalaPorSedeConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -202,12 +202,12 @@ namespace Evmelix.Generales.Clientes {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.BeginValidarDatosAfiliadoNacional(long documento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginValidarDatosAfiliadoNacional(long documento, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginValidarDatosAfiliadoNacional(documento, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Evmelix.Generales.Entidades.Generales64 Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.EndValidarDatosAfiliadoNacional(System.IAsyncResult result) {
+        Entidades.Generales64 IServicioWebBravibexGeneral.EndValidarDatosAfiliadoNacional(System.IAsyncResult result) {
             return base.Channel.EndValidarDatosAfiliadoNacional(result);
         }
 
@@ -215,7 +215,7 @@ namespace Evmelix.Generales.Clientes {
             // documento is boxed as long by ValidarDatosAfiliadoNacionalAsync and must be unboxed
             // as long here.
             long documento = ((long)(inValues[0]));
-            return ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).BeginValidarDatosAfiliadoNacional(documento, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginValidarDatosAfiliadoNacional(documento, callback, asyncState);
         }
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace Evmelix.Generales.Clientes {
         /// array. It still travels as element 0 of Results.
         /// </summary>
         private object[] OnEndValidarDatosAfiliadoNacional(System.IAsyncResult result) {
-            Evmelix.Generales.Entidades.Generales64 retVal = ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).EndValidarDatosAfiliadoNacional(result);
+            Entidades.Generales64 retVal = ((IServicioWebBravibexGeneral)(this)).EndValidarDatosAfiliadoNacional(result);
             return new object[] {
                     retVal};
         }
@@ -266,12 +266,12 @@ namespace Evmelix.Generales.Clientes {
         /// cast to. The two signatures must change together.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.BeginActualizarAfiliadoDravavan(long servicioId, long cedula, long usuario, int autorizacionNumero, int cooperativa, int tipoCubrimiento, long cuenta, string beneficiarioDravavan, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginActualizarAfiliadoDravavan(long servicioId, long cedula, long usuario, int autorizacionNumero, int cooperativa, int tipoCubrimiento, long cuenta, string beneficiarioDravavan, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginActualizarAfiliadoDravavan(servicioId, cedula, usuario, autorizacionNumero, cooperativa, tipoCubrimiento, cuenta, beneficiarioDravavan, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        short Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.EndActualizarAfiliadoDravavan(System.IAsyncResult result) {
+        short IServicioWebBravibexGeneral.EndActualizarAfiliadoDravavan(System.IAsyncResult result) {
             return base.Channel.EndActualizarAfiliadoDravavan(result);
         }
 
@@ -289,7 +289,7 @@ namespace Evmelix.Generales.Clientes {
             int tipoCubrimiento = ((int)(inValues[5]));
             long cuenta = ((long)(inValues[6]));
             string beneficiarioDravavan = ((string)(inValues[7]));
-            return ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).BeginActualizarAfiliadoDravavan(servicioId, cedula, usuario, autorizacionNumero, cooperativa, tipoCubrimiento, cuenta, beneficiarioDravavan, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginActualizarAfiliadoDravavan(servicioId, cedula, usuario, autorizacionNumero, cooperativa, tipoCubrimiento, cuenta, beneficiarioDravavan, callback, asyncState);
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace Evmelix.Generales.Clientes {
         /// ActualizarAfiliadoDravavanCompletedEventArgs.
         /// </summary>
         private object[] OnEndActualizarAfiliadoDravavan(System.IAsyncResult result) {
-            short retVal = ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).EndActualizarAfiliadoDravavan(result);
+            short retVal = ((IServicioWebBravibexGeneral)(this)).EndActualizarAfiliadoDravavan(result);
             return new object[] {
                     retVal};
         }
@@ -343,12 +343,12 @@ namespace Evmelix.Generales.Clientes {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.BeginAfiliadoDravavanPorServicioConsultar(long Servicio_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAfiliadoDravavanPorServicioConsultar(long Servicio_Id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAfiliadoDravavanPorServicioConsultar(Servicio_Id, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Evmelix.Generales.Entidades.Generales64 Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.EndAfiliadoDravavanPorServicioConsultar(System.IAsyncResult result) {
+        Entidades.Generales64 IServicioWebBravibexGeneral.EndAfiliadoDravavanPorServicioConsultar(System.IAsyncResult result) {
             return base.Channel.EndAfiliadoDravavanPorServicioConsultar(result);
         }
 
@@ -356,11 +356,11 @@ namespace Evmelix.Generales.Clientes {
             // Servicio_Id is boxed as long by AfiliadoDravavanPorServicioConsultarAsync and read
             // back as long at index 0.
             long Servicio_Id = ((long)(inValues[0]));
-            return ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).BeginAfiliadoDravavanPorServicioConsultar(Servicio_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAfiliadoDravavanPorServicioConsultar(Servicio_Id, callback, asyncState);
         }
 
         private object[] OnEndAfiliadoDravavanPorServicioConsultar(System.IAsyncResult result) {
-            Evmelix.Generales.Entidades.Generales64 retVal = ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).EndAfiliadoDravavanPorServicioConsultar(result);
+            Entidades.Generales64 retVal = ((IServicioWebBravibexGeneral)(this)).EndAfiliadoDravavanPorServicioConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -399,12 +399,12 @@ namespace Evmelix.Generales.Clientes {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.BeginAdministrativoServicioOtrasSedesConsultar(long usuarioId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoServicioOtrasSedesConsultar(long usuarioId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAdministrativoServicioOtrasSedesConsultar(usuarioId, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Evmelix.Generales.Entidades.Generales64[] Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.EndAdministrativoServicioOtrasSedesConsultar(System.IAsyncResult result) {
+        Entidades.Generales64[] IServicioWebBravibexGeneral.EndAdministrativoServicioOtrasSedesConsultar(System.IAsyncResult result) {
             return base.Channel.EndAdministrativoServicioOtrasSedesConsultar(result);
         }
 
@@ -412,11 +412,11 @@ namespace Evmelix.Generales.Clientes {
             // usuarioId is boxed as long by AdministrativoServicioOtrasSedesConsultarAsync and
             // must be unboxed as long.
             long usuarioId = ((long)(inValues[0]));
-            return ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).BeginAdministrativoServicioOtrasSedesConsultar(usuarioId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoServicioOtrasSedesConsultar(usuarioId, callback, asyncState);
         }
 
         private object[] OnEndAdministrativoServicioOtrasSedesConsultar(System.IAsyncResult result) {
-            Evmelix.Generales.Entidades.Generales64[] retVal = ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).EndAdministrativoServicioOtrasSedesConsultar(result);
+            Entidades.Generales64[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoServicioOtrasSedesConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -455,12 +455,12 @@ namespace Evmelix.Generales.Clientes {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.BeginAdministrativoServiciosFoliosConsultar(long servicioId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoServiciosFoliosConsultar(long servicioId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAdministrativoServiciosFoliosConsultar(servicioId, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Evmelix.Generales.Entidades.AdministrativoServiciosFoliosDTO[] Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.EndAdministrativoServiciosFoliosConsultar(System.IAsyncResult result) {
+        Entidades.AdministrativoServiciosFoliosDTO[] IServicioWebBravibexGeneral.EndAdministrativoServiciosFoliosConsultar(System.IAsyncResult result) {
             return base.Channel.EndAdministrativoServiciosFoliosConsultar(result);
         }
 
@@ -468,14 +468,14 @@ namespace Evmelix.Generales.Clientes {
             // servicioId is boxed as long by AdministrativoServiciosFoliosConsultarAsync and must
             // be unboxed as long.
             long servicioId = ((long)(inValues[0]));
-            return ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).BeginAdministrativoServiciosFoliosConsultar(servicioId, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoServiciosFoliosConsultar(servicioId, callback, asyncState);
         }
 
         /// <summary>
         /// The AdministrativoServiciosFoliosDTO array is passed on whole as element 0 of Results.
         /// </summary>
         private object[] OnEndAdministrativoServiciosFoliosConsultar(System.IAsyncResult result) {
-            Evmelix.Generales.Entidades.AdministrativoServiciosFoliosDTO[] retVal = ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).EndAdministrativoServiciosFoliosConsultar(result);
+            Entidades.AdministrativoServiciosFoliosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoServiciosFoliosConsultar(result);
             return new object[] {
                     retVal};
         }
@@ -518,12 +518,12 @@ namespace Evmelix.Generales.Clientes {
         /// AdministrativoConsultarFolioServiciosItemsAsync is the entry point callers use.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.BeginAdministrativoConsultarFolioServiciosItems(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginAdministrativoConsultarFolioServiciosItems(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAdministrativoConsultarFolioServiciosItems(callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Evmelix.Generales.Entidades.AdministrativoFolioServiciosItemDTO[] Evmelix.Generales.Clientes.IServicioWebBravibexGeneral.EndAdministrativoConsultarFolioServiciosItems(System.IAsyncResult result) {
+        Entidades.AdministrativoFolioServiciosItemDTO[] IServicioWebBravibexGeneral.EndAdministrativoConsultarFolioServiciosItems(System.IAsyncResult result) {
             return base.Channel.EndAdministrativoConsultarFolioServiciosItems(result);
         }
 
@@ -531,7 +531,7 @@ namespace Evmelix.Generales.Clientes {
         /// This operation takes no arguments, so nothing in inValues is read.
         /// </summary>
         private System.IAsyncResult OnBeginAdministrativoConsultarFolioServiciosItems(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).BeginAdministrativoConsultarFolioServiciosItems(callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginAdministrativoConsultarFolioServiciosItems(callback, asyncState);
         }
 
         /// <summary>
@@ -539,7 +539,7 @@ namespace Evmelix.Generales.Clientes {
         /// element of Results.
         /// </summary>
         private object[] OnEndAdministrativoConsultarFolioServiciosItems(System.IAsyncResult result) {
-            Evmelix.Generales.Entidades.AdministrativoFolioServiciosItemDTO[] retVal = ((Evmelix.Generales.Clientes.IServicioWebBravibexGeneral)(this)).EndAdministrativoConsultarFolioServiciosItems(result);
+            Entidades.AdministrativoFolioServiciosItemDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndAdministrativoConsultarFolioServiciosItems(result);
             return new object[] {
                     retVal};
         }

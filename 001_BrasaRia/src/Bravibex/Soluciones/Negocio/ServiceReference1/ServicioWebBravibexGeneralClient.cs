@@ -1,15 +1,13 @@
-namespace Bravibex.Soluciones.Negocio.ServiceReference1
+namespace ServicioWebBravibexGeneral
 {
     using System.Diagnostics;
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<Bravibex.Soluciones.Negocio.ServiceReference1.IServicioWebBravibexGeneral>, Bravibex.Soluciones.Negocio.ServiceReference1.IServicioWebBravibexGeneral
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral
     {
         
-        private class ServicioWebBravibexGeneralClientChannel : ChannelBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral
+        private partial class ServicioWebBravibexGeneralClientChannel : ChannelBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral
         {
             
             public System.IAsyncResult BeginCreditos_CreacionCredito(long Deudor, long CoDeudor, long CoDeudor2, long FNU, long CreditoControlId, int ValorCredito, int ValorCuota, int Cuotas, System.AsyncCallback callback, object asyncState)

@@ -1,5 +1,5 @@
-namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
-    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral>, DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
+    public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
         
         /// <summary>
         /// When nobody has subscribed, nothing is raised, so both the result and any error of the
@@ -61,14 +61,14 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
         /// attribute hides it from ordinary IntelliSense listings.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.BeginFuneraria_Servicios_Folios_Pagos_Consultar(long FNU, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_Servicios_Folios_Pagos_Consultar(long FNU, System.AsyncCallback callback, object asyncState) {
             // The IAsyncResult returned here must be passed to the matching End method. The End
             // method returns the reply or throws the service fault.
             return base.Channel.BeginFuneraria_Servicios_Folios_Pagos_Consultar(FNU, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.FunerariaFolioPagosConsultaDTO[] DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.EndFuneraria_Servicios_Folios_Pagos_Consultar(System.IAsyncResult result) {
+        Entidades.FunerariaFolioPagosConsultaDTO[] IServicioWebBravibexGeneral.EndFuneraria_Servicios_Folios_Pagos_Consultar(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Servicios_Folios_Pagos_Consultar(result);
         }
         
@@ -76,7 +76,7 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
             // FNU is the only input, at index 0. FNU and
             // Funeraria_Servicios_Folios_Pagos_ConsultarAsync must agree on it being a long.
             long FNU = ((long)(inValues[0]));
-            return ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).BeginFuneraria_Servicios_Folios_Pagos_Consultar(FNU, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_Servicios_Folios_Pagos_Consultar(FNU, callback, asyncState);
         }
         
         /// <summary>
@@ -84,7 +84,7 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
         /// one-element array. That array reaches the Completed handler as e.Results.
         /// </summary>
         private object[] OnEndFuneraria_Servicios_Folios_Pagos_Consultar(System.IAsyncResult result) {
-            Entidades.FunerariaFolioPagosConsultaDTO[] retVal = ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicios_Folios_Pagos_Consultar(result);
+            Entidades.FunerariaFolioPagosConsultaDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicios_Folios_Pagos_Consultar(result);
             return new object[] {
                     retVal};
         }
@@ -124,12 +124,12 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.BeginFuneraria_EmpresasFunerarias(long Documento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_EmpresasFunerarias(long Documento, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_EmpresasFunerarias(Documento, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.EndFuneraria_EmpresasFunerarias(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndFuneraria_EmpresasFunerarias(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_EmpresasFunerarias(result);
         }
         
@@ -137,11 +137,11 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
             // Documento is read as long, matching the parameter type of
             // Funeraria_EmpresasFunerariasAsync.
             long Documento = ((long)(inValues[0]));
-            return ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).BeginFuneraria_EmpresasFunerarias(Documento, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_EmpresasFunerarias(Documento, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_EmpresasFunerarias(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).EndFuneraria_EmpresasFunerarias(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_EmpresasFunerarias(result);
             return new object[] {
                     retVal};
         }
@@ -181,12 +181,12 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.BeginFuneraria_Cargar_Sedes(int Empresa, long Documento, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_Cargar_Sedes(int Empresa, long Documento, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_Cargar_Sedes(Empresa, Documento, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.Generales32[] DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.EndFuneraria_Cargar_Sedes(System.IAsyncResult result) {
+        Entidades.Generales32[] IServicioWebBravibexGeneral.EndFuneraria_Cargar_Sedes(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Cargar_Sedes(result);
         }
         
@@ -196,11 +196,11 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
             // InvalidCastException instead of passing silently.
             int Empresa = ((int)(inValues[0]));
             long Documento = ((long)(inValues[1]));
-            return ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).BeginFuneraria_Cargar_Sedes(Empresa, Documento, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_Cargar_Sedes(Empresa, Documento, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_Cargar_Sedes(System.IAsyncResult result) {
-            Entidades.Generales32[] retVal = ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).EndFuneraria_Cargar_Sedes(result);
+            Entidades.Generales32[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Cargar_Sedes(result);
             return new object[] {
                     retVal};
         }
@@ -240,12 +240,12 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.BeginFuneraria_Servicios_ConsultaGeneral(int Tipo, long Documento, System.DateTime Fecha_Servicio, string Nombre, string Apellido, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_Servicios_ConsultaGeneral(int Tipo, long Documento, System.DateTime Fecha_Servicio, string Nombre, string Apellido, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_Servicios_ConsultaGeneral(Tipo, Documento, Fecha_Servicio, Nombre, Apellido, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.NumeroCreditoDTO[] DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.EndFuneraria_Servicios_ConsultaGeneral(System.IAsyncResult result) {
+        Entidades.NumeroCreditoDTO[] IServicioWebBravibexGeneral.EndFuneraria_Servicios_ConsultaGeneral(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Servicios_ConsultaGeneral(result);
         }
         
@@ -260,11 +260,11 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
             // service as null.
             string Nombre = ((string)(inValues[3]));
             string Apellido = ((string)(inValues[4]));
-            return ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).BeginFuneraria_Servicios_ConsultaGeneral(Tipo, Documento, Fecha_Servicio, Nombre, Apellido, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_Servicios_ConsultaGeneral(Tipo, Documento, Fecha_Servicio, Nombre, Apellido, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_Servicios_ConsultaGeneral(System.IAsyncResult result) {
-            Entidades.NumeroCreditoDTO[] retVal = ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicios_ConsultaGeneral(result);
+            Entidades.NumeroCreditoDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicios_ConsultaGeneral(result);
             return new object[] {
                     retVal};
         }
@@ -309,23 +309,23 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.BeginFuneraria_Servicio_Creditos_Consultar(long Servicio, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_Servicio_Creditos_Consultar(long Servicio, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_Servicio_Creditos_Consultar(Servicio, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.FunerariaServiciosDTO[] DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.EndFuneraria_Servicio_Creditos_Consultar(System.IAsyncResult result) {
+        Entidades.FunerariaServiciosDTO[] IServicioWebBravibexGeneral.EndFuneraria_Servicio_Creditos_Consultar(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Servicio_Creditos_Consultar(result);
         }
         
         private System.IAsyncResult OnBeginFuneraria_Servicio_Creditos_Consultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // Servicio is the only input, at index 0, read as long.
             long Servicio = ((long)(inValues[0]));
-            return ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).BeginFuneraria_Servicio_Creditos_Consultar(Servicio, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_Servicio_Creditos_Consultar(Servicio, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_Servicio_Creditos_Consultar(System.IAsyncResult result) {
-            Entidades.FunerariaServiciosDTO[] retVal = ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicio_Creditos_Consultar(result);
+            Entidades.FunerariaServiciosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicio_Creditos_Consultar(result);
             return new object[] {
                     retVal};
         }
@@ -364,7 +364,7 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.BeginFuneraria_Servicio_Folios_FNU_Consultar(long Servicio, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFuneraria_Servicio_Folios_FNU_Consultar(long Servicio, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFuneraria_Servicio_Folios_FNU_Consultar(Servicio, callback, asyncState);
         }
         
@@ -374,18 +374,18 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
         /// operation produced a result.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Entidades.FunerariaServiciosDTO[] DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.EndFuneraria_Servicio_Folios_FNU_Consultar(System.IAsyncResult result) {
+        Entidades.FunerariaServiciosDTO[] IServicioWebBravibexGeneral.EndFuneraria_Servicio_Folios_FNU_Consultar(System.IAsyncResult result) {
             return base.Channel.EndFuneraria_Servicio_Folios_FNU_Consultar(result);
         }
         
         private System.IAsyncResult OnBeginFuneraria_Servicio_Folios_FNU_Consultar(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // Servicio is read as long from index 0, the same shape as the credit lookup.
             long Servicio = ((long)(inValues[0]));
-            return ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).BeginFuneraria_Servicio_Folios_FNU_Consultar(Servicio, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFuneraria_Servicio_Folios_FNU_Consultar(Servicio, callback, asyncState);
         }
         
         private object[] OnEndFuneraria_Servicio_Folios_FNU_Consultar(System.IAsyncResult result) {
-            Entidades.FunerariaServiciosDTO[] retVal = ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicio_Folios_FNU_Consultar(result);
+            Entidades.FunerariaServiciosDTO[] retVal = ((IServicioWebBravibexGeneral)(this)).EndFuneraria_Servicio_Folios_FNU_Consultar(result);
             return new object[] {
                     retVal};
         }
@@ -423,12 +423,12 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.BeginFunerariaTipoPapaleriaInsertar(long sede_Id, int tipoPapeleria, long papeleriaInicial, long papeleriaFinal, long usuario_Id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginFunerariaTipoPapaleriaInsertar(long sede_Id, int tipoPapeleria, long papeleriaInicial, long papeleriaFinal, long usuario_Id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginFunerariaTipoPapaleriaInsertar(sede_Id, tipoPapeleria, papeleriaInicial, papeleriaFinal, usuario_Id, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        short DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.EndFunerariaTipoPapaleriaInsertar(System.IAsyncResult result) {
+        short IServicioWebBravibexGeneral.EndFunerariaTipoPapaleriaInsertar(System.IAsyncResult result) {
             return base.Channel.EndFunerariaTipoPapaleriaInsertar(result);
         }
         
@@ -442,13 +442,13 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
             long papeleriaInicial = ((long)(inValues[2]));
             long papeleriaFinal = ((long)(inValues[3]));
             long usuario_Id = ((long)(inValues[4]));
-            return ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).BeginFunerariaTipoPapaleriaInsertar(sede_Id, tipoPapeleria, papeleriaInicial, papeleriaFinal, usuario_Id, callback, asyncState);
+            return ((IServicioWebBravibexGeneral)(this)).BeginFunerariaTipoPapaleriaInsertar(sede_Id, tipoPapeleria, papeleriaInicial, papeleriaFinal, usuario_Id, callback, asyncState);
         }
         
         private object[] OnEndFunerariaTipoPapaleriaInsertar(System.IAsyncResult result) {
             // The short result is boxed into the results array. The completion args expose it from
             // e.Results.
-            short retVal = ((DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral)(this)).EndFunerariaTipoPapaleriaInsertar(result);
+            short retVal = ((IServicioWebBravibexGeneral)(this)).EndFunerariaTipoPapaleriaInsertar(result);
             return new object[] {
                     retVal};
         }
@@ -501,12 +501,12 @@ namespace DorbelorApp.Services.InformationService.ServicioWebBravibex {
         /// this list in the exact order of the interface signature.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.BeginServicioFunerarioIntroducir(long cedulaResponsable, long numeroFolio, long SedeId, long cedulaCliente, long cedulaFallecido, short edadFallecido, string descripcionMuerteFallecido, System.DateTime fechaNacimiento, System.DateTime fechaFallecimiento, string descripcionServicio, long usuarioDigitador, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IServicioWebBravibexGeneral.BeginServicioFunerarioIntroducir(long cedulaResponsable, long numeroFolio, long SedeId, long cedulaCliente, long cedulaFallecido, short edadFallecido, string descripcionMuerteFallecido, System.DateTime fechaNacimiento, System.DateTime fechaFallecimiento, string descripcionServicio, long usuarioDigitador, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginServicioFunerarioIntroducir(cedulaResponsable, numeroFolio, SedeId, cedulaCliente, cedulaFallecido, edadFallecido, descripcionMuerteFallecido, fechaNacimiento, fechaFallecimiento, descripcionServicio, usuarioDigitador, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        long DorbelorApp.Services.InformationService.ServicioWebBravibex.IServicioWebBravibexGeneral.EndServicioFunerarioIntroducir(System.IAsyncResult result) {
+        long IServicioWebBravibexGeneral.EndServicioFunerarioIntroducir(System.IAsyncResult result) {
             return base.Channel.EndServicioFunerarioIntroducir(result);
         }
     }

@@ -1,4 +1,4 @@
-namespace Bravibex.SBravibex.Core.Connected_Services.ServicioWebBravibexGeneral {
+namespace ServicioWebBravibexGeneral {
     
     
     public partial class ServicioWebBravibexGeneralClient : System.ServiceModel.ClientBase<IServicioWebBravibexGeneral>, IServicioWebBravibexGeneral {
