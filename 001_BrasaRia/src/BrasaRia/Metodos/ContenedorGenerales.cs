@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System.Collections.Generic;
+using Generales32 = Entidades.Generales32;
 
 #endregion
 

@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System.Collections.Generic;
+using Generales64 = Entidades.Generales64;
 
 #endregion
 

@@ -185,13 +185,13 @@ namespace BrasaRia.Metodos
 
     public class LinksHomeIndex 
     {
-        public string Seldatec { get; set; }
-        public string MiSeldatec { get; set; }
-        public string MiSeldatecRegistro { get; set; }
+        public string Sunemedic { get; set; }
+        public string MiSunemedic { get; set; }
+        public string MiSunemedicRegistro { get; set; }
         public string Outlet { get; set; }
 
-        public string Convenios_Valnefen { get; set; }
-        public string MelvoTec { get; set; }
+        public string Convenios_Ofershop { get; set; }
+        public string InverPaz { get; set; }
     }
 
     public class ServicioDetallePayU

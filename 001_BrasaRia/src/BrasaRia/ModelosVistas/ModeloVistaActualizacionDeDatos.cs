@@ -10,6 +10,7 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
+using Generales64 = Entidades.Generales64;
 
 namespace BrasaRia.ModelosVistas
 {

@@ -11,6 +11,7 @@ using BrasaRia.Vistas;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
+using Beneficiarios = BrasaRia.Metodos.Beneficiarios;
 
 namespace BrasaRia.ModelosVistas
 {

@@ -9,6 +9,7 @@ using Xamarin.Forms;
 using System.Linq;
 using System.Collections.Generic;
 using Plugin.DeviceInfo;
+using Generales32 = Entidades.Generales32;
 
 namespace BrasaRia.ModelosVistas
 {

@@ -4,12 +4,12 @@ using Rg.Plugins.Popup.Services;
 using BrasaRia.Metodos;
 using BrasaRia.Servicios;
 using BrasaRia.Servicios.Interfaces;
-using BrasaRia.Servicios.ServicioEnvioCorreos;
 using BrasaRia.Vistas;
 using Xamarin.Forms;
 using System.Linq;
 using System.Collections.Generic;
 using Plugin.DeviceInfo;
+using Generales32 = Entidades.Generales32;
 
 namespace BrasaRia.ModelosVistas
 {

@@ -230,7 +230,7 @@ namespace BrasaRia.ModelosVistas
             try
             {
                 ////Busco las cuentas segun Cedula Consultada
-                List<CuentasEstadosDTO> Estados = await ModeloVistaPrincipal._servicioWCF.BravibexApp_CuentasxCedula(Convert.ToInt32(cedulax));
+                List<CuentasEstadosDTO> Estados = await ModeloVistaPrincipal._servicioWCF.BravibexApp_CuentasxCedula(Convert.ToInt64(cedulax));
 
                 if (Estados != null)
                 {

@@ -270,7 +270,7 @@ namespace BrasaRia.ModelosVistas
 
             // Crea el contenido de la solicitud y realiza la solicitud POST de manera asincrónica
             var content = new FormUrlEncodedContent(postData);
-            var response = await client.PostAsync("https://gateway.payulatam.com/ppp-web-gateway", content);
+            var response = await client.PostAsync(DataPayu.Pasarela, content);
 
             // Almacena la respuesta en una variable
             var responseData = response;

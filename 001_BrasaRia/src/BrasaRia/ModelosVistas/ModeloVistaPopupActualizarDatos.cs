@@ -7,6 +7,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Generales32 = Entidades.Generales32;
+using DatosLoginAppDTO = Entidades.DatosLoginAppDTO;
 
 namespace BrasaRia.ModelosVistas
 {

@@ -5,7 +5,6 @@ using Xamarin.Forms;
 using BrasaRia.Servicios.Interfaces;
 using BrasaRia.Servicios.Soap;
 using BrasaRia.Metodos;
-using BrasaRia.Modelos;
 using BrasaRia.Servicios;
 
 using BrasaRia.Vistas;

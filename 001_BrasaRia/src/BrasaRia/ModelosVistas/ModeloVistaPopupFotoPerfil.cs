@@ -14,6 +14,7 @@ using BrasaRia.Servicios.Interfaces;
 using BrasaRia.Servicios.Soap;
 using BrasaRia.Servicios.Util;
 using Xamarin.Forms;
+using DatosFotoPerfilDTO = Entidades.DatosFotoPerfilDTO;
 
 namespace BrasaRia.ModelosVistas
 {
@@ -157,7 +158,7 @@ namespace BrasaRia.ModelosVistas
         }
         private void SubirArchivo(string NombreImagen)
         {
-            FtpWebRequest request = (FtpWebRequest)WebRequest.Create("ftp://203.0.113.10:21/IMAGENES/" + NombreImagen);
+            FtpWebRequest request = (FtpWebRequest)WebRequest.Create(ModeloVistaPrincipal.DireccionFTP + NombreImagen);
             request.Method = WebRequestMethods.Ftp.UploadFile;
             request.Credentials = new NetworkCredential("<FTP_USER>", "<FTP_PASSWORD>");
 

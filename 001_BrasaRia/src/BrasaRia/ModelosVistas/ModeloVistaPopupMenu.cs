@@ -11,6 +11,7 @@ using BrasaRia.Servicios.Interfaces;
 using BrasaRia.Servicios.Soap;
 using BrasaRia.Vistas;
 using Xamarin.Forms;
+using DatosFotoPerfilDTO = Entidades.DatosFotoPerfilDTO;
 
 namespace BrasaRia.ModelosVistas
 {
@@ -201,7 +202,7 @@ namespace BrasaRia.ModelosVistas
         }
         private void BajarImagenFTP(string NombreImagen)
         {
-            Uri uri = new Uri("ftp://203.0.113.10:21/IMAGENES/" + ModeloVistaPrincipal.instancia.CedulaGlobal.ToString() + ".png");
+            Uri uri = new Uri(ModeloVistaPrincipal.DireccionFTP + ModeloVistaPrincipal.instancia.CedulaGlobal.ToString() + ".png");
 
             WebClient WebClient = new WebClient();
             WebClient.Credentials = new NetworkCredential("<FTP_USER>", "<FTP_PASSWORD>");

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Generales32 = Entidades.Generales32;
 
 namespace BrasaRia.ModelosVistas
 {

@@ -4,20 +4,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using Xamarin.Forms;
-using BrasaRia.Vistas.Beneficiarios;
 using Rg.Plugins.Popup.Pages;
 
 using System.Net.Http;
 using BrasaRia.Servicios.Interfaces;
 using BrasaRia.Metodos;
 using Newtonsoft.Json;
-using BrasaRia.Servicios.API_PopulateTable;
 using BrasaRia.Servicios;
 using BrasaRia.Vistas;
-using BrasaRia.Vistas.Menu;
-using BrasaRia.Vistas.Evetos_CuentaWeb;
-using static BrasaRia.Metodos.TipoServicio;
 using Plugin.Share;
+using Generales64 = Entidades.Generales64;
 
 namespace BrasaRia.ModelosVistas
 {

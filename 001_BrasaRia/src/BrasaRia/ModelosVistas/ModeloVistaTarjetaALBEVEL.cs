@@ -5,6 +5,7 @@ using System.Windows.Input;
 using Rg.Plugins.Popup.Services;
 using BrasaRia.Vistas;
 using Xamarin.Forms;
+using BrasaRia.Servicios;
 
 #endregion
 

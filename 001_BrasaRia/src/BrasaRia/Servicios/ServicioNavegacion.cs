@@ -1,6 +1,5 @@
 using System;
 using Xamarin.Forms;
-using BrasaRia.ViewModels;
 using System.Threading.Tasks;
 
 namespace BrasaRia.Servicios

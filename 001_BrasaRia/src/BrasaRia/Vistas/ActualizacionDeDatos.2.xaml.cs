@@ -3,6 +3,13 @@ namespace BrasaRia.Vistas {
     using PancakeView = Xamarin.Forms.PancakeView.PancakeView;
 
     public partial class ActualizacionDeDatos : ContentPage {
+        private ToolbarItem IconMenu;
+        private CollectionView CWDir;
+        private CollectionView CWTel;
+        private StackLayout SLBorrar;
+        private Label LbDireccion;
+        private Button Borrar;
+        private Button BtnCancelar;
 
         /// <summary>
         /// Add the styles first, since the helpers and views below fetch them by key.
@@ -25,7 +32,7 @@ namespace BrasaRia.Vistas {
             circulo.Setters.Add(new Setter { Property = PancakeView.CornerRadiusProperty, Value = new CornerRadius(21) });
             circulo.Setters.Add(new Setter { Property = View.VerticalOptionsProperty, Value = LayoutOptions.Center });
             circulo.Setters.Add(new Setter { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.Center });
-            circulo.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(2) });
+            circulo.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(2) });
             circulo.Setters.Add(new Setter { Property = Grid.ColumnProperty, Value = 0 });
             Resources.Add("Circulo", circulo);
 
@@ -92,7 +99,7 @@ namespace BrasaRia.Vistas {
             PancakeView CrearCirculo(int fila, string fuente, string glifo) {
                 var icono = new Image {
                     Source = new FontImageSource {
-                        FontFamily = (string)Application.Current.Resources[fuente],
+                        FontFamily = (OnPlatform<string>)Application.Current.Resources[fuente],
                         Glyph = glifo,
                         Color = Color.Black,
                         Size = 20
@@ -162,11 +169,7 @@ namespace BrasaRia.Vistas {
             CWDir.SetBinding(ItemsView.ItemsSourceProperty, "ListDirecciones");
             CWDir.SelectionChanged += CollectionView_SelectionChanged;
             CWDir.SetBinding(VisualElement.HeightRequestProperty, "TamañoListDireccion");
-            var plantillaDirecciones = new DireccionesTemplate {
-                parentValues = new object[] { CWDir, slDirecciones, grid, scroll, contenido, this },
-                root = this
-            };
-            CWDir.ItemTemplate = new DataTemplate(plantillaDirecciones.LoadDataTemplate);
+            CWDir.ItemTemplate = PlantillaDireccion;
             slDirecciones.Children.Add(CWDir);
             var btnAddDireccion = new Button { Style = (Style)Resources["BtnAgregar"] };
             btnAddDireccion.SetBinding(Button.CommandProperty, "CommandBtnAddDireccion");
@@ -183,11 +186,7 @@ namespace BrasaRia.Vistas {
             CWTel.SetBinding(ItemsView.ItemsSourceProperty, "ListTelefonos");
             CWTel.SelectionChanged += CWTel_SelectionChanged;
             CWTel.SetBinding(VisualElement.HeightRequestProperty, "TamañoListTelefonos");
-            var plantillaTelefonos = new TelefonosTemplate {
-                parentValues = new object[] { CWTel, slTelefonos, grid, scroll, contenido, this },
-                root = this
-            };
-            CWTel.ItemTemplate = new DataTemplate(plantillaTelefonos.LoadDataTemplate);
+            CWTel.ItemTemplate = PlantillaTelefono;
             slTelefonos.Children.Add(CWTel);
             var btnAddTelefono = new Button { Style = (Style)Resources["BtnAgregar"] };
             btnAddTelefono.SetBinding(Button.CommandProperty, "CommandBtnAddTelefono");
@@ -202,11 +201,7 @@ namespace BrasaRia.Vistas {
             Grid.SetRow(slCorreos, 7);
             var cwCorreos = new CollectionView { SelectionMode = SelectionMode.None, Margin = new Thickness(0, 5, 0, 0), HeightRequest = 50, VerticalOptions = LayoutOptions.FillAndExpand };
             cwCorreos.SetBinding(ItemsView.ItemsSourceProperty, "ListCorreos");
-            var plantillaCorreos = new CorreosTemplate {
-                parentValues = new object[] { cwCorreos, slCorreos, grid, scroll, contenido, this },
-                root = this
-            };
-            cwCorreos.ItemTemplate = new DataTemplate(plantillaCorreos.LoadDataTemplate);
+            cwCorreos.ItemTemplate = PlantillaNombre;
             slCorreos.Children.Add(cwCorreos);
             var btnAddCorreo = new Button { Text = "Actualizar     \uF067 ", Style = (Style)Resources["BtnAgregar"] };
             btnAddCorreo.SetBinding(Button.CommandProperty, "CommandBtnAddCorreo");

@@ -1,16 +1,12 @@
 using Rg.Plugins.Popup.Events;
 using Rg.Plugins.Popup.Services;
-using BrasaRia.Clases;
-using BrasaRia.ClasesAux;
 using BrasaRia.Metodos;
-using BrasaRia.PopUpS;
 using Xamarin.Forms;
 using Xamarin.Forms.PancakeView;
 using Xamarin.Forms.Xaml;
 
 namespace BrasaRia.Vistas
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ActualizacionDeDatos : ContentPage
     {
         /// <summary>

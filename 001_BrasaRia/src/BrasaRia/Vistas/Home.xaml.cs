@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using BrasaRia.Clases;
-using BrasaRia.Complementos.Home;
 using BrasaRia.ModelosVistas;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using Plugin.DeviceInfo;
-using BrasaRia.Vistas.Modals;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -12,7 +11,9 @@ namespace BrasaRia.Vistas
     {
        public Index()
         {
-            
+            // Main.Index is bound by the XAML, so it is created before the layout, as Home does.
+            ModelosVistas.ModeloVistaPrincipal.instancia.Index = new ModelosVistas.ModeloVistaIndex();
+
             // Loads the XAML layout; named elements stay null until this runs.
             InitializeComponent();
          

@@ -1,13 +1,10 @@
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
-using BrasaRia.FConstantes;
-using BrasaRia.Modelos;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace BrasaRia.Vistas {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Menu : ContentPage {
         /// <summary>
         /// Builds the row template for menu entries, each bound to an item exposing "Nombre".

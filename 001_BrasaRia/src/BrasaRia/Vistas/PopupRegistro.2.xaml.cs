@@ -13,6 +13,7 @@ namespace BrasaRia.Vistas
     public partial class PopupRegistro : PopupPage
     {
         private static readonly Color ColorIcono = Color.FromRgb(106, 106, 106);
+        private TapGestureRecognizer BtnLogin;
 
         private void InitializeComponent()
         {
@@ -49,7 +50,7 @@ namespace BrasaRia.Vistas
                 TextColor = (Color)Recurso("VerdeMelvotec"),
                 FontAttributes = FontAttributes.Bold
             });
-            textoVolver.Spans.Add(new Span { Text = "\uF078", FontFamily = (string)Recurso("FASolid") });
+            textoVolver.Spans.Add(new Span { Text = "\uF078", FontFamily = (OnPlatform<string>)Recurso("FASolid") });
             encabezado.Children.Add(new Label
             {
                 VerticalTextAlignment = TextAlignment.Center,
@@ -178,7 +179,7 @@ namespace BrasaRia.Vistas
             {
                 Source = new FontImageSource
                 {
-                    FontFamily = (string)Recurso(fuente),
+                    FontFamily = (OnPlatform<string>)Recurso(fuente),
                     Glyph = glifo,
                     Color = ColorIcono,
                     Size = tamano

@@ -8,6 +8,7 @@ using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Animations;
 using Xamarin.Essentials;
 using BrasaRia.Metodos;
+using Generales64 = Entidades.Generales64;
 
 namespace BrasaRia.Vistas {
 

@@ -6,7 +6,6 @@ using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Services;
 using BrasaRia.Metodos;
 using BrasaRia.Servicios.Util;
-using BrasaRia.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

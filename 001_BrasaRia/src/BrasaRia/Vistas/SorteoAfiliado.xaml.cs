@@ -1,7 +1,3 @@
-using BrasaRia.DBTrackerClient.General;
-using BrasaRia.Recursos;
-using BrasaRia.Resources;
-using BrasaRia.ViewModel;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

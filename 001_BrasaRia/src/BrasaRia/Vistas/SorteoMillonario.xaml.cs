@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ZXing.Net.Mobile.Forms;
 using ZXing;
-using BrasaRia.Modelos;
 using BrasaRia.ModelosVistas;
 using BrasaRia.Metodos;
 using Xamarin.Forms.PancakeView;
@@ -17,6 +16,16 @@ namespace BrasaRia.Vistas
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SorteoMillonario : ContentPage
     {
+        public SorteoMillonario()
+        {
+            InitializeComponent();
+        }
+
+        private void IconMenu_Clicked(object sender, EventArgs e)
+        {
+            Application.Current.MainPage = new MasterPage();
+        }
+
         private async void CollectionView_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // An empty selection comes from the reset below, so it must do nothing.

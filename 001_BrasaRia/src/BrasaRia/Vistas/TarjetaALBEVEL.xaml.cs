@@ -3,7 +3,6 @@ using System;
 using ZXing;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BrasaRia.ModelosBase;
 
 namespace BrasaRia.Vistas
 {

@@ -1,0 +1,7 @@
+// Stand-in for Rg.Plugins.Popup's IPopupAnimation: the type of PopupPage.Animation (nothing is animated here).
+namespace Rg.Plugins.Popup.Interfaces.Animations
+{
+    public interface IPopupAnimation
+    {
+    }
+}

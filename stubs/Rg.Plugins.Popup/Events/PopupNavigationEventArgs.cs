@@ -1,0 +1,19 @@
+// Stand-in for Rg.Plugins.Popup's PopupNavigationEventArgs: what the Pushing/Pushed/Popping/Popped events carry.
+using System;
+using Rg.Plugins.Popup.Pages;
+
+namespace Rg.Plugins.Popup.Events
+{
+    public class PopupNavigationEventArgs : EventArgs
+    {
+        public PopupNavigationEventArgs(PopupPage page, bool isAnimated)
+        {
+            Page = page;
+            IsAnimated = isAnimated;
+        }
+
+        public PopupPage Page { get; }
+
+        public bool IsAnimated { get; }
+    }
+}
