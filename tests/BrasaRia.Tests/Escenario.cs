@@ -40,6 +40,20 @@ namespace BrasaRia.Tests
             Plataforma.Iniciar(typeof(MainActivity));
         }
 
+        /// <summary>From the welcome screen: "Iniciar sesión", then the cédula and password on Inicio.</summary>
+        protected static void Entrar(string cedula, string clave)
+        {
+            Iniciar();
+            Ui(() => Main.Index.CommandBtnInicio.Execute(null));
+            Esperar(() => Main.Inicio != null);
+            Ui(() =>
+            {
+                Main.Inicio.EntryCedula = cedula;
+                Main.Inicio.EntryPassword = clave;
+                Main.Inicio.CommandBtnInicio.Execute(null);
+            });
+        }
+
         protected static void Esperar(Func<bool> condicion) => Plataforma.Esperar(condicion);
 
         protected static void EsperarSalida(string texto) => Esperar(() => Plataforma.Salida.Any(l => l.Contains(texto)));
