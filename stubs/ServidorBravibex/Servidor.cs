@@ -11,6 +11,7 @@ using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using ServicioWebBravibexGeneral;
 
@@ -48,6 +49,7 @@ namespace ServidorBravibex
 
             string ruta = semilla ?? Environment.GetEnvironmentVariable("BRASARIA_SEMILLA") ?? Path.Combine(AppContext.BaseDirectory, "semilla.json");
             var almacen = Almacen.Cargar(ruta);
+            builder.Services.AddSingleton(almacen);
 
             var app = builder.Build();
             app.MapPost("/ppp-web-gateway/{**resto}", PasarelaPayU);

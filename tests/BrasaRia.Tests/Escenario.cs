@@ -20,17 +20,28 @@ namespace BrasaRia.Tests
 
         protected Escenario()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
+            int puerto = PuertoLibre();
             servidor = Servidor.Iniciar("http://127.0.0.1:" + puerto);
             Environment.SetEnvironmentVariable("BRASARIA_SERVICIO", "http://127.0.0.1:" + puerto + "/ServicioWebBravibexGeneral.svc");
+            // No FTP server listens there unless a test starts one: the menu falls back to the default picture.
+            Environment.SetEnvironmentVariable("BRASARIA_FTP", "ftp://127.0.0.1:" + PuertoLibre() + "/");
             Environment.SetEnvironmentVariable("BRASARIA_PAYU", "http://127.0.0.1:" + puerto + "/ppp-web-gateway");
             Environment.SetEnvironmentVariable("BRASARIA_PREFERENCIAS", Directory.CreateTempSubdirectory("brasaria").FullName);
             Environment.SetEnvironmentVariable("BRASARIA_DISPOSITIVO", "dispositivo-de-prueba");
             Environment.SetEnvironmentVariable("BRASARIA_CLAVE", "clave-de-prueba");
         }
+
+        protected static int PuertoLibre()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return puerto;
+        }
+
+        /// <summary>The web service stand-in's store, to see what the app changed on the server.</summary>
+        protected Almacen Datos => (Almacen)servidor.Services.GetService(typeof(Almacen));
 
         protected static ModeloVistaPrincipal Main => ModeloVistaPrincipal.instancia;
 

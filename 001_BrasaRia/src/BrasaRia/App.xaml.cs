@@ -19,6 +19,8 @@ namespace BrasaRia
                 // A missing Acceso key reads as false, so a first launch opens the welcome screen.
                 if (Xamarin.Essentials.Preferences.Get("Acceso", false))
                 {
+                    // The stored session (Preferences Cedula) loads the account info and the menu again.
+                    ModelosVistas.ModeloVistaPrincipal.instancia.InfoUsuario = new ModelosVistas.ModeloVistaInfoUsuario();
                     navegador = new NavigationPage(new MasterPage());
                     MainPage = new MasterPage(); 
                 }

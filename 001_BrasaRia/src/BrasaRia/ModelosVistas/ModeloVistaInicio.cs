@@ -84,6 +84,8 @@ namespace BrasaRia.ModelosVistas
                                         {
                                             ValidarAlbevel(serial, EntryCedula);
                                         }
+                                        else
+                                            await procesando.Cerrar();
                                     }
                                     catch (Exception ex)
                                     {
