@@ -323,6 +323,7 @@ namespace ServidorBravibex
             if (a == null || !a.TieneUsuario || string.IsNullOrEmpty(nueva)) return false;
             a.PassHash = Sha256(nueva);
             a.Pass = null;
+            Console.WriteLine("Correo (simulado) a " + (a.Correos.FirstOrDefault() ?? "(sin correo)") + ": su clave temporal es " + nueva);
             return true;
         }
 

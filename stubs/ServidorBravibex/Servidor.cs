@@ -1,4 +1,4 @@
-// Stand-in for the IServicioWebBravibexGeneral SOAP 1.1 web service and the PayU gateway: start-up and SOAP plumbing.
+// Stand-in for the IServicioWebBravibexGeneral SOAP 1.1 web service, the PayU gateway and the SMS gateway: start-up and SOAP plumbing.
 using System;
 using System.IO;
 using System.Linq;
@@ -51,6 +51,7 @@ namespace ServidorBravibex
 
             var app = builder.Build();
             app.MapPost("/ppp-web-gateway/{**resto}", PasarelaPayU);
+            app.MapPost("/sms", PasarelaSms);
             app.MapPost("/{**ruta}", ctx => AtenderSoap(ctx, almacen));
             return app;
         }
@@ -140,6 +141,40 @@ namespace ServidorBravibex
             ctx.Response.ContentType = "text/html; charset=utf-8";
             await ctx.Response.WriteAsync("<html><body><h1>Pago no realizado</h1><p>Referencia " +
                 System.Net.WebUtility.HtmlEncode(referencia) + ": la transacción no se realizó.</p></body></html>");
+        }
+    
+        static int siguienteSms;
+
+        // SMS gateway stand-in: writes the message instead of sending it, and answers as the gateway
+        // does: {"1": {...}}, resultado 0 when sent.
+        static async Task PasarelaSms(HttpContext ctx)
+        {
+            string numero = "", sms = "";
+            if (ctx.Request.HasFormContentType)
+            {
+                var form = await ctx.Request.ReadFormAsync();
+                numero = form["numero"];
+                sms = form["sms"];
+            }
+            bool valido = numero.Length == 10 && numero.All(char.IsDigit) && !string.IsNullOrEmpty(sms);
+            if (valido)
+                Console.WriteLine("SMS (simulado) a " + numero + ": " + sms);
+            var respuesta = new System.Collections.Generic.Dictionary<string, object>
+            {
+                ["1"] = new System.Collections.Generic.Dictionary<string, object>
+                {
+                    ["id"] = System.Threading.Interlocked.Increment(ref siguienteSms).ToString(),
+                    ["numero"] = numero,
+                    ["sms"] = sms,
+                    ["fecha_envio"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
+                    ["ind_area_nom"] = "Colombia",
+                    ["precio_sms"] = valido ? "1.000" : "0",
+                    ["resultado_t"] = valido ? "Mensaje enviado" : "Número o mensaje no válido",
+                    ["resultado"] = valido ? 0 : 1,
+                },
+            };
+            ctx.Response.ContentType = "application/json; charset=utf-8";
+            await ctx.Response.WriteAsync(System.Text.Json.JsonSerializer.Serialize(respuesta));
         }
     }
 }

@@ -174,11 +174,13 @@ namespace BrasaRia.ModelosVistas
                 }
                 else
                 {
+                    await procesando.Cerrar();
                     Servicios.Interfaces.ServicioAlertas.alerta("Alerta", "No ingreses ni letras ni\u00A0 caracteres solo el número de cédula.\u00A0", "Aceptar", () => { });
                 }
             }
             else
             {
+                await procesando.Cerrar();
                 Servicios.Interfaces.ServicioAlertas.alerta("Alerta", "Ingrese el número de cédula.\u00A0", "Aceptar", () => { });
             }
         }
