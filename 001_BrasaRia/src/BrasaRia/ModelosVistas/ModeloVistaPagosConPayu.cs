@@ -75,7 +75,7 @@ namespace BrasaRia.ModelosVistas
                     {
                         ServicioAlertas.alerta("Alerta", "Ingrese solo números.", "Aceptar", () =>
                         {
-                            EntryOtroValor = EntryOtroValor.Replace(",", "");
+                            EntryOtroValor = long.TryParse(EntryOtroValor.Replace(",", ""), out n) ? EntryOtroValor.Replace(",", "") : "";
                         });
                     }
                 }

@@ -37,6 +37,16 @@ namespace BrasaRia.ModelosVistas
             }
         }
         bool _IsVisibleValorAbono;
+        public bool IVErrorEntryALBEVEL
+        {
+            get => _IVErrorEntryALBEVEL;
+            set
+            {
+                _IVErrorEntryALBEVEL = value;
+                OnPropertyChanged(nameof(IVErrorEntryALBEVEL));
+            }
+        }
+        bool _IVErrorEntryALBEVEL;
         Int64 VlrEnvioGLo;
 
         public bool IsCheckedPrioridad

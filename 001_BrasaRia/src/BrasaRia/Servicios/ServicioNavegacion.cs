@@ -61,6 +61,7 @@ namespace BrasaRia.Servicios
 
         public async void IrPaginaPagosConPayu()
         {
+            ModelosVistas.ModeloVistaPrincipal.instancia.PagosConPayu = new ModelosVistas.ModeloVistaPagosConPayu();
 #pragma warning disable CS0618 // El tipo o el miembro están obsoletos
             await App.navegador.PushAsync(new Vistas.PagosConPayu());
 #pragma warning restore CS0618 // El tipo o el miembro están obsoletos
