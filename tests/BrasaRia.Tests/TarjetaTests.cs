@@ -209,7 +209,9 @@ namespace BrasaRia.Tests
             Assert.Equal(30000, vm.EntryVlrALBEVEL);
             Assert.Equal(8000, vm.EntryValorEnvio);
             Assert.Equal(38000, vm.LbValorTotal);
-            Assert.Contains("Calle 53 # 13-27, Bogotá, Chicó", Mostrado(popup));
+            var mostrado = Mostrado(popup);
+            foreach (var dato in new[] { "Cuenta: 500501", "$ 30,000", "$ 8,000", "Calle 53 # 13-27, Bogotá, Chicó", "Valor Total:   $ 38,000" })
+                Assert.Contains(dato, mostrado);
 
             // "Cambiar dirección": the new address popup, its cascading pickers, and back.
             Pulsar(Todos<Button>(popup).First(b => b.Command == null ? false : b.Text == "\uf067"));
@@ -254,10 +256,9 @@ namespace BrasaRia.Tests
             Assert.Equal(30000, vm.LbValorTotal);
             Assert.DoesNotContain("Calle 30", Mostrado(popup));
 
-            // No branch chosen: an alert, and the popup stays.
-            int antes = Alertas.Count;
+            // No branch chosen: the error is caught into an alert, and the popup stays.
             Pulsar(Boton(popup, "Renovar"));
-            Esperar(() => Alertas.Count > antes);
+            EsperarSalida("[alerta] Error de conexión | ");
             Assert.IsType<PopupRenovarALBEVEL>(PopupArriba);
             Assert.DoesNotContain(Plataforma.Salida, l => l.StartsWith("[navegador]") || l.StartsWith("[error]"));
 
@@ -268,6 +269,7 @@ namespace BrasaRia.Tests
             Assert.True(Ui(() => abono.IsVisible && ((VisualElement)abono.Parent.Parent).IsVisible));
             Ui(() => abono.Text = "5000");
             Assert.Equal(35000, vm.LbValorTotal);
+            Assert.Contains("Valor Total:   $ 35,000", Mostrado(popup));
             Ui(() => Opcion(popup, 0).IsChecked = true);
             Assert.Equal(38000, vm.LbValorTotal);
             Assert.False(vm.IsCheckedPrioridad);
