@@ -47,6 +47,9 @@ namespace BrasaRia.Tests
 
         protected static void Iniciar()
         {
+            // Popups left open by an earlier test belong to that run of the app.
+            while (Plataforma.Actividad != null && Ui(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count) > 0)
+                Ui(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync(false));
             Plataforma.Limpiar();
             Plataforma.Iniciar(typeof(MainActivity));
         }

@@ -16,9 +16,6 @@ namespace BrasaRia.Tests
         /// <summary>From the welcome screen to Inicio, as "Iniciar sesión" does.</summary>
         static Inicio IrAInicio()
         {
-            // Popups are a process-wide stack: take down those an earlier launch left open.
-            while (Ui(() => PopupNavigation.Instance.PopupStack.Count) > 0)
-                Ui(() => PopupNavigation.Instance.PopAsync(false));
             Iniciar();
             Ui(() => Main.Index.CommandBtnInicio.Execute(null));
             Esperar(() => Main.Inicio != null && Pantalla is Inicio);

@@ -20,21 +20,6 @@ namespace BrasaRia.Tests
 {
     public class TarjetaTests : Escenario
     {
-        public TarjetaTests()
-        {
-            // The profile photos' FTP folder (the menu downloads one at login): a closed port of this machine.
-            Environment.SetEnvironmentVariable("BRASARIA_FTP", "ftp://127.0.0.1:" + PuertoLibre() + "/");
-        }
-
-        static int PuertoLibre()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return puerto;
-        }
-
         static MasterPage Maestra => Ui(() => (MasterPage)Application.Current.MainPage);
 
         static Page Detalle => Ui(() => ((NavigationPage)Maestra.Detail).CurrentPage);
