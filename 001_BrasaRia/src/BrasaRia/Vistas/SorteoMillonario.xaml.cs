@@ -19,6 +19,7 @@ namespace BrasaRia.Vistas
         public SorteoMillonario()
         {
             InitializeComponent();
+            CVBonoMillonario.ItemTemplate = new DataTemplate(CrearPlantillaBoleta);
         }
 
         private void IconMenu_Clicked(object sender, EventArgs e)
