@@ -68,6 +68,10 @@ namespace Xamarin.Forms.Platform.Android
         {
             if (elemento is VisualElement visual)
                 visual.IsPlatformEnabled = true;
+            // Como el renderizador de Android: la cabecera y el pie de una lista son hijos lógicos de ella.
+            if (elemento is StructuredItemsView lista)
+                foreach (var vista in new[] { lista.Header, lista.Footer }.OfType<View>())
+                    lista.AddLogicalChild(vista);
             if (elemento is Page pagina && !vigiladas.TryGetValue(pagina, out _))
                 Vigilar(pagina);
         }

@@ -15,12 +15,6 @@ namespace BrasaRia.Tests
     /// <summary>Logging in to the menu, and reading what its pages and their lists show.</summary>
     public abstract class EscenarioSocio : Escenario
     {
-        protected EscenarioSocio()
-        {
-            // The profile photo is fetched by FTP after login: a closed port here, not the code's address.
-            Environment.SetEnvironmentVariable("BRASARIA_FTP", "ftp://127.0.0.1:9/");
-        }
-
         /// <summary>Logs in and waits until the menu is wired and the account is loaded.</summary>
         protected static MasterPage EntrarAlMenu(string cedula, string clave)
         {

@@ -112,7 +112,6 @@ namespace BrasaRia.Tests
             var lista = Buscar<CollectionView>(pagina);
 
             // The footer takes the list's binding context from its renderer, which the stand-in platform has not.
-            Ui(() => ((View)lista.Footer).BindingContext = lista.BindingContext);
             Ui(() => Buscar<Button>((View)lista.Footer, b => b.Text == "Ver más... ").SendClicked());
 
             Esperar(() => Main.SorteoMillonario.ListaSorteosAntiguos.Count == 5 && !Main.SorteoMillonario.IsVisibleLoadingVerMas);
