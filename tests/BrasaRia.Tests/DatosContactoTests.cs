@@ -140,6 +140,43 @@ namespace BrasaRia.Tests
             });
         }
 
+        /// <summary>The picture at the head of the menu.</summary>
+        static ImageSource FotoMenu() => Ui(() =>
+        {
+            Image imagen = null;
+            void Recorrer(Element x)
+            {
+                if (imagen == null && x is Image i) imagen = i;
+                foreach (var h in ((IElementController)x).LogicalChildren) Recorrer(h);
+            }
+            Recorrer(MenuPagina);
+            return imagen.Source;
+        });
+
+        static View FotoMenuMarco() => Ui(() =>
+        {
+            View marco = null;
+            void Recorrer(Element x)
+            {
+                if (marco == null && x is Frame f && f.Content is Image) marco = f;
+                foreach (var h in ((IElementController)x).LogicalChildren) Recorrer(h);
+            }
+            Recorrer(MenuPagina);
+            return marco;
+        });
+
+        static byte[] Bytes(ImageSource fuente)
+        {
+            using var flujo = ((StreamImageSource)fuente).Stream(System.Threading.CancellationToken.None).GetAwaiter().GetResult();
+            using var copia = new MemoryStream();
+            flujo.CopyTo(copia);
+            return copia.ToArray();
+        }
+
+        static bool EsUserB(ImageSource fuente) => fuente is FileImageSource f && f.File == "userB";
+
+        static PopupFotoPerfil PopupFoto => Ui(() => PopupNavigation.Instance.PopupStack.LastOrDefault() as PopupFotoPerfil);
+
         static Generales32 Elegir(Func<System.Collections.Generic.List<Generales32>> lista, string nombre)
         {
             Esperar(() => lista() != null && lista().Any(x => x.Nombre == nombre));
@@ -150,7 +187,8 @@ namespace BrasaRia.Tests
         public void AgregarDireccionConLosSelectoresEnCascada()
         {
             var pagina = AbrirDatos("1000000001", "Prueba.Hash1");
-            Assert.Equal(new[] { "Calle 10 # 43-20 Apto 501", "Carrera 70 # 44-10" }, Ui(() => Datos.ListDirecciones.Select(d => d.Direccion)));
+            Assert.Contains("Ana Prueba Hash Demo", Textos(pagina));
+            Assert.Equal(new[] { "Calle 10 # 43-20 Apto 501", "Carrera 70 # 44-10" }, Filas(pagina)[0]);
 
             AbrirPopup(d => d.CommandBtnAddDireccion);
             Esperar(() => Popup.ListTipoDir != null && Popup.ListDeptoDir != null);
@@ -443,6 +481,69 @@ namespace BrasaRia.Tests
             var guardado = Guardado(s => s.BravibexApp_TelefonosCorreosDireccionesAfiliados(500201));
             Assert.Single(guardado.ListTelefonos);
             Assert.Single(guardado.ListDirecciones);
+        }
+    
+        [Fact]
+        public void CambiarFotoConLaCamaraDesdeActualizarDatos()
+        {
+            AbrirDatos("1000000002", "clave-vieja-2");
+            Esperar(() => EsUserB(FotoMenu()));
+
+            Ui(() => Datos.CommandBtnCambiarFotoPerfil.Execute(null));
+            Esperar(() => PopupFoto != null);
+            var foto = Main.PopupFotoPerfil;
+            Assert.True(EsUserB(Ui(() => foto.ImageSource)));
+            Assert.False(Ui(() => foto.IsVisibleBtnCambiarFoto));
+            Ui(() => foto.ComandBtnCamera.Execute(null));
+            Esperar(() => foto.IsVisibleBtnCambiarFoto);
+            EsperarSalida("[cámara] foto tomada");
+            Pulsar(PopupFoto, "Cambiar Foto");
+
+            EsperarSalida("[alerta] ");
+            Assert.Equal("[alerta] Felicidades | Su foto de perfil ha sido actualizada | Aceptar", Alertas.Single());
+            var subida = File.ReadAllBytes(Path.Combine(carpetaFtp, "1000000002.png"));
+            Assert.Equal(Bytes(Ui(() => foto.ImageSource)), subida);
+            Esperar(() => FotoMenu() is StreamImageSource);
+            Assert.Equal(subida, Bytes(FotoMenu()));
+            Assert.Equal("1000000002.png", Guardado(s => s.BravibexApp_BuscarNombreFotoPerfil(1000000002)).Single().NombreImg);
+
+            // At the next login the menu downloads it from the FTP folder.
+            var menuAntes = Main.PopupMenu;
+            SalirYEntrar("1000000002", "clave-vieja-2");
+            Esperar(() => Main.PopupMenu != menuAntes && Main.PopupMenu.ImageSource != null && FotoMenu() != null);
+            Assert.Equal(subida, Bytes(FotoMenu()));
+        }
+
+        [Fact]
+        public void FotoGuardadaEnElMenuSeCambiaDesdeLaGaleria()
+        {
+            var guardada = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGNgYGAAAAAEAAH2FzhVAAAAAElFTkSuQmCC");
+            File.WriteAllBytes(Path.Combine(carpetaFtp, "1000000001.png"), guardada);
+            Entrar("1000000001", "Prueba.Hash1");
+            Esperar(() => Application.Current.MainPage is MasterPage && Main.PopupMenu?.ImageSource != null);
+            Assert.Equal(guardada, Bytes(FotoMenu()));
+
+            // The picture at the head of the menu opens the popup.
+            Ui(() =>
+            {
+                var marco = (Frame)FotoMenuMarco();
+                ((TapGestureRecognizer)marco.GestureRecognizers[0]).SendTapped(marco);
+            });
+            Esperar(() => PopupFoto != null);
+            var foto = Main.PopupFotoPerfil;
+            Assert.Equal(guardada, Bytes(Ui(() => foto.ImageSource)));
+            Ui(() => foto.CommandBtnGaleria.Execute(null));
+            Esperar(() => foto.IsVisibleBtnCambiarFoto);
+            EsperarSalida("[galería] foto elegida");
+            Pulsar(PopupFoto, "Cambiar Foto");
+
+            EsperarSalida("[alerta] ");
+            Assert.Equal("[alerta] Felicidades | Su foto de perfil ha sido actualizada | Aceptar", Alertas.Single());
+            var subida = File.ReadAllBytes(Path.Combine(carpetaFtp, "1000000001.png"));
+            Assert.NotEqual(guardada, subida);
+            Esperar(() => !Bytes(FotoMenu()).SequenceEqual(guardada));
+            Assert.Equal(subida, Bytes(FotoMenu()));
+            Assert.Equal(new[] { "1000000001.png" }, Guardado(s => s.BravibexApp_BuscarNombreFotoPerfil(1000000001)).Select(f => f.NombreImg).Distinct());
         }
     }
 }
