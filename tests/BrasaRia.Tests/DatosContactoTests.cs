@@ -31,12 +31,21 @@ namespace BrasaRia.Tests
             inicio.ArgumentList.Add("-c");
             inicio.ArgumentList.Add(guion);
             inicio.ArgumentList.Add(carpetaFtp);
-            ftp = Process.Start(inicio);
-            ftp.ErrorDataReceived += (s, e) => { };
-            ftp.BeginErrorReadLine();
-            string puerto = ftp.StandardOutput.ReadLine();
+            string puerto = null;
+            try
+            {
+                ftp = Process.Start(inicio);
+                ftp.ErrorDataReceived += (s, e) => { };
+                ftp.BeginErrorReadLine();
+                puerto = ftp.StandardOutput.ReadLine();
+            }
+            finally
+            {
+                if (!int.TryParse(puerto, out _))
+                    Dispose(); // the web service stand-in the base started
+            }
             if (!int.TryParse(puerto, out _))
-                throw new InvalidOperationException("The FTP folder (python3-pyftpdlib) did not start.");
+                throw new InvalidOperationException("The FTP folder (python3-pyftpdlib for /usr/bin/python3) did not start.");
             Environment.SetEnvironmentVariable("BRASARIA_FTP", "ftp://127.0.0.1:" + puerto + "/");
         }
 
@@ -260,10 +269,9 @@ namespace BrasaRia.Tests
             {
                 Popup.SelectListBarrioDir = chico;
                 Popup.EntryDireccion = "   ";
-                Popup.IsVisibeErrorPickers = false;
                 Popup.CommandBtnAddDireccion.Execute(null);
             });
-            Esperar(() => Popup.IVErrorEntryDireccion && Plataforma.Salida.Last() == "[ocupado] fin");
+            Assert.True(Ui(() => Popup.IVErrorEntryDireccion && !Popup.IsVisibeErrorPickers));
             Assert.Equal(1, Ui(() => PopupNavigation.Instance.PopupStack.Count));
             Assert.Equal(2, Ui(() => Datos.ListDirecciones.Count));
             Assert.Empty(Alertas);
