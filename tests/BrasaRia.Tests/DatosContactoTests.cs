@@ -51,8 +51,6 @@ namespace BrasaRia.Tests
 
         void IDisposable.Dispose()
         {
-            // Popups stay on the plugin's stack from one launch to the next; leave none for the next test.
-            Ui(() => { while (PopupNavigation.Instance.PopupStack.Count > 0) PopupNavigation.Instance.PopAsync(false); });
             if (!ftp.HasExited) ftp.Kill();
             ftp.WaitForExit();
             Dispose();
