@@ -56,8 +56,6 @@ namespace BrasaRia.Tests
             Dispose();
         }
 
-        static MasterPage Maestra => Ui(() => (MasterPage)Application.Current.MainPage);
-
         static BrasaRia.Vistas.Menu MenuPagina => Ui(() => (BrasaRia.Vistas.Menu)Maestra.Master);
 
         static ModeloVistaActualizacionDeDatos Datos => Main.ActualizacionDeDatos;

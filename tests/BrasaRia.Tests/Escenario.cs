@@ -8,6 +8,7 @@ using System.Net.Sockets;
 using Android.App;
 using BrasaRia.Droid;
 using BrasaRia.ModelosVistas;
+using BrasaRia.Vistas;
 using Microsoft.AspNetCore.Builder;
 using ServidorBravibex;
 using Xamarin.Forms;
@@ -75,6 +76,10 @@ namespace BrasaRia.Tests
         protected static T Ui<T>(Func<T> f) => Plataforma.Ejecutar(f);
 
         protected static void Ui(Action a) => Plataforma.Ejecutar(a);
+
+        protected static MasterPage Maestra => Ui(() => Application.Current.MainPage as MasterPage);
+
+        protected static Page Detalle => Ui(() => ((NavigationPage)Maestra.Detail).CurrentPage);
 
         protected static Page Pantalla => Ui(() => Application.Current.MainPage is NavigationPage n ? n.CurrentPage : Application.Current.MainPage);
 

@@ -12,11 +12,7 @@ namespace BrasaRia.Tests
 {
     public class SesionTests : Escenario
     {
-        static MasterPage Maestra => Ui(() => Application.Current.MainPage as MasterPage);
-
         static Vistas.Menu Menu => Ui(() => (Vistas.Menu)Maestra.Master);
-
-        static Page Detalle => Ui(() => ((NavigationPage)Maestra.Detail).CurrentPage);
 
         static void EsperarCuenta(long cuenta) =>
             Esperar(() => Maestra != null && Main.PopupMenu != null && Main.CuentaGlobal == cuenta && Plataforma.Salida.LastOrDefault(l => l.StartsWith("[ocupado]")) == "[ocupado] fin");

@@ -20,10 +20,6 @@ namespace BrasaRia.Tests
 {
     public class TarjetaTests : Escenario
     {
-        static MasterPage Maestra => Ui(() => (MasterPage)Application.Current.MainPage);
-
-        static Page Detalle => Ui(() => ((NavigationPage)Maestra.Detail).CurrentPage);
-
         static object PopupArriba => Ui(() => PopupNavigation.Instance.PopupStack.LastOrDefault());
 
         static List<string> Alertas => Plataforma.Salida.Where(l => l.StartsWith("[alerta]")).ToList();
