@@ -210,9 +210,9 @@ namespace BrasaRia.Tests
             {
                 Popup.SelectListBarrioDir = barrio;
                 Popup.SelectListTipoDir = Popup.ListTipoDir.First(x => x.Nombre == "Correspondencia");
-                Popup.EntryDireccion = "Calle 18 # 122-40"; // the entry writes capitals
-                Popup.CommandBtnAddDireccion.Execute(null);
+                Popup.EntryDireccion = "Calle 18 # 122-40"; // the entry writes capitals once this turn is over
             });
+            Ui(() => Popup.CommandBtnAddDireccion.Execute(null));
 
             Esperar(() => Datos.ListDirecciones != null && Datos.ListDirecciones.Any(d => d.Direccion == "CALLE 18 # 122-40"));
             Esperar(() => PopupNavigation.Instance.PopupStack.Count == 0);

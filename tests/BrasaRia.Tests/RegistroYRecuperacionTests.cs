@@ -248,6 +248,29 @@ namespace BrasaRia.Tests
             Assert.False(Ui(() => Main.Inicio.IsEnabledRegistro));
         }
 
+        [Fact]
+        public void ConPopupsCerradosAunEnMemoriaElNombreSePasaAMayusculas()
+        {
+            // Closed twice with "Regresar al Inicio de sesión" and kept, as a device may not have collected them.
+            var cerrados = new System.Collections.Generic.List<PopupRegistro> { AbrirRegistro() };
+            var inicio = Ui(() => (Inicio)Pantalla);
+            for (int i = 0; i < 2; i++)
+            {
+                var cabecera = Ui(() => (View)((Grid)cerrados[i].Content).Children[0]);
+                Ui(() => ((TapGestureRecognizer)cabecera.GestureRecognizers[0]).SendTapped(cabecera));
+                Esperar(() => PopupNavigation.Instance.PopupStack.Count == 0);
+                Ui(() => ((TapGestureRecognizer)inicio.FindByName("BtnRegistro")).SendTapped((View)inicio.FindByName("SLBtnRegistro")));
+                Esperar(() => PopupNavigation.Instance.PopupStack.Count == 1);
+                cerrados.Add((PopupRegistro)Ui(() => PopupNavigation.Instance.PopupStack.Last()));
+            }
+
+            var entrada = Buscar<Entry>(Campo(cerrados[2], "Primer nombre"), e => true);
+            var escrito = Plataforma.EjecutarAsync(() => { entrada.Text = "carla"; return System.Threading.Tasks.Task.CompletedTask; });
+            Assert.True(escrito.Wait(TimeSpan.FromSeconds(15)), "the main thread did not come back");
+            Esperar(() => Main.PopupRegistro.EntryPrimerNombre == "CARLA");
+            GC.KeepAlive(cerrados);
+        }
+
         // ---- recover the password ----
 
         /// <summary>The in-app recovery panel: the cédula and "Recuperar contraseña".</summary>

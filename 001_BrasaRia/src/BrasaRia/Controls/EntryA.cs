@@ -95,8 +95,12 @@ namespace BrasaRia.Controls
         private static void AlCambiarTexto(BindableObject bindable, object oldValue, object newValue)
         {
             var control = (EntryA)bindable;
-            if (control.IsMayus && newValue is string texto && texto != texto.ToUpper())
-                control.Text = texto.ToUpper();
+            // Fuera del cambio en curso: varias copias enlazadas al mismo valor no se rebotan el texto.
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                if (control.IsMayus && control.Text is string texto && texto != texto.ToUpper())
+                    control.Text = texto.ToUpper();
+            });
         }
 
         private static void AlCambiarMayus(BindableObject bindable, object oldValue, object newValue)
