@@ -73,11 +73,15 @@ namespace BrasaRia.ModelosVistas
                 if (Contenedor != null)
                 {
                     ListBeneficiarios = Contenedor;
-                    // A null result or an exception leaves IsBusyLoading true and
-                    // ListBeneficiarios unchanged.
-                    IsBusyLoading = false;
-                    await procesando.Cerrar();
                 }
+                else
+                {
+                    ListBeneficiarios = new List<Beneficiarios>();
+                }
+                // An exception leaves IsBusyLoading true and
+                // ListBeneficiarios unchanged.
+                IsBusyLoading = false;
+                await procesando.Cerrar();
             }
             catch (Exception ex)
             {
