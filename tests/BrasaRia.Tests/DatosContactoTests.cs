@@ -328,6 +328,17 @@ namespace BrasaRia.Tests
             Assert.StartsWith("[alerta] Error de conexión | ", Alertas[0]);
             Assert.Equal(1, Ui(() => PopupNavigation.Instance.PopupStack.Count));
             Assert.Equal(3, Ui(() => Datos.ListTelefonos.Count));
+
+            // A number the service answers false to: the busy indicator closes with a notice.
+            Ui(() =>
+            {
+                Popup.EntryTelefono = "0";
+                Popup.CommandBtnAddTelefono.Execute(null);
+            });
+            Esperar(() => Alertas.Length == 2);
+            Assert.Equal("[alerta] Alerta | No se pudo agregar el teléfono. | Aceptar", Alertas[1]);
+            Assert.Equal("[ocupado] fin", Plataforma.Salida.Last(l => l.StartsWith("[ocupado]")));
+            Assert.Equal(1, Ui(() => PopupNavigation.Instance.PopupStack.Count));
         }
 
         [Fact]

@@ -739,6 +739,16 @@ namespace BrasaRia.ModelosVistas
                         await PopupNavigation.Instance.PopAsync(true);
                         await procesando.Cerrar();
                     }
+                    else
+                    {
+                        await procesando.Cerrar();
+                        ServicioAlertas.alerta(
+                            "Alerta",
+                            "No se pudo agregar la dirección.",
+                            "Aceptar",
+                            () => { }
+                        );
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -794,6 +804,16 @@ namespace BrasaRia.ModelosVistas
                         await PopupNavigation.Instance.PopAsync(true);
                         await procesando.Cerrar();
                     }
+                    else
+                    {
+                        await procesando.Cerrar();
+                        ServicioAlertas.alerta(
+                            "Alerta",
+                            "No se pudo agregar el teléfono.",
+                            "Aceptar",
+                            () => { }
+                        );
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -846,7 +866,7 @@ namespace BrasaRia.ModelosVistas
                             /*aqui se hace la actualizacion del correo electronico, se verifica que el correo no exista y se actualiza*/
                             int Respuesta = Convert.ToInt32(
                             await ModeloVistaPrincipal._servicioWCF.
-                             AfiliadosBravibex_CambioCorreo(_CedulaGlobal, _CuentaGlobal, EntryCorreo));
+                             AfiliadosBravibex_CambioCorreo(_CedulaGlobal, _CuentaGlobal, EntryCorreo.Replace(" ", "")));
                             switch (Respuesta)
                             {
                                 case 1:
@@ -1054,6 +1074,10 @@ namespace BrasaRia.ModelosVistas
                     ListTipoTel = ResTipoTel.ListaTiposEstados;
                     await procesando.Cerrar();
                 }
+                else
+                {
+                    await procesando.Cerrar();
+                }
             }
             catch (Exception ex)
             {
@@ -1077,6 +1101,10 @@ namespace BrasaRia.ModelosVistas
                 {
                     ListDeptoDir = ResDeptos.ListaDepartamentos;
                     ListTipoDir = ResTipoTel.ListaTiposEstados;
+                    await procesando.Cerrar();
+                }
+                else
+                {
                     await procesando.Cerrar();
                 }
 
