@@ -530,6 +530,25 @@ namespace BrasaRia.Tests
         }
 
         [Fact]
+        public void FotoQueElFtpNoRecibeSeAvisaYNoSeGuarda()
+        {
+            Environment.SetEnvironmentVariable("BRASARIA_FTP", "ftp://127.0.0.1:" + PuertoLibre() + "/");
+            AbrirDatos("1000000002", "clave-vieja-2");
+
+            Ui(() => Datos.CommandBtnCambiarFotoPerfil.Execute(null));
+            Esperar(() => PopupFoto != null);
+            var foto = Main.PopupFotoPerfil;
+            Ui(() => foto.ComandBtnCamera.Execute(null));
+            Esperar(() => foto.IsVisibleBtnCambiarFoto);
+            Pulsar(PopupFoto, "Cambiar Foto");
+
+            EsperarSalida("[alerta] ");
+            Assert.StartsWith("[alerta] Error de conexión | ", Alertas.Single());
+            Assert.DoesNotContain(Plataforma.Salida, l => l.StartsWith("[error]"));
+            Assert.DoesNotContain(Guardado(s => s.BravibexApp_BuscarNombreFotoPerfil(1000000002)), f => f.NombreImg == "1000000002.png");
+        }
+
+        [Fact]
         public void FotoGuardadaEnElMenuSeCambiaDesdeLaGaleria()
         {
             var guardada = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGNgYGAAAAAEAAH2FzhVAAAAAElFTkSuQmCC");

@@ -148,7 +148,15 @@ namespace BrasaRia.ModelosVistas
                         NombreImagen = parte1 + parte2 + ".png";
                     }
                     //Subir imagen al servidor de ftp
-                    SubirArchivo(ModeloVistaPrincipal.instancia.CedulaGlobal.ToString()+".png");
+                    try
+                    {
+                        await Task.Run(() => SubirArchivo(ModeloVistaPrincipal.instancia.CedulaGlobal.ToString()+".png"));
+                    }
+                    catch (Exception ex)
+                    {
+                        ServicioAlertas.alerta("Error de conexión", ex.Message, "Aceptar", () => { });
+                        return;
+                    }
                     //Guardar nombre imagen en la Base de datos
                     GuardarNombreEnBaseDeDatos(ModeloVistaPrincipal.instancia.CedulaGlobal.ToString() + ".png");
                     
