@@ -305,6 +305,11 @@ namespace BrasaRia.ModelosVistas
                         await PopupNavigation.Instance.PopAsync(true);
                         await procesando.Cerrar();
                     }
+                    else
+                    {
+                        await procesando.Cerrar();
+                        ServicioAlertas.alerta("Error", "No se pudo guardar la dirección.", "Aceptar", () => { });
+                    }
                 }
                 catch (Exception ex)
                 {
