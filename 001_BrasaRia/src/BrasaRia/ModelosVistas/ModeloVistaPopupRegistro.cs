@@ -562,7 +562,16 @@ namespace BrasaRia.ModelosVistas
                 {
                     // Only the first entry of the reply is read. Replies other than the three
                     // handled below change nothing but Mensaje.
-                    Mensaje = (await ModeloVistaPrincipal._servicioWCF.BravibexApp_Login(Convert.ToInt64(EntryCedula)))[0].Mensaje;
+                    try
+                    {
+                        Mensaje = (await ModeloVistaPrincipal._servicioWCF.BravibexApp_Login(Convert.ToInt64(EntryCedula)))[0].Mensaje;
+                    }
+                    catch (Exception Err)
+                    {
+                        await procesando.Cerrar();
+                        ServicioAlertas.alerta("Error", Err.Message, "Aceptar", () => { });
+                        return;
+                    }
                     switch (Mensaje)
                     {
                         case "Tiene cuenta":
