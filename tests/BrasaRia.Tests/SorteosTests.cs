@@ -1,5 +1,6 @@
 // The raffles of the menu: Sorteo millonario (summary, countdown, the member's ticket, past draws and their videos) and Sorteo afiliados.
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using Android.App;
@@ -54,6 +55,25 @@ namespace BrasaRia.Tests
             Esperar(() => Visible(boleta) && !Visible(asignar));
             Assert.Equal(new[] { new[] { "1504", "12" } }, Filas(boleta).Select(f => f.Where(t => t != "Bono").ToArray()));
             Assert.DoesNotContain(Plataforma.Salida, l => l.StartsWith("[error]"));
+        }
+
+        [Fact]
+        public void EnUnDispositivoQueSeparaLasFechasConPuntosElSorteoMillonarioCarga()
+        {
+            var m = EntrarAlMenu("1000000001", "Prueba.Hash1");
+            var cultura = Ui(() => CultureInfo.CurrentCulture);
+            Ui(() => CultureInfo.CurrentCulture = new CultureInfo("de-DE"));
+            try
+            {
+                var pagina = AbrirSorteoMillonario(m);
+
+                Assert.Contains("30/12/2026", Textos(pagina));
+                Assert.DoesNotContain(Plataforma.Salida, l => l.StartsWith("[alerta]"));
+            }
+            finally
+            {
+                Ui(() => CultureInfo.CurrentCulture = cultura);
+            }
         }
 
         [Fact]

@@ -326,7 +326,7 @@ namespace BrasaRia.ModelosVistas
 
                     ListaSorteosAntiguos = sorteosAntiguosDetalle;
 
-                    FechaProxSorteo = sorteosMensuales[0].Sorteo_Fecha.ToString("dd/MM/yyyy");
+                    FechaProxSorteo = sorteosMensuales[0].Sorteo_Fecha.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                     // Uses the es-CO culture so the amount shows Colombian peso formatting
                     // whatever the device culture is.
                     AcumuladoActual = sorteosMensuales[0].Sorteo_Acumulado.ToString("C", CultureInfo.CreateSpecificCulture("es-CO"));
@@ -358,6 +358,10 @@ namespace BrasaRia.ModelosVistas
                     // Closes the loading message opened in the constructor.
                     await procesando.Cerrar();
 
+                }
+                else
+                {
+                    await procesando.Cerrar();
                 }
 
 
