@@ -35,25 +35,45 @@ namespace BrasaRia.Vistas
         /// </summary>
         public void StartOnInfoUsuario()
         {
-            Rg.Plugins.Popup.Popup.OnPopupNavigating += (sender, args) =>
-            {
-                IconMenu.IconImageSource = ImageSource.FromFile("mas.png");
-            };
+            StopOnInfoUsuario();
 
-            Rg.Plugins.Popup.Popup.OnPopupDisappearingFinished += (sender, args) =>
-            {
-                IconMenu.IconImageSource = ImageSource.FromFile("point.png");
-            };
+            Rg.Plugins.Popup.Popup.OnPopupNavigating += SetIconMas;
 
-            Rg.Plugins.Popup.Popup.OnPopupDisappearingStarted += (sender, args) =>
-            {
-                IconMenu.IconImageSource = ImageSource.FromFile("point.png");
-            };
+            Rg.Plugins.Popup.Popup.OnPopupDisappearingFinished += SetIconPoint;
 
-            Rg.Plugins.Popup.Popup.OnPopupNavigated += (sender, args) =>
-            {
-                IconMenu.IconImageSource = ImageSource.FromFile("point.png");
-            };
+            Rg.Plugins.Popup.Popup.OnPopupDisappearingStarted += SetIconPoint;
+
+            Rg.Plugins.Popup.Popup.OnPopupNavigated += SetIconPoint;
+        }
+
+        private void StopOnInfoUsuario()
+        {
+            Rg.Plugins.Popup.Popup.OnPopupNavigating -= SetIconMas;
+            Rg.Plugins.Popup.Popup.OnPopupDisappearingFinished -= SetIconPoint;
+            Rg.Plugins.Popup.Popup.OnPopupDisappearingStarted -= SetIconPoint;
+            Rg.Plugins.Popup.Popup.OnPopupNavigated -= SetIconPoint;
+        }
+
+        private void SetIconMas(object sender, object args)
+        {
+            IconMenu.IconImageSource = ImageSource.FromFile("mas.png");
+        }
+
+        private void SetIconPoint(object sender, object args)
+        {
+            IconMenu.IconImageSource = ImageSource.FromFile("point.png");
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            StartOnInfoUsuario();
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            StopOnInfoUsuario();
         }
     }
 }
