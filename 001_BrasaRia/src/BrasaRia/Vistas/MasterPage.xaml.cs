@@ -25,13 +25,23 @@ namespace BrasaRia.Vistas
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            // Until a menu item is chosen, the detail is the XAML-declared navigator holding Home,
-            // so App.navegador starts out pointing there.
-            App.navegador = Navegator;
+            // App.navegador points at the detail shown: the XAML-declared navigator holding Home
+            // until a menu item replaces it.
+            App.navegador = (NavigationPage)Detail;
             Navegator.BarBackgroundColor = (Color)Application.Current.Resources["VerdeMelvotec"];
             Navegator.BarTextColor = Color.White;
 
             App.Master = this;
+
+            masterPage.MenuHome.Tapped -= BtnHomeTapped;
+            masterPage.ListCuentas.SelectionChanged -= ListCuentas_SelectionChanged;
+            masterPage.ListSorteos.SelectionChanged -= ListSorteos_SelectionChanged;
+            masterPage.MenuBeneficiarios.Tapped -= MenuBeneficiarios_Tapped;
+            masterPage.MenuMovimientos.Tapped -= btnMovimientos_Tapped;
+            masterPage.MenuAlbevel.Tapped -= BtnAlbevel_Tapped;
+            masterPage.MenuCerrar.Tapped -= MenuCerrar_Tapped;
+            masterPage.MenuActDatos.Tapped -= MenuActDatos_Tapped;
+            masterPage.MenuPagos.Tapped -= MenuPagos_Tapped;
 
             masterPage.MenuHome.Tapped += BtnHomeTapped;
             masterPage.ListCuentas.SelectionChanged += ListCuentas_SelectionChanged;
