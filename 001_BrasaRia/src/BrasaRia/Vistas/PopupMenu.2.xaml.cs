@@ -282,6 +282,11 @@ namespace BrasaRia.Vistas
         /// </summary>
         private async Task GenerarTokenr()
         {
+            if (listView.SelectedItem == null)
+            {
+                await DisplayAlert(ClsRecursos.Advertencia, ClsRecursos.AvisoDebeSerleccionarCuenta, ClsRecursos.btnAceptar);
+                return;
+            }
             var mensaje = await Api.enviarCorreo(App._DatosUsuario.correo, App._DatosUsuario.cedula);
             if (mensaje._token == null)
             {
@@ -292,10 +297,6 @@ namespace BrasaRia.Vistas
             DependencyService.Get<IMessage>().LongAlert(ClsRecursos.AvisoCorreoSent + "\n" + Sentando);
 
             await Navigation.PushAsync(new TokenMov() { ListCuentasSelecionada = listCuentas[listView.SelectedItem as ListCuentas ?? null] });
-            if (listView.SelectedItem == null)
-            {
-                await DisplayAlert(ClsRecursos.Advertencia, ClsRecursos.AvisoDebeSerleccionarCuenta, ClsRecursos.btnAceptar);
-            }
         }
         /// <summary>
         /// Loads the institution lists before the beneficiaries, because non-"D" beneficiaries take
@@ -304,6 +305,12 @@ namespace BrasaRia.Vistas
         protected override async void OnParentSet()
         {
             base.OnParentSet();
+            if (Parent == null)
+            {
+                return;
+            }
+            ListInstBanc.Clear();
+            ListBenef.Clear();
             ClsListaInstituciones _listaInstituciones = await Api.Instanciar().ListaBancos();
             foreach (var item in _listaInstituciones.LsBanco)
             {
