@@ -28,14 +28,17 @@ namespace BrasaRia.Vistas
         {
             // Only positions 0 and 1 alternate; at any other position the tick leaves the carousel
             // where it is.
-            if (TheCarousel.Position == 0)
+            Device.BeginInvokeOnMainThread(() =>
             {
-                TheCarousel.Position = 1;
-            }
-            else if(TheCarousel.Position == 1)
-            {
-                TheCarousel.Position = 0;
-            }
+                if (TheCarousel.Position == 0)
+                {
+                    TheCarousel.Position = 1;
+                }
+                else if(TheCarousel.Position == 1)
+                {
+                    TheCarousel.Position = 0;
+                }
+            });
         }
 
         private void IconMenu_Clicked(object sender, EventArgs e)
