@@ -70,8 +70,8 @@ namespace BrasaRia.ModelosVistas
         #region Constructor
 
         /// <summary>
-        /// ObtenerListLinks runs synchronously, so construction blocks until both service calls
-        /// return. MostrarVersion lives on ModeloVistaPrincipal.instancia, so only one screen per
+        /// ObtenerListLinks loads the links asynchronously, so construction does not wait for the
+        /// service calls. MostrarVersion lives on ModeloVistaPrincipal.instancia, so only one screen per
         /// session (this one or Index) runs the check.
         /// </summary>
         public ModeloVistaHome()
@@ -124,14 +124,14 @@ namespace BrasaRia.ModelosVistas
 
         #region Metodos
 
-        private void ObtenerListLinks()
+        private async void ObtenerListLinks()
         {
             try
             {
-                // .Result blocks the calling thread. A service fault arrives as an
-                // AggregateException, and its message is what the catch shows.
-                List<Generales32> respuestaListaLinks = ModeloVistaPrincipal._servicioWCF.ListaTiposEstados(244).Result.ListaTiposEstados;
-                List<Generales32> respuestaListaLinks2 = ModeloVistaPrincipal._servicioWCF.ListaTiposEstados(245).Result.ListaTiposEstados;
+                // The calls are awaited, so the calling thread is not blocked. A service fault
+                // arrives as its original exception, and its message is what the catch shows.
+                List<Generales32> respuestaListaLinks = (await ModeloVistaPrincipal._servicioWCF.ListaTiposEstados(244)).ListaTiposEstados;
+                List<Generales32> respuestaListaLinks2 = (await ModeloVistaPrincipal._servicioWCF.ListaTiposEstados(245)).ListaTiposEstados;
 
                 // If either list is empty, neither property is set and both stay null.
                 if (respuestaListaLinks.Count != 0 && respuestaListaLinks2.Count != 0)
