@@ -1,4 +1,4 @@
-// J10 contact data and J11 profile photo, as a logged-in member reaches them from the menu ("Act. datos").
+// Contact data and the profile photo, as a logged-in member reaches them from the menu ("Act. datos").
 using System;
 using System.Diagnostics;
 using System.IO;
