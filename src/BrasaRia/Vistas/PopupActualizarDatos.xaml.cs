@@ -34,12 +34,10 @@ namespace BrasaRia.Vistas
 
         protected override void OnDisappearingAnimationBegin()
         {
-            _ = base.IsAnimationEnabled;
         }
 
         protected override void OnAppearingAnimationEnd()
         {
-            _ = base.IsAnimationEnabled;
         }
     }
 }

@@ -48,14 +48,12 @@ namespace BrasaRia.Vistas
         /// </summary>
         protected override void OnDisappearingAnimationBegin()
         {
-            var isAnimate = IsAnimationEnabled;
         }
         /// <summary>
         /// Metodo sobreescrito de la animacion al hacer OnAppearingAnimationEnd del popup
         /// </summary>
         protected override void OnAppearingAnimationEnd()
         {
-            var isAnimate = IsAnimationEnabled;
         }
     }
 }

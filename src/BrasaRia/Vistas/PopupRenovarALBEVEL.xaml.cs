@@ -35,11 +35,9 @@ namespace BrasaRia.Vistas
         }
         protected override void OnDisappearingAnimationBegin()
         {
-            bool accept = IsAnimationEnabled;
         }
         protected override void OnAppearingAnimationEnd()
         {
-            bool accept = IsAnimationEnabled;
         }// Evento al abrir
         #endregion
 

@@ -82,7 +82,6 @@ namespace BrasaRia.Vistas
         // ### Animations ###
         protected override void OnDisappearingAnimationBegin()
         {
-            var isAnimate = IsAnimationEnabled;
         }
     }
 }
