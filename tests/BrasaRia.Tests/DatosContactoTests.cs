@@ -362,6 +362,24 @@ namespace BrasaRia.Tests
         }
 
         [Fact]
+        public void SinCorreoMuestraDireccionesYTelefonosYAgregaUno()
+        {
+            base.Datos.Afiliados.First(a => a.Cedula == 1000000002).Correos.Clear();
+            var pagina = AbrirDatos("1000000002", "clave-vieja-2");
+            Assert.Equal(new[] { 1, 1, 0 }, Filas(pagina).Select(f => f.Length));
+
+            AbrirPopup(d => d.CommandBtnAddCorreo);
+            Ui(() =>
+            {
+                Popup.EntryCorreo = "bruno.nuevo@correo.test";
+                Popup.EntryConfirCorreo = "bruno.nuevo@correo.test";
+                Popup.CommandBtnActCorreo.Execute(null);
+            });
+            Esperar(() => Filas(pagina)[2].SequenceEqual(new[] { "bruno.nuevo@correo.test" }));
+            Assert.Empty(Alertas);
+        }
+
+        [Fact]
         public void CorreoVacioDistintoInvalidoOAjenoNoSeCambia()
         {
             AbrirDatos("1000000001", "Prueba.Hash1");

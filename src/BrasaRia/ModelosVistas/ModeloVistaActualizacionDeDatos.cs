@@ -150,10 +150,10 @@ namespace BrasaRia.ModelosVistas
                 var Contenedor = await ModeloVistaPrincipal._servicioWCF.BravibexApp_TelefonosCorreosDireccionesAfiliados(Cuenta);
                 if (Contenedor != null)
                 {
-                    // Takes the member's id from the first e-mail entry. An empty e-mail list
-                    // makes this index throw, and the catch below then shows the connection alert
-                    // with no lists assigned.
-                    ModeloVistaPrincipal.instancia.CedulaGlobal = Contenedor.ListCorreos[0].Id;
+                    // Takes the member's id from the first e-mail entry; with no e-mail it keeps the
+                    // one set at login.
+                    if (Contenedor.ListCorreos.Count > 0)
+                        ModeloVistaPrincipal.instancia.CedulaGlobal = Contenedor.ListCorreos[0].Id;
                     // 50 per entry, so 3 addresses give 150. This is set before the lists
                     // themselves.
                     TamañoListDireccion = Contenedor.ListDirecciones.Count * 50;
@@ -161,6 +161,10 @@ namespace BrasaRia.ModelosVistas
                     ListDirecciones = Contenedor.ListDirecciones;
                     ListTelefonos = Contenedor.ListTelefonos;
                     ListCorreos = Contenedor.ListCorreos;
+                    await procesando.Cerrar();
+                }
+                else
+                {
                     await procesando.Cerrar();
                 }
             }
