@@ -356,7 +356,7 @@ namespace BrasaRia.Tests
         }
 
         [Fact]
-        public void RecuperarAvisaCedulaVaciaConLetrasSinUsuarioYNoAfiliado()
+        public void RecuperarAvisaCedulaVaciaConLetrasSinUsuarioNoAfiliadoYSinConexion()
         {
             var inicio = IrAInicio();
             foreach (var (cedula, alerta) in new[]
@@ -374,6 +374,14 @@ namespace BrasaRia.Tests
                 Esperar(() => Plataforma.Salida.Last(l => l.StartsWith("[ocupado]")) == "[ocupado] fin");
             }
             Assert.Empty(Ui(() => PopupNavigation.Instance.PopupStack));
+
+            // The web service cannot be reached.
+            servidor.StopAsync().Wait();
+            Plataforma.Limpiar();
+            Recuperar(inicio, "1000000001");
+            EsperarSalida("[alerta] Error | ");
+            Esperar(() => Plataforma.Salida.Last(l => l.StartsWith("[ocupado]")) == "[ocupado] fin");
+            Assert.DoesNotContain(Plataforma.Salida, l => l.StartsWith("[error]"));
         }
     }
 }

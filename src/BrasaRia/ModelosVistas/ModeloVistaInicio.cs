@@ -147,31 +147,39 @@ namespace BrasaRia.ModelosVistas
             {
                 if (long.TryParse(EntryCedulaRecuperar, out long number))
                 {
-                    var DatosLogin = await ModeloVistaPrincipal._servicioWCF.BravibexApp_Login(Convert.ToInt64(EntryCedulaRecuperar));
-                    string mensaje_login = DatosLogin[0].Mensaje;
-                    switch (mensaje_login)
+                    try
                     {
-                        case "Tiene cuenta":
-                            ModeloVistaPrincipal.instancia.PopupSeleccionNumero = new ModeloVistaPopupSeleccionNumero(EntryCedulaRecuperar);
-                            Vistas.PopupSeleccionNumero popup_selección_numero = new Vistas.PopupSeleccionNumero()
-                            {
-                                BackgroundColor = Color.FromRgba(0, 0, 0, 0.85),
-                                CloseWhenBackgroundIsClicked = false
-                            };
-                            await PopupNavigation.Instance.PushAsync(popup_selección_numero);
-                            await procesando.Cerrar();
-                            break;
-                        case "No tiene user and password":
+                        var DatosLogin = await ModeloVistaPrincipal._servicioWCF.BravibexApp_Login(Convert.ToInt64(EntryCedulaRecuperar));
+                        string mensaje_login = DatosLogin[0].Mensaje;
+                        switch (mensaje_login)
+                        {
+                            case "Tiene cuenta":
+                                ModeloVistaPrincipal.instancia.PopupSeleccionNumero = new ModeloVistaPopupSeleccionNumero(EntryCedulaRecuperar);
+                                Vistas.PopupSeleccionNumero popup_selección_numero = new Vistas.PopupSeleccionNumero()
+                                {
+                                    BackgroundColor = Color.FromRgba(0, 0, 0, 0.85),
+                                    CloseWhenBackgroundIsClicked = false
+                                };
+                                await PopupNavigation.Instance.PushAsync(popup_selección_numero);
+                                await procesando.Cerrar();
+                                break;
+                            case "No tiene user and password":
 
-                            await procesando.Cerrar();
-                            Servicios.Interfaces.ServicioAlertas.alerta("Alerta", "Estás afiliado, pero no tienes un usuario regístrate y comienza a disfrutar de los beneficios\u00A0", "Aceptar", () => { });
-                            break;
+                                await procesando.Cerrar();
+                                Servicios.Interfaces.ServicioAlertas.alerta("Alerta", "Estás afiliado, pero no tienes un usuario regístrate y comienza a disfrutar de los beneficios\u00A0", "Aceptar", () => { });
+                                break;
 
-                        case "No es afiliado":
+                            case "No es afiliado":
 
-                            await procesando.Cerrar();
-                            Servicios.Interfaces.ServicioAlertas.alerta("No eres afiliado Dravavan", "Afiliate comunicándote al número 3005550100 y podrás comenzar a disfrutar de los beneficios de Dravavan y TalleLia", "Aceptar", () => { });
-                            break;
+                                await procesando.Cerrar();
+                                Servicios.Interfaces.ServicioAlertas.alerta("No eres afiliado Dravavan", "Afiliate comunicándote al número 3005550100 y podrás comenzar a disfrutar de los beneficios de Dravavan y TalleLia", "Aceptar", () => { });
+                                break;
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        await procesando.Cerrar();
+                        Servicios.Interfaces.ServicioAlertas.alerta("Error", ex.Message, "Aceptar", () => { });
                     }
                 }
                 else
