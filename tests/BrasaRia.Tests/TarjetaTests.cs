@@ -251,6 +251,9 @@ namespace BrasaRia.Tests
             Ui(() => abono.Text = "5000");
             Assert.Equal(35000, vm.LbValorTotal);
             Assert.Contains("Valor Total:   $ 35,000", Mostrado(popup));
+            // Text that is not a whole number adds nothing.
+            Ui(() => abono.Text = "5.000");
+            Assert.Equal(30000, vm.LbValorTotal);
             Ui(() => Opcion(popup, 0).IsChecked = true);
             Assert.Equal(38000, vm.LbValorTotal);
             Assert.False(vm.IsCheckedPrioridad);

@@ -138,8 +138,7 @@ namespace BrasaRia.ModelosVistas
         }
         bool _IsVisibleSede;
         /// <summary>
-        /// Free text from the entry. Convert.ToInt64 throws FormatException on non-numeric text and
-        /// OverflowException past the Int64 range, and nothing in this setter catches either. Empty
+        /// Free text from the entry. Text that is not a whole number in the Int64 range adds 0. Empty
         /// or null text skips the recalculation, so clearing it must be followed by an explicit
         /// total update, as IsCheckedPrioridad does.
         /// </summary>
@@ -152,9 +151,9 @@ namespace BrasaRia.ModelosVistas
                 OnPropertyChanged(nameof(EntryValorAdicional));
                 if (!string.IsNullOrEmpty(value))
                 {
-                    ValorAdicional = string.IsNullOrWhiteSpace(EntryValorAdicional) ? 0 : Convert.ToInt64(EntryValorAdicional);
+                    ValorAdicional = long.TryParse(EntryValorAdicional, out long adicional) ? adicional : 0;
                     // Example: price 30000 + extra 5000 + shipping 8000 gives a total of 43000.
-                    this.LbValorTotal = this.EntryVlrALBEVEL + Convert.ToInt64(EntryValorAdicional) + this.EntryValorEnvio;
+                    this.LbValorTotal = this.EntryVlrALBEVEL + ValorAdicional + this.EntryValorEnvio;
                 }
             }
         }
