@@ -241,7 +241,7 @@ namespace BrasaRia.Vistas
                 gridAgg.Children.Add(new Image { Source = "logoFondo", VerticalOptions = LayoutOptions.FillAndExpand, HorizontalOptions = LayoutOptions.FillAndExpand, WidthRequest = 300, HeightRequest = 300, Opacity = .1, RotationX = -10, RotationY = 5, Margin = new Thickness(0, -60, -110, 0) }, 1, 0);
                 gridAgg.Children.Add(new StackLayout { VerticalOptions = LayoutOptions.Center, Children = { lbNombreAgg, lbApellidoAgg, labelSaldoAgg } }, 1, 0);
 
-                _ = _lsMenuGeneral.Append(gridAgg);
+                _lsMenuGeneral.Add(gridAgg);
             }
             MenuNombre.Children.Add(lbNombreAgg); MenuNombre.Children.Add(lbApellidoAgg);
             //Asigno el valor al List View cuentas y beneficiarios para el tema de expander
